@@ -1,0 +1,1021 @@
+internal partial class Module1 {
+
+    /// <summary>
+    /// The U1 return marshals the bool as a single byte, 1 for true and 0 for false.
+    /// </summary>
+    [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
+    internal static unsafe bool HasFlags120(ᜈ.an* flags) {
+        // 288 is 0x120, bits 0x100 and 0x20, passed on to ᜀ.
+        bool result = ᜀ(flags, 288u);
+        return result;
+    }
+
+    [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
+    internal static unsafe bool HasFlag40(ᜈ.ᝠ.ᜀ* flags) {
+        int bit;
+        if ((*(int*)flags & 64) != 0) {
+            bit = 1;
+        } else {
+            bit = 0;
+        }
+        bool result = bit != 0;
+        return result;
+    }
+
+    [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
+    internal static unsafe bool HasAnyOf3(ᜈ.ᝠ.ᜁ* flags) {
+        bool result = HasAnyFlag(flags, 3u);
+        return result;
+    }
+
+    [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
+    internal static unsafe bool HasAnyOf7(ᜈ.ᝠ.ᜁ* flags) {
+        bool result = HasAnyFlag(flags, 7u);
+        return result;
+    }
+
+    [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
+    internal static unsafe bool HasAnyFlag(ᜈ.ᝠ.ᜁ* flags, uint mask) {
+        int bit;
+        if ((*(int*)flags & (int)mask) != 0) {
+            bit = 1;
+        } else {
+            bit = 0;
+        }
+        bool result = bit != 0;
+        return result;
+    }
+
+    [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
+    internal static unsafe bool MaskEquals(ᜈ.ᝠ.ᜁ* flags, uint mask, uint expected) {
+        int match;
+        if ((*(int*)flags & (int)mask) == (int)expected) {
+            match = 1;
+        } else {
+            match = 0;
+        }
+        bool result = match != 0;
+        return result;
+    }
+
+    /// <summary>
+    /// The holder's first 8 bytes are read as the target address; a holder that was never set
+    /// yields whatever those bytes hold.
+    /// </summary>
+    internal static unsafe ᜍ* GetTarget(ᜇ.ង* holder) {
+        ᜍ* result = (ᜍ*)*(long*)holder;
+        return result;
+    }
+
+    internal static unsafe ag* GetTarget(ᜇ.bd* holder) {
+        ag* result = (ag*)*(long*)holder;
+        return result;
+    }
+
+    /// <summary>
+    /// The slot is zeroed after sx runs, so it keeps no stale address and a later read of it sees
+    /// zero.
+    /// </summary>
+    internal static unsafe void ReleasePointer(af** pointer) {
+        sx(*(long*)pointer);
+        *(long*)pointer = 0L;
+    }
+
+    [System.Runtime.CompilerServices.SpecialName]
+    internal static unsafe ᜉ.ញ* Assign(ᜉ.ញ* target, ᜉ.ញ* source) {
+        *(int*)target = *(int*)source;
+        return target;
+    }
+
+    [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
+    internal static unsafe bool HasFlag1(ᜉ.ដ* flags) {
+        int bit;
+        if ((*(int*)flags & 1) != 0) {
+            bit = 1;
+        } else {
+            bit = 0;
+        }
+        bool result = bit != 0;
+        return result;
+    }
+
+    [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
+    internal static unsafe bool HasFlag2(ᜉ.ដ* flags) {
+        int bit;
+        if ((*(int*)flags & 2) != 0) {
+            bit = 1;
+        } else {
+            bit = 0;
+        }
+        bool result = bit != 0;
+        return result;
+    }
+
+    [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
+    internal static unsafe bool HasFlag4(ᜉ.ដ* flags) {
+        int bit;
+        if ((*(int*)flags & 4) != 0) {
+            bit = 1;
+        } else {
+            bit = 0;
+        }
+        bool result = bit != 0;
+        return result;
+    }
+
+    [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
+    internal static unsafe bool HasAnyOf5(ᜉ.ដ* flags) {
+        bool result = HasAnyFlag(flags, 5u);
+        return result;
+    }
+
+    /// <summary>
+    /// Clears every bit at once, so all flag tests on this word return false afterwards.
+    /// </summary>
+    internal static unsafe ᜉ.ដ* Reset(ᜉ.ដ* flags) {
+        *(int*)flags = 0;
+        return flags;
+    }
+
+    [System.Runtime.CompilerServices.SpecialName]
+    internal static unsafe ᜉ.ដ* Assign(ᜉ.ដ* target, ᜉ.ដ* source) {
+        *(int*)target = *(int*)source;
+        return target;
+    }
+
+    internal static unsafe ᜉ.ដ* Copy(ᜉ.ដ* target, ᜉ.ដ* source) {
+        *(int*)target = *(int*)source;
+        ᜉ.ដ* result = target;
+        return result;
+    }
+
+    [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
+    internal static unsafe bool NotEquals(ᜉ.ដ* flags, uint* other) {
+        int differs;
+        if (*(int*)flags != *(int*)other) {
+            differs = 1;
+        } else {
+            differs = 0;
+        }
+        bool result = differs != 0;
+        return result;
+    }
+
+    [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
+    internal static unsafe bool HasAnyFlag(ᜉ.ដ* flags, uint mask) {
+        int bit;
+        if ((*(int*)flags & (int)mask) != 0) {
+            bit = 1;
+        } else {
+            bit = 0;
+        }
+        bool result = bit != 0;
+        return result;
+    }
+
+    /// <summary>
+    /// OR only adds bits from source to target; nothing already set in target is cleared.
+    /// </summary>
+    internal static unsafe void Merge(ᜉ.ដ* target, ᜉ.ដ* source) {
+        *(int*)target = *(int*)target | *(int*)source;
+    }
+
+    /// <summary>
+    /// The copy is done by asr with true as the third argument; target is returned so assignments
+    /// can chain.
+    /// </summary>
+    internal static unsafe ᜉ.ឍ* Assign(ᜉ.ឍ* target, ᜉ.ឍ* source) {
+        asr(target, source, true);
+        ᜉ.ឍ* result = target;
+        return result;
+    }
+
+    [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
+    internal static unsafe bool HasFlag1(ᜉ.ត.ᜀ* flags) {
+        int bit;
+        if ((*(int*)flags & 1) != 0) {
+            bit = 1;
+        } else {
+            bit = 0;
+        }
+        bool result = bit != 0;
+        return result;
+    }
+
+    internal static unsafe ᜉ.ត.ᜀ* Assign(ᜉ.ត.ᜀ* target, ᜉ.ត.ᜀ* source) {
+        *(int*)target = *(int*)source;
+        ᜉ.ត.ᜀ* result = target;
+        return result;
+    }
+
+    /// <summary>
+    /// The copy is done by afe; target is returned for chaining.
+    /// </summary>
+    internal static unsafe ᜉ.ថ* Assign(ᜉ.ថ* target, ᜉ.ថ* source) {
+        afe(target, source);
+        ᜉ.ថ* result = target;
+        return result;
+    }
+
+    [System.Runtime.CompilerServices.SpecialName]
+    internal static unsafe ᜉ.រ.ᜁ* Assign(ᜉ.រ.ᜁ* target, ᜉ.រ.ᜁ* source) {
+        *(int*)target = *(int*)source;
+        return target;
+    }
+
+    [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
+    internal static unsafe bool IteratorNotEquals(ᜁ.ស* left, ᜁ.ស* right) {
+        int differs;
+        if (!IteratorEquals(left, right)) {
+            differs = 1;
+        } else {
+            differs = 0;
+        }
+        bool result = differs != 0;
+        return result;
+    }
+
+    internal static unsafe ᜁ.ហ* Increment(ᜁ.ហ* iterator) {
+        Increment((ᜁ.ស*)iterator);
+        ᜁ.ហ* result = iterator;
+        return result;
+    }
+
+    internal static unsafe ᜉ.ធ* Dereference(ᜁ.ហ* iterator) {
+        ᜉ.ធ* result = ToPointer(GetPointer((ᜁ.ស*)iterator));
+        return result;
+    }
+
+    internal static unsafe ᜉ.ធ* ToPointer(ᜉ.ធ* pointer) {
+        ᜉ.ធ* result = pointer;
+        return result;
+    }
+
+    [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
+    internal static unsafe bool IsEmpty(ᜁ.ឡ* vector) {
+        int empty;
+        if (*(long*)GetFirst((ᜁ.ឤ*)vector) == *(long*)ᜀ((ᜁ.ឤ*)vector)) {
+            empty = 1;
+        } else {
+            empty = 0;
+        }
+        bool result = empty != 0;
+        return result;
+    }
+
+    internal static unsafe ᜁ.ហ* End(ᜁ.ឡ* vector, ᜁ.ហ* result) {
+        // End wraps the agu slot, the same pointer ConstructAtEnd advances after each append.
+        InitIterator(result, (ᜉ.ធ*)*(long*)agu((ᜁ.ឤ*)vector), (ᜁ.c*)AsValue(GetValuePair((ᜁ.ឤ*)vector)));
+        ᜁ.ហ* iterator = result;
+        return iterator;
+    }
+
+    internal static unsafe ᜁ.ហ* Begin(ᜁ.ឡ* vector, ᜁ.ហ* result) {
+        // Begin wraps the first record address, so Begin equals End for a vector with no records.
+        InitIterator(result, (ᜉ.ធ*)*(long*)GetFirstMutable((ᜁ.ឤ*)vector), (ᜁ.c*)AsValue(GetValuePair((ᜁ.ឤ*)vector)));
+        ᜁ.ហ* iterator = result;
+        return iterator;
+    }
+
+    internal static unsafe void PushBack(ᜁ.ឡ* vector, ᜉ.ធ* item) {
+        EmplaceBack(vector, item);
+    }
+
+    /// <summary>
+    /// Appends in place when a free slot exists. Otherwise ahd is handed the current last position
+    /// and the item, and the pointer it returns is not used here.
+    /// </summary>
+    internal static unsafe void EmplaceBack(ᜁ.ឡ* vector, ᜉ.ធ* item) {
+        if (HasUnusedCapacity(vector)) {
+            ConstructAtEnd(vector, Forward(item));
+        } else {
+            ᜉ.ធ* inserted = ahd(vector, (ᜉ.ធ*)*(long*)agu((ᜁ.ឤ*)vector), Forward(item));
+        }
+    }
+
+    /// <summary>
+    /// The record is built at the current last slot before last moves. If construction fails, the
+    /// count is left unchanged.
+    /// </summary>
+    internal static unsafe void ConstructAtEnd(ᜁ.ឡ* vector, ᜉ.ធ* item) {
+        Construct(GetAllocator((ᜁ.ឤ*)vector), Unfancy((ᜉ.ធ*)*(long*)agu((ᜁ.ឤ*)vector)), Forward(item));
+        OrphanRange(vector, (ᜉ.ធ*)*(long*)agu((ᜁ.ឤ*)vector), (ᜉ.ធ*)*(long*)agu((ᜁ.ឤ*)vector));
+        ᜉ.ធ** last = agu((ᜁ.ឤ*)vector);
+        *(long*)last = *(long*)last + 20L;
+    }
+
+    [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
+    internal static unsafe bool IteratorEquals(ᜁ.ស* left, ᜁ.ស* right) {
+        VerifyCompatible(left, right);
+        int equal;
+        if (*(long*)left == *(long*)right) {
+            equal = 1;
+        } else {
+            equal = 0;
+        }
+        bool result = equal != 0;
+        return result;
+    }
+
+    /// <summary>
+    /// One step moves the stored address by one 20-byte record.
+    /// </summary>
+    internal static unsafe ᜁ.ស* Increment(ᜁ.ស* iterator) {
+        *(long*)iterator = *(long*)iterator + 20L;
+        ᜁ.ស* result = iterator;
+        return result;
+    }
+
+    internal static unsafe ᜉ.ធ* GetPointer(ᜁ.ស* iterator) {
+        ᜉ.ធ* result = (ᜉ.ធ*)*(long*)iterator;
+        return result;
+    }
+
+    internal static unsafe ᜁ.ហ* InitIterator(ᜁ.ហ* iterator, ᜉ.ធ* pointer, ᜁ.c* container) {
+        InitIterator((ᜁ.ស*)iterator, pointer, container);
+        return iterator;
+    }
+
+    internal static unsafe ᜉ.ធ** GetFirst(ᜁ.ឤ* vector) {
+        ᜉ.ធ** result = (ᜉ.ធ**)GetValuePairConst(vector);
+        return result;
+    }
+
+    internal static unsafe ᜉ.ធ** GetFirstMutable(ᜁ.ឤ* vector) {
+        ᜉ.ធ** result = (ᜉ.ធ**)GetValuePair(vector);
+        return result;
+    }
+
+    /// <summary>
+    /// The first, last and end pointers are read from this value in the order GetFirst, ᜀ, ᜂ.
+    /// </summary>
+    internal static unsafe ᜁ.ឥ* GetValuePair(ᜁ.ឤ* vector) {
+        ᜁ.ឥ* result = GetPairValue((ᜁ.ឩ*)vector);
+        return result;
+    }
+
+    internal static unsafe ᜁ.ឦ* GetAllocator(ᜁ.ឤ* vector) {
+        ᜁ.ឦ* result = GetPairAllocator((ᜁ.ឩ*)vector);
+        return result;
+    }
+
+    internal static unsafe void OrphanAll(ᜁ.ឤ* vector) {
+        ᜀ((ᜁ.c*)GetValuePair(vector));
+    }
+
+    internal static unsafe void OrphanRange(ᜁ.ឡ* vector, ᜉ.ធ* first, ᜉ.ធ* last) { }
+
+    internal static unsafe void DestroyRange(ᜁ.ឡ* vector, ᜉ.ធ* first, ᜉ.ធ* last) {
+        ᜀ(first, last, GetAllocator((ᜁ.ឤ*)vector));
+    }
+
+    [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
+    internal static unsafe bool HasUnusedCapacity(ᜁ.ឡ* vector) {
+        int hasRoom;
+        if (*(long*)ᜂ((ᜁ.ឤ*)vector) != *(long*)ᜀ((ᜁ.ឤ*)vector)) {
+            hasRoom = 1;
+        } else {
+            hasRoom = 0;
+        }
+        bool result = hasRoom != 0;
+        return result;
+    }
+
+    /// <summary>
+    /// The value and the allocator are both read at the pair's own address, so GetPairValue and
+    /// GetPairAllocator return the same pointer.
+    /// </summary>
+    internal static unsafe ᜁ.ឥ* GetPairValue(ᜁ.ឩ* pair) {
+        ᜁ.ឥ* result = (ᜁ.ឥ*)pair;
+        return result;
+    }
+
+    internal static unsafe ᜁ.ឦ* GetPairAllocator(ᜁ.ឩ* pair) {
+        ᜁ.ឦ* result = (ᜁ.ឦ*)pair;
+        return result;
+    }
+
+    internal static unsafe void VerifyCompatible(ᜁ.ស* left, ᜁ.ស* right) { }
+
+    /// <summary>
+    /// The record address goes into the first 8 bytes; the container reference is then passed to ᜀ
+    /// through the ᜁ.k view of the same iterator.
+    /// </summary>
+    internal static unsafe ᜁ.ស* InitIterator(ᜁ.ស* iterator, ᜉ.ធ* pointer, ᜁ.c* container) {
+        *(long*)iterator = (long)pointer;
+        ᜀ((ᜁ.k*)iterator, (void*)container);
+        return iterator;
+    }
+
+    internal static unsafe ᜁ.ឥ* GetValuePairConst(ᜁ.ឤ* vector) {
+        ᜁ.ឥ* result = GetPairValueConst((ᜁ.ឩ*)vector);
+        return result;
+    }
+
+    /// <summary>
+    /// Capacity is the byte span from first to the ᜂ pointer over 20. For example, 100 bytes gives
+    /// 5 records.
+    /// </summary>
+    internal static unsafe ulong Capacity(ᜁ.ឡ* vector) {
+        ulong result = (ulong)((*(long*)ᜂ((ᜁ.ឤ*)vector) - *(long*)GetFirst((ᜁ.ឤ*)vector)) / 20L);
+        return result;
+    }
+
+    /// <summary>
+    /// Frees count * 20 bytes, so count must be the one the block was allocated for. The allocator
+    /// argument is not read.
+    /// </summary>
+    internal static unsafe void Deallocate(ᜁ.ឦ* allocator, ᜉ.ធ* pointer, ulong count) {
+        ti((void*)pointer, count * 20ul);
+    }
+
+    internal static unsafe ᜁ.ឥ* GetPairValueConst(ᜁ.ឩ* pair) {
+        ᜁ.ឥ* result = (ᜁ.ឥ*)pair;
+        return result;
+    }
+
+    internal static unsafe ᜁ.ឥ* AsValue(ᜁ.ឥ* value) {
+        ᜁ.ឥ* result = value;
+        return result;
+    }
+
+    internal static unsafe ᜉ.ធ* Forward(ᜉ.ធ* pointer) {
+        ᜉ.ធ* result = pointer;
+        return result;
+    }
+
+    internal static unsafe ᜉ.ធ* Unfancy(ᜉ.ធ* pointer) {
+        ᜉ.ធ* result = pointer;
+        return result;
+    }
+
+    /// <summary>
+    /// ᜀ is given the record size of 20 and the target slot; its result receives the forwarded
+    /// source.
+    /// </summary>
+    internal static unsafe void Construct(ᜁ.ឦ* allocator, ᜉ.ធ* target, ᜉ.ធ* source) {
+        ᜀ((ᜉ.ធ*)ᜀ(20ul, (void*)target), Forward(source));
+    }
+
+    /// <summary>
+    /// Geometric growth by one half, bounded by ahe(vector). Capacity 10 with newSize 11 gives 15;
+    /// capacity 1 with newSize 2 gives 2, because 1 + 0 is too small; capacity 0 always yields
+    /// newSize.
+    /// </summary>
+    internal static unsafe ulong CalculateGrowth(ᜁ.ឡ* vector, ulong newSize) {
+        ulong result;
+        ulong oldCapacity = Capacity(vector);
+        // The limit is tested by subtracting half the capacity from ahe(vector), so the sum
+        // oldCapacity + oldCapacity / 2 is never formed when it would pass that value. In that
+        // case exactly newSize is returned.
+        if (oldCapacity > ahe(vector) - oldCapacity / 2ul) {
+            result = newSize;
+        } else {
+            ulong geometric = oldCapacity + oldCapacity / 2ul;
+            if (geometric < newSize) {
+                result = newSize;
+            } else {
+                result = geometric;
+            }
+        }
+        return result;
+    }
+
+    internal static unsafe ᜉ.ធ* UninitializedMove(ᜁ.ឡ* vector, ᜉ.ធ* first, ᜉ.ធ* last, ᜉ.ធ* destination) {
+        ᜉ.ធ* result = ᜀ(first, last, destination, GetAllocator((ᜁ.ឤ*)vector));
+        return result;
+    }
+
+    /// <summary>
+    /// Size is the byte span from first to the ᜀ pointer over 20. For example, 60 bytes gives 3;
+    /// equal pointers give 0.
+    /// </summary>
+    internal static unsafe ulong Size(ᜁ.ឡ* vector) {
+        ulong result = (ulong)((*(long*)ᜀ((ᜁ.ឤ*)vector) - *(long*)GetFirst((ᜁ.ឤ*)vector)) / 20L);
+        return result;
+    }
+
+    /// <summary>
+    /// The byte count goes through GetByteCount, so an oversized count asks sn for ulong.MaxValue
+    /// bytes instead of a wrapped small size.
+    /// </summary>
+    internal static unsafe ᜉ.ធ* Allocate(ᜁ.ឦ* allocator, ulong count) {
+        ᜉ.ធ* result = (ᜉ.ធ*)sn(GetByteCount(count));
+        return result;
+    }
+
+    internal static unsafe ulong MaxSize(ᜁ.ឦ* allocator) {
+        // This is the same limit GetByteCount uses, ulong.MaxValue / 20. No count below it can
+        // overflow when multiplied by the 20-byte record size.
+        ulong result = 922337203685477580ul;
+        return result;
+    }
+
+    internal static unsafe ᜁ.ឦ* GetAllocatorConst(ᜁ.ឤ* vector) {
+        ᜁ.ឦ* result = GetPairAllocatorConst((ᜁ.ឩ*)vector);
+        return result;
+    }
+
+    internal static unsafe void MoveOrCopyRange(ᜁ.ឡ* vector, ᜉ.ធ* first, ᜉ.ធ* last, ᜉ.ធ* destination, ᜁ.ᜥ tag) {
+        ᜁ(first, last, destination, GetAllocator((ᜁ.ឤ*)vector));
+    }
+
+    internal static unsafe ᜁ.ឦ* GetPairAllocatorConst(ᜁ.ឩ* pair) {
+        ᜁ.ឦ* result = (ᜁ.ឦ*)pair;
+        return result;
+    }
+
+    internal static unsafe void DestroyRangeTrivial(ᜉ.ធ* first, ᜉ.ធ* last, ᜁ.ឦ* allocator, ᜁ.ᜯ tag) { }
+
+    internal static unsafe long Distance(ᜉ.ធ** first, ᜉ.ធ** last) {
+        long result;
+        ᜁ.ᜱ category;
+        result = Distance(first, last, category);
+        return result;
+    }
+
+    /// <summary>
+    /// The largest count whose byte size fits in a ulong is ulong.MaxValue / 20 =
+    /// 922337203685477580, so 922337203685477580 * 20 = 18446744073709551600 still fits. Any larger
+    /// count saturates to ulong.MaxValue instead of wrapping to a small size.
+    /// </summary>
+    internal static ulong GetByteCount(ulong count) {
+        ulong byteCount, result;
+        byteCount = count * 20ul;
+        if (922337203685477580ul < count) {
+            byteCount = ulong.MaxValue;
+        }
+        result = byteCount;
+        return result;
+    }
+
+    internal static unsafe ᜉ.ធ* AddressOf(ᜉ.ធ* pointer) {
+        ᜉ.ធ* result = pointer;
+        return result;
+    }
+
+    /// <summary>
+    /// Byte difference divided by the record size. Two pointers 40 bytes apart give 2. The category
+    /// argument only selects this overload.
+    /// </summary>
+    internal static unsafe long Distance(ᜉ.ធ** first, ᜉ.ធ** last, ᜁ.ᜱ category) {
+        long result = (*(long*)last - *(long*)first) / 20L;
+        return result;
+    }
+
+    internal static unsafe ᜉ.ធ* Rewrap(ᜉ.ធ* pointer, long offset) {
+        ᜉ.ធ* result = pointer;
+        return result;
+    }
+
+    internal static unsafe ᜁ.ᜢ* ConvertTag(ᜁ.ᜢ* tag, ᜁ.ᜯ* source) {
+        return tag;
+    }
+
+    internal static unsafe void SetPointer(ᜉ.ធ** target, ᜉ.ធ* pointer) {
+        *(long*)target = (long)pointer;
+    }
+
+    internal static unsafe ᜉ.ធ* MoveValue(ᜉ.ធ* pointer) {
+        ᜉ.ធ* result = pointer;
+        return result;
+    }
+
+    internal static unsafe ᜉ.ធ* ForwardValue(ᜉ.ធ* pointer) {
+        ᜉ.ធ* result = pointer;
+        return result;
+    }
+
+    /// <summary>
+    /// Same shape as Construct, but the source goes through ForwardValue and ahn does the
+    /// construction.
+    /// </summary>
+    internal static unsafe void ConstructMoved(ᜁ.ឦ* allocator, ᜉ.ធ* target, ᜉ.ធ* source) {
+        ahn((ᜉ.ធ*)ᜀ(20ul, (void*)target), ForwardValue(source));
+    }
+
+    internal static unsafe ᜉ.ធ* ForwardCopy(ᜉ.ធ* pointer) {
+        ᜉ.ធ* result = pointer;
+        return result;
+    }
+
+    internal static unsafe void ConstructCopy(ᜁ.ឦ* allocator, ᜉ.ធ* target, ᜉ.ធ* source) {
+        ᜀ((ᜉ.ធ*)ᜀ(20ul, (void*)target), ForwardCopy(source));
+    }
+
+    [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
+    internal static unsafe bool HasFlag80(ᜉ.ញ* flags) {
+        int bit;
+        if ((*(int*)flags & 128) != 0) {
+            bit = 1;
+        } else {
+            bit = 0;
+        }
+        bool result = bit != 0;
+        return result;
+    }
+
+    [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
+    internal static unsafe bool HasFlag1000(ᜉ.ញ* flags) {
+        int bit;
+        if ((*(int*)flags & 4096) != 0) {
+            bit = 1;
+        } else {
+            bit = 0;
+        }
+        bool result = bit != 0;
+        return result;
+    }
+
+    [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
+    internal static unsafe bool HasEitherFlag4100(ᜉ.ញ* flags) {
+        // 16640 is 0x4100, bits 0x4000 and 0x100; any one of them is enough.
+        bool result = HasAnyFlag(flags, 16640u);
+        return result;
+    }
+
+    [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
+    internal static unsafe bool HasAnyFlag4100(ᜉ.ញ* flags) {
+        // Same mask as HasEitherFlag4100: 16640 = 0x4000 | 0x100.
+        bool result = HasAnyFlag(flags, 16640u);
+        return result;
+    }
+
+    /// <summary>
+    /// Needs bit 0x1000 together with at least one of 0x4000 or 0x100. The &amp;&amp; skips the
+    /// second test when 0x1000 is clear.
+    /// </summary>
+    [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
+    internal static unsafe bool HasFlag1000AndAny4100(ᜉ.ញ* flags) {
+        int both;
+        if (HasFlag1000(flags) && HasAnyFlag4100(flags)) {
+            both = 1;
+        } else {
+            both = 0;
+        }
+        bool result = both != 0;
+        return result;
+    }
+
+    [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
+    internal static unsafe bool HasAnyFlag(ᜉ.ញ* flags, uint mask) {
+        int bit;
+        if ((*(int*)flags & (int)mask) != 0) {
+            bit = 1;
+        } else {
+            bit = 0;
+        }
+        bool result = bit != 0;
+        return result;
+    }
+
+    /// <summary>
+    /// These setters overwrite the whole word, dropping any bit set earlier. The SetFlag helpers OR
+    /// a single bit in instead.
+    /// </summary>
+    internal static unsafe void SetValue1(ᜉ.ដ* flags) {
+        *(int*)flags = 1;
+    }
+
+    internal static unsafe void SetValue2(ᜉ.ដ* flags) {
+        *(int*)flags = 2;
+    }
+
+    internal static unsafe void SetValue6(ᜉ.ដ* flags) {
+        *(int*)flags = 6;
+    }
+
+    [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
+    internal static unsafe bool IsValue6(ᜉ.ដ* flags) {
+        bool result = EqualsValue(flags, 6u);
+        return result;
+    }
+
+    /// <summary>
+    /// Stores the uint unchanged as the int word; values above int.MaxValue keep their bit pattern.
+    /// </summary>
+    internal static unsafe ᜉ.ដ* Init(ᜉ.ដ* flags, uint value) {
+        *(int*)flags = (int)value;
+        return flags;
+    }
+
+    [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
+    internal static unsafe bool EqualsValue(ᜉ.ដ* flags, uint value) {
+        int equal;
+        if (*(int*)flags == (int)value) {
+            equal = 1;
+        } else {
+            equal = 0;
+        }
+        bool result = equal != 0;
+        return result;
+    }
+
+    [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
+    internal static unsafe bool HasFlag1(ᜉ.ឋ.ᜁ* flags) {
+        int bit;
+        if ((*(int*)flags & 1) != 0) {
+            bit = 1;
+        } else {
+            bit = 0;
+        }
+        bool result = bit != 0;
+        return result;
+    }
+
+    internal static unsafe void SetFlag2(ᜉ.ឋ.ᜁ* flags) {
+        *(int*)flags = *(int*)flags | 2;
+    }
+
+    /// <summary>
+    /// -3 is ~2 in two's complement, so only bit 0x2 is cleared.
+    /// </summary>
+    internal static unsafe void ClearFlag2(ᜉ.ឋ.ᜁ* flags) {
+        *(int*)flags = *(int*)flags & -3;
+    }
+
+    /// <summary>
+    /// -5 is ~4, so only bit 0x4 is cleared.
+    /// </summary>
+    internal static unsafe void ClearFlag4(ᜉ.ឋ.ᜁ* flags) {
+        *(int*)flags = *(int*)flags & -5;
+    }
+
+    [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
+    internal static unsafe bool HasFlag4(ᜉ.ឋ.ᜁ* flags) {
+        int bit;
+        if ((*(int*)flags & 4) != 0) {
+            bit = 1;
+        } else {
+            bit = 0;
+        }
+        bool result = bit != 0;
+        return result;
+    }
+
+    internal static unsafe void SetFlag8(ᜉ.ឋ.ᜁ* flags) {
+        *(int*)flags = *(int*)flags | 8;
+    }
+
+    /// <summary>
+    /// -9 is ~8, so only bit 0x8 is cleared.
+    /// </summary>
+    internal static unsafe void ClearFlag8(ᜉ.ឋ.ᜁ* flags) {
+        *(int*)flags = *(int*)flags & -9;
+    }
+
+    [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
+    internal static unsafe bool HasFlag8(ᜉ.ឋ.ᜁ* flags) {
+        int bit;
+        if ((*(int*)flags & 8) != 0) {
+            bit = 1;
+        } else {
+            bit = 0;
+        }
+        bool result = bit != 0;
+        return result;
+    }
+
+    internal static unsafe void SetFlags6(ᜉ.ឋ.ᜁ* flags) {
+        *(int*)flags = *(int*)flags | 6;
+    }
+
+    [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
+    internal static unsafe bool HasAllFlags6(ᜉ.ឋ.ᜁ* flags) {
+        bool result = HasAllFlags(flags, 6u);
+        return result;
+    }
+
+    [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
+    internal static unsafe bool HasAllFlags(ᜉ.ឋ.ᜁ* flags, uint mask) {
+        int all;
+        if ((*(int*)flags & (int)mask) == (int)mask) {
+            all = 1;
+        } else {
+            all = 0;
+        }
+        bool result = all != 0;
+        return result;
+    }
+
+    /// <summary>
+    /// Returns the value after the increment; adding 1 to int.MaxValue wraps to int.MinValue under
+    /// default unchecked arithmetic.
+    /// </summary>
+    internal static unsafe ᜉ.ឋ.ᜀ Increment(ᜉ.ឋ.ᜀ* counter) {
+        *(int*)counter = *(int*)counter + 1;
+        ᜉ.ឋ.ᜀ result = (ᜉ.ឋ.ᜀ)(*(int*)counter);
+        return result;
+    }
+
+    internal static unsafe void SetFlag2(ᜉ.ន.ᜀ* flags) {
+        *(int*)flags = *(int*)flags | 2;
+    }
+
+    internal static unsafe void ClearFlag2(ᜉ.ន.ᜀ* flags) {
+        *(int*)flags = *(int*)flags & -3;
+    }
+
+    [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
+    internal static unsafe bool HasFlag2(ᜉ.ន.ᜀ* flags) {
+        int bit;
+        if ((*(int*)flags & 2) != 0) {
+            bit = 1;
+        } else {
+            bit = 0;
+        }
+        bool result = bit != 0;
+        return result;
+    }
+
+    /// <summary>
+    /// -17 is ~0x10, so only bit 0x10 is cleared.
+    /// </summary>
+    internal static unsafe void ClearFlag10(ᜉ.ន.ᜀ* flags) {
+        *(int*)flags = *(int*)flags & -17;
+    }
+
+    [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
+    internal static unsafe bool HasFlag10(ᜉ.ន.ᜀ* flags) {
+        int bit;
+        if ((*(int*)flags & 16) != 0) {
+            bit = 1;
+        } else {
+            bit = 0;
+        }
+        bool result = bit != 0;
+        return result;
+    }
+
+    [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
+    internal static unsafe bool HasFlag20(ᜉ.ន.ᜀ* flags) {
+        int bit;
+        if ((*(int*)flags & 32) != 0) {
+            bit = 1;
+        } else {
+            bit = 0;
+        }
+        bool result = bit != 0;
+        return result;
+    }
+
+    [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
+    internal static unsafe bool HasFlag800000(ᜉ.រ.ᜀ* flags) {
+        int bit;
+        if ((*(int*)flags & 8388608) != 0) {
+            bit = 1;
+        } else {
+            bit = 0;
+        }
+        bool result = bit != 0;
+        return result;
+    }
+
+    internal static unsafe void SetFlag2(ᜉ.រ.ᜁ* flags) {
+        *(int*)flags = *(int*)flags | 2;
+    }
+
+    /// <summary>
+    /// Keeps bits 0 to 7 only, so 0x1234 gives 0x34.
+    /// </summary>
+    internal static uint LowByte(ᜉ.ឋ.ᜀ value) {
+        uint result = (uint)(int)value & 255u;
+        return result;
+    }
+
+    internal static unsafe void Destroy(ᜅ.w* item) {
+        ᜀ(item);
+    }
+
+    internal static unsafe void Register(ᜍ* owner, m* item) {
+        ᜁ(owner, (ᜌ*)item, 2);
+    }
+
+    [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
+    internal static unsafe bool HasFlag1(ᜉ.ញ* flags) {
+        int bit;
+        if ((*(int*)flags & 1) != 0) {
+            bit = 1;
+        } else {
+            bit = 0;
+        }
+        bool result = bit != 0;
+        return result;
+    }
+
+    [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
+    internal static unsafe bool HasFlag2(ᜉ.ញ* flags) {
+        int bit;
+        if ((*(int*)flags & 2) != 0) {
+            bit = 1;
+        } else {
+            bit = 0;
+        }
+        bool result = bit != 0;
+        return result;
+    }
+
+    [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
+    internal static unsafe bool HasFlag4(ᜉ.ញ* flags) {
+        int bit;
+        if ((*(int*)flags & 4) != 0) {
+            bit = 1;
+        } else {
+            bit = 0;
+        }
+        bool result = bit != 0;
+        return result;
+    }
+
+    [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
+    internal static unsafe bool HasFlag8(ᜉ.ញ* flags) {
+        int bit;
+        if ((*(int*)flags & 8) != 0) {
+            bit = 1;
+        } else {
+            bit = 0;
+        }
+        bool result = bit != 0;
+        return result;
+    }
+
+    internal static unsafe void SetFlag20(ᜉ.ញ* flags) {
+        *(int*)flags = *(int*)flags | 32;
+    }
+
+    [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
+    internal static unsafe bool HasFlag20(ᜉ.ញ* flags) {
+        int bit;
+        if ((*(int*)flags & 32) != 0) {
+            bit = 1;
+        } else {
+            bit = 0;
+        }
+        bool result = bit != 0;
+        return result;
+    }
+
+    [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
+    internal static unsafe bool HasFlag40(ᜉ.ញ* flags) {
+        int bit;
+        if ((*(int*)flags & 64) != 0) {
+            bit = 1;
+        } else {
+            bit = 0;
+        }
+        bool result = bit != 0;
+        return result;
+    }
+
+    internal static unsafe void SetFlag80(ᜉ.ញ* flags) {
+        *(int*)flags = *(int*)flags | 128;
+    }
+
+    internal static unsafe void SetFlag100(ᜉ.ញ* flags) {
+        *(int*)flags = *(int*)flags | 256;
+    }
+
+    [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
+    internal static unsafe bool HasFlag100(ᜉ.ញ* flags) {
+        int bit;
+        if ((*(int*)flags & 256) != 0) {
+            bit = 1;
+        } else {
+            bit = 0;
+        }
+        bool result = bit != 0;
+        return result;
+    }
+
+    internal static unsafe void SetFlag400(ᜉ.ញ* flags) {
+        *(int*)flags = *(int*)flags | 1024;
+    }
+
+    [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
+    internal static unsafe bool HasFlag800(ᜉ.ញ* flags) {
+        int bit;
+        if ((*(int*)flags & 2048) != 0) {
+            bit = 1;
+        } else {
+            bit = 0;
+        }
+        bool result = bit != 0;
+        return result;
+    }
+
+    [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
+    internal static unsafe bool HasFlag4000(ᜉ.ញ* flags) {
+        int bit;
+        if ((*(int*)flags & 16384) != 0) {
+            bit = 1;
+        } else {
+            bit = 0;
+        }
+        bool result = bit != 0;
+        return result;
+    }
+
+    internal static unsafe void SetFlag10000(ᜉ.ញ* flags) {
+        *(int*)flags = *(int*)flags | 65536;
+    }
+}

@@ -1,0 +1,1075 @@
+internal partial class Module1
+{
+	/// <summary>
+	/// True only when every bit of mask is set, so a zero mask always returns true.
+	/// </summary>
+	[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
+	internal static unsafe bool HasFlags(ᜉ.រ.ᜀ* flags, uint mask)
+	{
+		return (*(int*)flags & (int)mask) == (int)mask;
+	}
+
+	[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
+	internal static unsafe bool HasBit8(ᜉ.ដ* flags)
+	{
+		return (*(int*)flags & 8) != 0;
+	}
+
+	internal static unsafe void SetBit1(ᜉ.ន.ᜀ* flags)
+	{
+		*(int*)flags = *(int*)flags | 1;
+	}
+
+	[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
+	internal static unsafe bool HasBit1(ᜉ.ន.ᜀ* flags)
+	{
+		return (*(int*)flags & 1) != 0;
+	}
+
+	/// <summary>
+	/// 7340032 is 0x700000, so only bits 20 to 22 survive and every lower flag is cleared.
+	/// </summary>
+	internal static unsafe void KeepHighFlags(ᜉ.ញ* flags)
+	{
+		*(int*)flags = *(int*)flags & 7340032;
+	}
+
+	[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
+	internal static unsafe bool HasHighFlags(ᜉ.ញ* flags)
+	{
+		// 7340096 is 0x700040: the three bits kept by KeepHighFlags plus 0x40.
+		return ᜀ(flags, 7340096u);
+	}
+
+	internal static unsafe void SetHighFlags(ᜉ.ញ* flags)
+	{
+		ᜀ(flags, 7340032u, 4194304u);
+	}
+
+	internal static unsafe void SetBit2(ᜉ.ត.ᜀ* flags)
+	{
+		*(int*)flags = *(int*)flags | 2;
+	}
+
+	internal static unsafe void SetBit8(ᜉ.ត.ᜀ* flags)
+	{
+		*(int*)flags = *(int*)flags | 8;
+	}
+
+	internal static unsafe void SetBits5(ᜉ.ត.ᜀ* flags)
+	{
+		*(int*)flags = *(int*)flags | 5;
+	}
+
+	/// <summary>
+	/// These casts reinterpret the pointer without conversion, so ᜉ.ទ must begin with the ᜉ.ឍ
+	/// layout.
+	/// </summary>
+	internal static unsafe ᜉ.ឍ* AsBase(ᜉ.ទ* item)
+	{
+		return (ᜉ.ឍ*)item;
+	}
+
+	internal static unsafe ᜉ.ណ* GetFirst(ᜉ.ទ* item)
+	{
+		return aqw((ᜉ.ឍ*)item);
+	}
+
+	internal static unsafe ᜉ.ណ* GetLast(ᜉ.ទ* item)
+	{
+		return aqx((ᜉ.ឍ*)item);
+	}
+
+	internal static unsafe uint GetCount(ᜉ.ទ* item)
+	{
+		return ᜃ((ᜉ.ឍ*)item);
+	}
+
+	internal static unsafe void ForwardPrimary(ᜉ.ទ* item, uint value)
+	{
+		ᜀ((ᜉ.ឍ*)item, value);
+	}
+
+	internal static unsafe void ForwardSecondary(ᜉ.ទ* item, uint value)
+	{
+		ᜁ((ᜉ.ឍ*)item, value);
+	}
+
+	internal static unsafe void ForwardPrimary(ᜉ.ទ* item, int value)
+	{
+		ᜀ((ᜉ.ឍ*)item, value);
+	}
+
+	internal static unsafe void ForwardSecondary(ᜉ.ទ* item, int value)
+	{
+		ᜁ((ᜉ.ឍ*)item, value);
+	}
+
+	internal static unsafe void SetBit4(ᜉ.ន.ᜀ* flags)
+	{
+		*(int*)flags = *(int*)flags | 4;
+	}
+
+	[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
+	internal static unsafe bool HasBit4(ᜉ.ន.ᜀ* flags)
+	{
+		return (*(int*)flags & 4) != 0;
+	}
+
+	internal static unsafe void SetBit8(ᜉ.ន.ᜀ* flags)
+	{
+		*(int*)flags = *(int*)flags | 8;
+	}
+
+	internal static unsafe void ClearBit8(ᜉ.ន.ᜀ* flags)
+	{
+		*(int*)flags = *(int*)flags & -9;
+	}
+
+	internal static unsafe void SetBit32(ᜉ.ន.ᜀ* flags)
+	{
+		*(int*)flags = *(int*)flags | 32;
+	}
+
+	internal static unsafe void ClearBit32(ᜉ.ន.ᜀ* flags)
+	{
+		*(int*)flags = *(int*)flags & -33;
+	}
+
+	internal static unsafe void ResetBit32(ᜉ.ន.ᜀ* flags)
+	{
+		*(int*)flags = *(int*)flags & -33;
+	}
+
+	/// <summary>
+	/// Returns the same pointer so calls can be chained.
+	/// </summary>
+	internal static unsafe ᜉ.ន.ᜀ* Assign(ᜉ.ន.ᜀ* flags, uint value)
+	{
+		*(int*)flags = (int)value;
+		return flags;
+	}
+
+	/// <summary>
+	/// Each set bit marks a flag that differs between the two words, and zero means they are equal.
+	/// </summary>
+	internal static unsafe uint DiffFlags(ᜉ.ន.ᜀ* first, ᜉ.ន.ᜀ* second)
+	{
+		return (uint)(*(int*)first ^ *(int*)second);
+	}
+
+	internal static unsafe uint ProcessString(ᜉ.រ* context, ᜉ.ទ* text, int first, int second, ᜉ.ត* target, ᜉ.ព* status)
+	{
+		uint result = 0u;
+		// When are(text) is zero, ᜀ is not called, 0 is returned and status is left untouched.
+		if (are(text) != 0u)
+		{
+			// The count passed is one more than are(text).
+			result = ᜀ(context, ami(text), are(text) + 1u, first, second, target, status);
+			// A nonzero result overwrites status with 7, but only when a status pointer was given.
+			if (result != 0u && status != null)
+			{
+				*(int*)status = 7;
+			}
+		}
+		return result;
+	}
+
+	internal static unsafe ᜉ.ឌ.ᜁ* Initialize(ᜉ.ឌ.ᜁ* value)
+	{
+		*(int*)value = 0;
+		return value;
+	}
+
+	internal static unsafe ᜉ.ទ* CopyFrom(ᜉ.ទ* target, ᜉ.ទ* source)
+	{
+		ᜀ(target, source);
+		return target;
+	}
+
+	internal static unsafe ᜉ.ឮ* CopyFrom(ᜉ.ឮ* target, ᜉ.ឮ* source)
+	{
+		asq(target, source);
+		return target;
+	}
+
+	internal static unsafe ᜉ.ន.ᜀ* Initialize(ᜉ.ន.ᜀ* flags)
+	{
+		*(int*)flags = 0;
+		return flags;
+	}
+
+	internal static unsafe void DestroyOwner(ᜉ.ឍ* owner)
+	{
+		DestroyUnique((ᜁ.ឣ*)owner);
+	}
+
+	internal static unsafe void ResetAndCleanup(ᜉ.ឍ* owner)
+	{
+		AssignNull((ᜁ.ឣ*)owner, null);
+		ask(owner);
+	}
+
+	internal static unsafe void DestroyOwner(ᜉ.ថ* owner)
+	{
+		DestroyUnique((ᜁ.អ*)owner);
+	}
+
+	internal static unsafe void ResetAndCleanup(ᜉ.ថ* owner)
+	{
+		AssignNull((ᜁ.អ*)owner, null);
+		amf(owner);
+	}
+
+	internal static unsafe void DestroyOwner(ᜉ.ឮ* owner)
+	{
+		DestroyUnique((ᜁ.អ*)owner);
+	}
+
+	internal static unsafe void ResetAndCleanup(ᜉ.ឮ* owner)
+	{
+		AssignNull((ᜁ.អ*)owner, null);
+		amy(owner);
+	}
+
+	internal static unsafe void DestroyUnique(ᜁ.អ* owner)
+	{
+		DeleteOwned(owner);
+	}
+
+	internal static unsafe void AssignNull(ᜁ.អ* owner, void* unused)
+	{
+		Reset(owner, null);
+	}
+
+	internal static unsafe ᜁ.អ* MoveAssign(ᜁ.អ* target, ᜁ.អ* source)
+	{
+		// Skipping a self-move leaves the held pointer and its deleter as they were.
+		if (target != AddressOf(source))
+		{
+			// Release runs first so the source no longer owns the pointer, and Reset then deletes
+			// whatever the target held before.
+			Reset(target, Release(source));
+			Forward(GetDeleter((ᜁ.ឧ*)source));
+			GetDeleter((ᜁ.ឧ*)target);
+		}
+		return target;
+	}
+
+	internal static unsafe void DestroyUnique(ᜁ.ឣ* owner)
+	{
+		DeleteOwned(owner);
+	}
+
+	internal static unsafe void AssignNull(ᜁ.ឣ* owner, void* unused)
+	{
+		Reset(owner, null);
+	}
+
+	internal static unsafe ᜁ.ឣ* MoveAssign(ᜁ.ឣ* target, ᜁ.ឣ* source)
+	{
+		if (target != AddressOf(source))
+		{
+			Reset(target, Release(source));
+			Forward(GetDeleter((ᜁ.ឨ*)source));
+			GetDeleter((ᜁ.ឨ*)target);
+		}
+		return target;
+	}
+
+	internal static unsafe ᜁ.ៗ* GetDeleter(ᜁ.ឧ* pair)
+	{
+		return DeleterOf((ᜁ.ឪ*)pair);
+	}
+
+	internal static unsafe void DeleteOwned(ᜁ.អ* owner)
+	{
+		if (ᜀ(owner) != null)
+		{
+			DeleteWith(GetDeleter((ᜁ.ឧ*)owner), ᜀ(owner));
+		}
+	}
+
+	/// <summary>
+	/// The caller takes over the returned pointer, because the slot is nulled and the owner will
+	/// not delete it.
+	/// </summary>
+	internal static unsafe ᜉ.ត* Release(ᜁ.អ* owner)
+	{
+		ᜉ.ត* held = ᜀ(owner);
+		*PointerSlot((ᜁ.ឧ*)owner) = null;
+		return held;
+	}
+
+	internal static unsafe ᜁ.cq* GetDeleter(ᜁ.ឨ* pair)
+	{
+		return DeleterOf((ᜁ.ឫ*)pair);
+	}
+
+	internal static unsafe void DeleteOwned(ᜁ.ឣ* owner)
+	{
+		if (ᜀ(owner) != null)
+		{
+			DeleteWith(GetDeleter((ᜁ.ឨ*)owner), ᜀ(owner));
+		}
+	}
+
+	internal static unsafe ᜉ.ណ* Release(ᜁ.ឣ* owner)
+	{
+		ᜉ.ណ* held = ᜀ(owner);
+		*PointerSlot((ᜁ.ឨ*)owner) = null;
+		return held;
+	}
+
+	/// <summary>
+	/// The deleter and the stored pointer share the pair's address, and the pointer slot is at
+	/// offset zero.
+	/// </summary>
+	internal static unsafe ᜁ.ៗ* DeleterOf(ᜁ.ឪ* pair)
+	{
+		return (ᜁ.ៗ*)pair;
+	}
+
+	internal static unsafe ᜉ.ត** PointerSlot(ᜁ.ឧ* pair)
+	{
+		return PointerSlot((ᜁ.ឪ*)pair);
+	}
+
+	internal static unsafe ᜁ.cq* DeleterOf(ᜁ.ឫ* pair)
+	{
+		return (ᜁ.cq*)pair;
+	}
+
+	internal static unsafe ᜉ.ណ** PointerSlot(ᜁ.ឨ* pair)
+	{
+		return PointerSlot((ᜁ.ឫ*)pair);
+	}
+
+	internal static unsafe ᜉ.ត** PointerSlot(ᜁ.ឪ* pair)
+	{
+		return (ᜉ.ត**)pair;
+	}
+
+	internal static unsafe ᜉ.ណ** PointerSlot(ᜁ.ឫ* pair)
+	{
+		return (ᜉ.ណ**)pair;
+	}
+
+	internal static unsafe ᜁ.ឣ* InitEmpty(ᜁ.ឣ* owner)
+	{
+		ᜀ((ᜁ.ឨ*)owner, 0L);
+		return owner;
+	}
+
+	internal static unsafe ᜁ.អ* InitEmpty(ᜁ.អ* owner)
+	{
+		ᜀ((ᜁ.ឧ*)owner, 0L);
+		return owner;
+	}
+
+	internal static unsafe void Reset(ᜁ.អ* owner, ᜉ.ត* value)
+	{
+		// The new value is stored before the old one is deleted, and a null previous value is
+		// never passed to the deleter.
+		ᜉ.ត* previous = ᜀ(owner);
+		*PointerSlot((ᜁ.ឧ*)owner) = value;
+		if (previous != null)
+		{
+			DeleteWith(GetDeleter((ᜁ.ឧ*)owner), previous);
+		}
+	}
+
+	internal static unsafe ᜁ.អ* AddressOf(ᜁ.អ* owner)
+	{
+		return owner;
+	}
+
+	internal static unsafe ᜁ.ៗ* Forward(ᜁ.ៗ* deleter)
+	{
+		return deleter;
+	}
+
+	internal static unsafe void Reset(ᜁ.ឣ* owner, ᜉ.ណ* value)
+	{
+		ᜉ.ណ* previous = ᜀ(owner);
+		*PointerSlot((ᜁ.ឨ*)owner) = value;
+		if (previous != null)
+		{
+			DeleteWith(GetDeleter((ᜁ.ឨ*)owner), previous);
+		}
+	}
+
+	internal static unsafe ᜁ.ឣ* AddressOf(ᜁ.ឣ* owner)
+	{
+		return owner;
+	}
+
+	internal static unsafe ᜁ.cq* Forward(ᜁ.cq* deleter)
+	{
+		return deleter;
+	}
+
+	internal static unsafe void DeleteWith(ᜁ.ៗ* deleter, ᜉ.ត* value)
+	{
+		ᜁ((void*)value);
+	}
+
+	internal static unsafe void DeleteWith(ᜁ.cq* deleter, ᜉ.ណ* value)
+	{
+		ᜁ((void*)value);
+	}
+
+	internal static unsafe ᜁ.ឣ* InitWith(ᜁ.ឣ* owner, ᜉ.ណ* value)
+	{
+		ᜀ((ᜁ.ឨ*)owner, value);
+		return owner;
+	}
+
+	internal static unsafe ᜁ.អ* InitWith(ᜁ.អ* owner, ᜉ.ត* value)
+	{
+		ᜀ((ᜁ.ឧ*)owner, value);
+		return owner;
+	}
+
+	/// <summary>
+	/// The tag argument only selects this overload and is never read.
+	/// </summary>
+	internal static unsafe ᜁ.ឫ* ConstructPair(ᜁ.ឫ* pair, ᜁ.ᜭ tag, ᜉ.ណ** value)
+	{
+		*(ᜉ.ណ**)pair = *Forward(value);
+		return pair;
+	}
+
+	internal static unsafe ᜁ.ឪ* ConstructPair(ᜁ.ឪ* pair, ᜁ.ᜭ tag, ᜉ.ត** value)
+	{
+		*(ᜉ.ត**)pair = *Forward(value);
+		return pair;
+	}
+
+	internal static unsafe ᜉ.ណ** Forward(ᜉ.ណ** value)
+	{
+		return value;
+	}
+
+	internal static unsafe ᜉ.ត** Forward(ᜉ.ត** value)
+	{
+		return value;
+	}
+
+	internal static unsafe char* DuplicateChars(char* source, uint length)
+	{
+		// length is widened to ulong before doubling, so the byte count cannot wrap in 32 bits.
+		ulong byteCount = length * 2ul;
+		// Four bytes beyond the copied characters are allocated but not written here; length 5
+		// gives 10 bytes copied and 14 allocated.
+		ulong allocation = byteCount + 4ul;
+		char* copy = (char*)ᜀ(allocation, 8u);
+		if (copy != null)
+		{
+			ᜀ((void*)copy, (void*)source, byteCount);
+		}
+		// A failed allocation returns null and nothing is copied.
+		return copy;
+	}
+
+	[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
+	internal static unsafe bool HasBit16(ᜅ.ᝁ* flags)
+	{
+		return (*(int*)flags & 16) != 0;
+	}
+
+	internal static unsafe void Swap(ᜇ.ᝇ* first, ᜇ.ᝇ* second)
+	{
+		// Only the pointer stored at offset zero of each value is exchanged.
+		ᜋ* held = *(ᜋ**)first;
+		*(ᜋ**)first = *(ᜋ**)second;
+		*(ᜋ**)second = held;
+	}
+
+	internal static unsafe char* Get(ᜁ.db* owner)
+	{
+		return *ReadSlot((ᜁ.dc*)owner);
+	}
+
+	internal static unsafe void DestroyUnique(ᜁ.db* owner)
+	{
+		DeleteOwned(owner);
+	}
+
+	internal static unsafe char** ReadSlot(ᜁ.dc* pair)
+	{
+		return ReadSlot((ᜁ.dd*)pair);
+	}
+
+	internal static unsafe void DeleteOwned(ᜁ.db* owner)
+	{
+		if (Get(owner) != null)
+		{
+			DeleteWith(GetDeleter((ᜁ.dc*)owner), Get(owner));
+		}
+	}
+
+	internal static unsafe char** ReadSlot(ᜁ.dd* pair)
+	{
+		return (char**)pair;
+	}
+
+	internal static unsafe ᜁ.de* GetDeleter(ᜁ.dc* pair)
+	{
+		return DeleterOf((ᜁ.dd*)pair);
+	}
+
+	internal static unsafe ᜁ.de* DeleterOf(ᜁ.dd* pair)
+	{
+		return (ᜁ.de*)pair;
+	}
+
+	internal static unsafe void DeleteWith(ᜁ.de* deleter, char* value)
+	{
+		ᜁ((void*)value);
+	}
+
+	internal static unsafe ᜁ.db* InitWith(ᜁ.db* owner, char* value)
+	{
+		ᜀ((ᜁ.dc*)owner, value);
+		return owner;
+	}
+
+	internal static unsafe ᜁ.dd* ConstructPair(ᜁ.dd* pair, ᜁ.ᜭ tag, char** value)
+	{
+		*(char**)pair = *Forward(value);
+		return pair;
+	}
+
+	internal static unsafe char** Forward(char** value)
+	{
+		return value;
+	}
+
+	internal static unsafe void SetBit32(ᜅ.z.ᜀ* flags)
+	{
+		*(int*)flags = *(int*)flags | 32;
+	}
+
+	internal static unsafe void ClearBit32(ᜅ.z.ᜀ* flags)
+	{
+		*(int*)flags = *(int*)flags & -33;
+	}
+
+	[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
+	internal static unsafe bool HasBit32(ᜅ.z.ᜀ* flags)
+	{
+		return (*(int*)flags & 32) != 0;
+	}
+
+	internal static unsafe void Execute(ᜅ.ᝃ* context, ᜍ* target, m* source, uint first, uint second, uint third, uint fourth, uint fifth)
+	{
+		ᜀ(context, target, source, first, second, third, false, fourth, fifth);
+	}
+
+	internal static double Log10(double value)
+	{
+		return System.Math.Log10(value);
+	}
+
+	internal static double Power(double value, double exponent)
+	{
+		return System.Math.Pow(value, exponent);
+	}
+
+	internal static unsafe byte* Get(ᜁ.dq* owner)
+	{
+		return *ReadSlot((ᜁ.dr*)owner);
+	}
+
+	internal static unsafe void DestroyUnique(ᜁ.dq* owner)
+	{
+		DeleteOwned(owner);
+	}
+
+	internal static unsafe byte** ReadSlot(ᜁ.dr* pair)
+	{
+		return ReadSlot((ᜁ.ds*)pair);
+	}
+
+	internal static unsafe void DeleteOwned(ᜁ.dq* owner)
+	{
+		if (Get(owner) != null)
+		{
+			DeleteWith(GetDeleter((ᜁ.dr*)owner), Get(owner));
+		}
+	}
+
+	internal static unsafe byte** ReadSlot(ᜁ.ds* pair)
+	{
+		return (byte**)pair;
+	}
+
+	internal static unsafe ᜁ.dt* GetDeleter(ᜁ.dr* pair)
+	{
+		return DeleterOf((ᜁ.ds*)pair);
+	}
+
+	internal static unsafe ᜁ.dt* DeleterOf(ᜁ.ds* pair)
+	{
+		return (ᜁ.dt*)pair;
+	}
+
+	internal static unsafe void DeleteWith(ᜁ.dt* deleter, byte* value)
+	{
+		ᜁ((void*)value);
+	}
+
+	internal static unsafe ᜁ.dq* InitWith(ᜁ.dq* owner, byte* value)
+	{
+		ᜀ((ᜁ.dr*)owner, value);
+		return owner;
+	}
+
+	internal static unsafe ᜁ.ds* ConstructPair(ᜁ.ds* pair, ᜁ.ᜭ tag, byte** value)
+	{
+		*(byte**)pair = *ᜀ(value);
+		return pair;
+	}
+
+	internal static unsafe void ZeroInit(ᜅ.v* value)
+	{
+		ᜀ((void*)value, 0, 32ul);
+	}
+
+	internal static unsafe void InitWithValue(ᜅ.v* value, uint size)
+	{
+		// Zeroing must come first, or it would erase the size just written into the first four
+		// bytes.
+		ZeroInit(value);
+		*(int*)value = (int)size;
+	}
+
+	internal static unsafe void InitWithValue(ᜅ.w* value, uint size)
+	{
+		ᜀ(value);
+		*(int*)value = (int)size;
+	}
+
+	internal static unsafe void SetBit2(ᜅ.z.ᜀ* flags)
+	{
+		*(int*)flags = *(int*)flags | 2;
+	}
+
+	internal static unsafe void ClearBit2(ᜅ.z.ᜀ* flags)
+	{
+		*(int*)flags = *(int*)flags & -3;
+	}
+
+	internal static unsafe void SetBit4(ᜅ.z.ᜀ* flags, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool enabled)
+	{
+		if (enabled)
+		{
+			*(int*)flags = *(int*)flags | 4;
+		}
+		else
+		{
+			*(int*)flags = *(int*)flags & -5;
+		}
+	}
+
+	internal static unsafe void ClearBit4(ᜅ.z.ᜀ* flags)
+	{
+		*(int*)flags = *(int*)flags & -5;
+	}
+
+	internal static unsafe void SetBit8(ᜅ.z.ᜀ* flags)
+	{
+		*(int*)flags = *(int*)flags | 8;
+	}
+
+	internal static unsafe void ClearBit8(ᜅ.z.ᜀ* flags)
+	{
+		*(int*)flags = *(int*)flags & -9;
+	}
+
+	[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
+	internal static unsafe bool HasBit8(ᜅ.z.ᜀ* flags)
+	{
+		return (*(int*)flags & 8) != 0;
+	}
+
+	internal static unsafe void SetBit16(ᜅ.z.ᜀ* flags)
+	{
+		*(int*)flags = *(int*)flags | 16;
+	}
+
+	internal static unsafe void ClearBit16(ᜅ.z.ᜀ* flags)
+	{
+		*(int*)flags = *(int*)flags & -17;
+	}
+
+	[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
+	internal static unsafe bool HasBit16(ᜅ.z.ᜀ* flags)
+	{
+		return (*(int*)flags & 16) != 0;
+	}
+
+	internal static unsafe void SetBit128(ᜅ.z.ᜀ* flags)
+	{
+		*(int*)flags = *(int*)flags | 128;
+	}
+
+	[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
+	internal static unsafe bool HasBit128(ᜅ.z.ᜀ* flags)
+	{
+		return (*(int*)flags & 128) != 0;
+	}
+
+	[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
+	internal static unsafe bool HasBit256(ᜅ.z.ᜀ* flags)
+	{
+		return (*(int*)flags & 256) != 0;
+	}
+
+	/// <summary>
+	/// -511 is ~0x1FE, so bits 1 to 8 are cleared while bit 0 and bits above 8 are kept.
+	/// </summary>
+	internal static unsafe void ClearBits1FE(ᜅ.z.ᜀ* flags)
+	{
+		*(int*)flags = *(int*)flags & -511;
+	}
+
+	internal static unsafe void SetBits101(ᜅ.z.ᜀ* flags)
+	{
+		*(int*)flags = *(int*)flags | 257;
+	}
+
+	/// <summary>
+	/// -258 is ~0x101, so bits 0 and 8 are cleared together.
+	/// </summary>
+	internal static unsafe void ClearBits101(ᜅ.z.ᜀ* flags)
+	{
+		*(int*)flags = *(int*)flags & -258;
+	}
+
+	internal static unsafe ᜅ.z.ᜀ* Initialize(ᜅ.z.ᜀ* flags)
+	{
+		*(int*)flags = 0;
+		return flags;
+	}
+
+	internal static unsafe ᜅ.z.ᜀ* AssignFrom(ᜅ.z.ᜀ* flags, uint* value)
+	{
+		*(int*)flags = *(int*)value;
+		return flags;
+	}
+
+	internal static unsafe ulong ReadWindowValue(ᜎ* window, int index)
+	{
+		return ᜁ(window, index);
+	}
+
+	[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
+	internal static unsafe bool TryControl(ᜅ.z* handle, uint value)
+	{
+		bool succeeded = true;
+		// A zero handle fails without any call, and ᜉ is not run in that case.
+		if (*(long*)handle == 0L)
+		{
+			succeeded = false;
+		}
+		else if (ᜀ(*(long*)handle, 0L, 0L, value) == 0)
+		{
+			ᜉ(handle);
+			succeeded = false;
+		}
+		return succeeded;
+	}
+
+	[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
+	internal static unsafe bool TryQuery(ᜅ.z* handle, m* result)
+	{
+		bool succeeded = true;
+		if (*(long*)handle == 0L)
+		{
+			succeeded = false;
+		}
+		else if (ᜁ(*(long*)handle, result) == 0)
+		{
+			ᜉ(handle);
+			succeeded = false;
+		}
+		return succeeded;
+	}
+
+	[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
+	internal static unsafe bool TryRequest(ᜅ.z* handle, ᜎ* window, ᜌ* data, uint value)
+	{
+		bool succeeded = true;
+		if (*(long*)handle == 0L)
+		{
+			succeeded = false;
+		}
+		else
+		{
+			// tn(0u) runs before the call, and failure needs both a zero result and a nonzero
+			// qf(), so a zero result with qf() at zero counts as success.
+			tn(0u);
+			int result = ᜀ(*(long*)handle, window, data, value);
+			if (result == 0 && qf() != 0u)
+			{
+				ᜉ(handle);
+				succeeded = false;
+			}
+		}
+		return succeeded;
+	}
+
+	internal static unsafe void SetBit1(ᜅ.aa.ᜀ* flags)
+	{
+		*(int*)flags = *(int*)flags | 1;
+	}
+
+	internal static unsafe void ClearBit1(ᜅ.aa.ᜀ* flags)
+	{
+		*(int*)flags = *(int*)flags & -2;
+	}
+
+	internal static unsafe ᜅ.aa.ᜀ* Initialize(ᜅ.aa.ᜀ* flags)
+	{
+		*(int*)flags = 0;
+		return flags;
+	}
+
+	internal static unsafe ᜅ.aa.ᜁ Increment(ᜅ.aa.ᜁ* value)
+	{
+		*(int*)value = *(int*)value + 1;
+		// Returns the value after the increment.
+		return *value;
+	}
+
+	internal static unsafe ᜅ.ᜪ Increment(ᜅ.ᜪ* value)
+	{
+		*(int*)value = *(int*)value + 1;
+		return *value;
+	}
+
+	internal static unsafe void ApplyWithState(ᜍ* target, m* source, uint state)
+	{
+		// 0x60000000 means no state is applied and tv is not called either.
+		if (state != 1610612736u)
+		{
+			uint previous = ᜀ(target, state);
+			tv(target, source);
+			// The value returned by the first call is passed back after tv unless it is
+			// uint.MaxValue.
+			if (previous != uint.MaxValue)
+			{
+				previous = ᜀ(target, previous);
+			}
+		}
+	}
+
+	internal static unsafe ᜍ* Setup(ᜍ* target, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool includeFirst)
+	{
+		ᜄ(target, 8);
+		ᜁ(target, 0, 0, 0L);
+		ᜀ(target, 1, 1, 0L);
+		if (includeFirst)
+		{
+			ᜀ(target, 0, 0, 0L);
+		}
+		ᜁ(target, 1, 1, 0L);
+		return target;
+	}
+
+	[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
+	internal static unsafe bool IsCurrent(ᜎ* window)
+	{
+		// A null window is never current, even if tc() returns null.
+		return window != null && (nint)window == (nint)tc();
+	}
+
+	[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
+	internal static unsafe bool DestroyIfValid(ᜎ* window)
+	{
+		bool destroyed = false;
+		if (window != null && adx(window) != 0)
+		{
+			azc(window);
+			destroyed = true;
+		}
+		return destroyed;
+	}
+
+	[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
+	internal static unsafe bool IsCurrentAndFree(ᜎ* window)
+	{
+		bool current = IsCurrent(window);
+		// True only when the window is current and sd() returns zero.
+		if (current && sd() != 0)
+		{
+			current = false;
+		}
+		return current;
+	}
+
+	internal static unsafe int TakeErrorCode()
+	{
+		int code = 0;
+		uint error = rz();
+		if (error != 0u)
+		{
+			// Only the low 24 bits are kept, so 0x80070005 becomes 0x070005.
+			code = (int)error & 16777215;
+			// ᜀ(0u, 0L) runs only when a nonzero code was read, and no error returns 0.
+			ᜀ(0u, 0L);
+		}
+		return code;
+	}
+
+	internal static ushort GetBuildNumber()
+	{
+		return 1500;
+	}
+
+	internal static unsafe ᜁ.dq* MoveAssign(ᜁ.dq* target, ᜁ.dq* source)
+	{
+		if (target != AddressOf(source))
+		{
+			Reset(target, Release(source));
+			Forward(GetDeleter((ᜁ.dr*)source));
+			GetDeleter((ᜁ.dr*)target);
+		}
+		return target;
+	}
+
+	internal static unsafe byte* Release(ᜁ.dq* owner)
+	{
+		byte* held = Get(owner);
+		*PointerSlot((ᜁ.dr*)owner) = null;
+		return held;
+	}
+
+	internal static unsafe byte** PointerSlot(ᜁ.dr* pair)
+	{
+		return PointerSlot((ᜁ.ds*)pair);
+	}
+
+	internal static unsafe byte** PointerSlot(ᜁ.ds* pair)
+	{
+		return (byte**)pair;
+	}
+
+	internal static unsafe ᜁ.dq* InitEmpty(ᜁ.dq* owner)
+	{
+		ᜀ((ᜁ.dr*)owner, 0L);
+		return owner;
+	}
+
+	internal static unsafe ᜁ.dq* AddressOf(ᜁ.dq* owner)
+	{
+		return owner;
+	}
+
+	internal static unsafe void Reset(ᜁ.dq* owner, byte* value)
+	{
+		byte* previous = Get(owner);
+		*PointerSlot((ᜁ.dr*)owner) = value;
+		if (previous != null)
+		{
+			DeleteWith(GetDeleter((ᜁ.dr*)owner), previous);
+		}
+	}
+
+	internal static unsafe ᜁ.dt* Forward(ᜁ.dt* deleter)
+	{
+		return deleter;
+	}
+
+	internal static unsafe void InheritRightToLeft(ᜎ* target, ᜎ* source)
+	{
+		// Index -20 is the Win32 extended window style (GWL_EXSTYLE).
+		long style = ayk(source, -20);
+		// 4096 is WS_EX_RIGHT and 4194304 is WS_EX_LAYOUTRTL; either one on the source triggers
+		// the change.
+		if ((style & 4096L) != 0L || (style & 4194304L) != 0L)
+		{
+			style = ayk(target, -20);
+			// -28673 is ~0x7000, which clears WS_EX_RIGHT, WS_EX_RTLREADING and
+			// WS_EX_LEFTSCROLLBAR before mirrored layout is set.
+			style = style & -28673L;
+			style = style | 4194304L;
+			ᜀ(target, -20, style);
+		}
+	}
+
+	internal static unsafe void ConvertMirroringToRtl(ᜎ* window)
+	{
+		long style = ayk(window, -20);
+		// This does the reverse of InheritRightToLeft, swapping WS_EX_LAYOUTRTL for the three
+		// 0x7000 bits.
+		if ((style & 4194304L) != 0L)
+		{
+			style = style & -4194305L;
+			style = style | 28672L;
+			ᜀ(window, -20, style);
+		}
+	}
+
+	internal static unsafe uint GetRtlStyleBits(ᜎ* window)
+	{
+		long style = ayk(window, -20);
+		// WS_EX_LAYOUTRTL is outside 0x7000, so a mirrored window alone returns zero.
+		return (uint)style & 28672u;
+	}
+
+	internal static unsafe int AnsiToWide(void* source, char* destination)
+	{
+		int result = 1;
+		// A null source returns 1 and empties destination if one was given.
+		if (source != null)
+		{
+			uint length = (uint)ᜁ((sbyte*)source);
+			if (destination != null)
+			{
+				uint capacity = rd((sbyte*)source);
+				// Counts include the terminator (length + 1), and on failure destination becomes
+				// an empty string and 0 is returned.
+				if (ᜀ(0u, 0u, (sbyte*)source, (int)length + 1, destination, (int)capacity + 1) == 0)
+				{
+					result = 0;
+					*(short*)destination = 0;
+				}
+			}
+			else
+			{
+				// The scratch buffer holds length + 1 wide characters; length 3 gives 8 bytes.
+				char* buffer = (char*)ᜀ(64u, (ulong)((length + 1u) * 2u));
+				if (buffer != null)
+				{
+					int converted = ᜀ(0u, 0u, (sbyte*)source, (int)length + 1, buffer, (int)length + 1);
+					if (converted != 0)
+					{
+						// The converted text is copied back over the source buffer, so that buffer
+						// must hold converted * 2 bytes.
+						ᜀ(source, (void*)buffer, (ulong)(converted * 2));
+					}
+					else
+					{
+						result = 0;
+						*(short*)source = 0;
+					}
+					// The scratch buffer is freed whether or not conversion succeeded.
+					azh((void*)buffer);
+				}
+				else
+				{
+					// A failed allocation returns 0 and leaves source unchanged.
+					result = 0;
+				}
+			}
+		}
+		else if (destination != null)
+		{
+			*(short*)destination = 0;
+		}
+		return result;
+	}
+}

@@ -1,0 +1,1312 @@
+using System;
+using System.Runtime.InteropServices;
+
+internal partial class Module1
+{
+	internal static uint ᜀ(uint high, uint low)
+	{
+		// Low 16 bits come from low and high 16 bits from high; excess bits of either argument are
+		// dropped. Example: high 0x12345, low 0x1 gives 0x23450001.
+		uint word = (ushort)((uint)low & 65535ul) | (uint)(ushort)((uint)high & 65535ul) << 16;
+		return word;
+	}
+
+	[System.Runtime.CompilerServices.SpecialName]
+	internal static unsafe ᜃ.ᜊ.ᜀ* ᜀ(ᜃ.ᜊ.ᜀ* target, ᜃ.ᜊ.ᜀ* source)
+	{
+		*(int*)target = *(int*)source;
+		return target;
+	}
+
+	/// <summary>
+	/// Colour layout is red in bits 0-7, green in bits 8-15, blue in bits 16-23; the top byte is
+	/// ignored. All three outputs fall in 0..1.
+	/// </summary>
+	internal static unsafe void ᜀ(uint color, double* hue, double* saturation, double* lightness)
+	{
+		uint green;
+		uint blue;
+		uint red = (byte)((uint)color & 255ul);
+		green = (byte)((uint)(ushort)((uint)color >> 8) & 255L);
+		blue = (byte)((uint)color >> 16 & 255ul);
+		double delta;
+		uint max;
+		double sum;
+		uint min;
+		double hueValue;
+		double saturationValue;
+		double blueNorm;
+		double greenNorm;
+		double redNorm;
+		uint minOfGreenBlue;
+		uint maxOfAll;
+		uint maxOfGreenBlue;
+		uint minOfAll;
+		if (green > blue)
+		{
+			maxOfGreenBlue = green;
+		}
+		else
+		{
+			maxOfGreenBlue = blue;
+		}
+		if (red > maxOfGreenBlue)
+		{
+			maxOfAll = red;
+		}
+		else if (green > blue)
+		{
+			maxOfAll = green;
+		}
+		else
+		{
+			maxOfAll = blue;
+		}
+		max = maxOfAll;
+		if (green < blue)
+		{
+			minOfGreenBlue = green;
+		}
+		else
+		{
+			minOfGreenBlue = blue;
+		}
+		if (red < minOfGreenBlue)
+		{
+			minOfAll = red;
+		}
+		else if (green < blue)
+		{
+			minOfAll = green;
+		}
+		else
+		{
+			minOfAll = blue;
+		}
+		min = minOfAll;
+
+		uint total = min + max;
+		// sum is (min + max) / 255, in 0..2, so lightness is its half.
+		sum = total / 255d;
+		*lightness = sum / 2d;
+		// Grey input has no defined hue. Both are set to 0 here, which also avoids dividing by a
+		// zero delta below.
+		if (max != min)
+		{
+			redNorm = red / 255d;
+			greenNorm = green / 255d;
+			blueNorm = blue / 255d;
+			delta = (max - min) / 255d;
+			// Neither divisor can be zero. max != min means max > 0, so sum > 0. Above 0.5
+			// lightness, sum < 2 because max and min are not both 255.
+			if (*lightness > 0.5d)
+			{
+				saturationValue = delta / (2d - sum);
+			}
+			else
+			{
+				saturationValue = delta / sum;
+			}
+			*saturation = saturationValue;
+			if (red == max)
+			{
+				// This goes negative when blue exceeds green; the wrap below moves it into 0..1.
+				// Example: red 255, green 0, blue 255 gives -1/6, stored as 5/6.
+				hueValue = (greenNorm - blueNorm) / delta / 6d;
+			}
+			else if (green == max)
+			{
+				hueValue = ((blueNorm - redNorm) / delta + 2d) / 6d;
+			}
+			else
+			{
+				hueValue = ((redNorm - greenNorm) / delta + 4d) / 6d;
+			}
+			*hue = hueValue;
+			if (*hue < 0d)
+			{
+				*hue = *hue + 1d;
+			}
+		}
+		else
+		{
+			*saturation = 0d;
+			*hue = 0d;
+		}
+	}
+
+	/// <summary>
+	/// t may lie up to one unit outside 0..1 and is wrapped once. Callers pass hue +/- 1/3, so hue
+	/// must itself be in 0..1.
+	/// </summary>
+	internal static double ᜀ(double p, double q, double t)
+	{
+		if (t < 0d)
+		{
+			t = t + 1d;
+		}
+		if (t > 1d)
+		{
+			t = t - 1d;
+		}
+		double value;
+		if (t < 1d / 6d)
+		{
+			value = p + (q - p) * t * 6d;
+		}
+		else if (t < 0.5d)
+		{
+			value = q;
+		}
+		else if (t < 2d / 3d)
+		{
+			value = p + (q - p) * (2d / 3d - t) * 6d;
+		}
+		else
+		{
+			value = p;
+		}
+		return value;
+	}
+
+	/// <summary>
+	/// Inputs are expected in 0..1. The result uses the same byte layout as the reverse conversion.
+	/// Channels are truncated, not rounded, so a round trip can lose one step. Example: lightness
+	/// 0.5, saturation 0 gives 127 per channel.
+	/// </summary>
+	internal static uint ru(double hue, double saturation, double lightness)
+	{
+		double upper;
+		double q;
+		double p;
+		double red = lightness;
+		double green = lightness;
+		double blue = lightness;
+		// Zero saturation yields grey and ignores hue.
+		if (saturation != 0d)
+		{
+			if (lightness < 0.5d)
+			{
+				q = lightness * (1d + saturation);
+			}
+			else
+			{
+				q = lightness + saturation - lightness * saturation;
+			}
+			upper = q;
+			p = 2d * lightness - upper;
+			// Red samples a third of the circle ahead of hue and blue a third behind.
+			red = ᜀ(p, upper, hue + 1d / 3d);
+			green = ᜀ(p, upper, hue);
+			blue = ᜀ(p, upper, hue - 1d / 3d);
+		}
+		uint result = (uint)(red * 255d) & 255u | ((uint)(green * 255d) & 255u) << 8 | ((uint)(blue * 255d) & 255u) << 16;
+		return result;
+	}
+
+	/// <summary>
+	/// first gets weight/total of the mix and second the rest, per channel. total must be non-zero,
+	/// and weight must not exceed total or rest wraps. half makes the division round to nearest.
+	/// Example: reds 200 and 100, weight 1, total 4 give (200 + 300 + 2) / 4 = 125.
+	/// </summary>
+	internal static uint ᜀ(uint first, uint second, uint weight, uint total)
+	{
+		uint rest;
+		uint half;
+		uint result;
+		uint secondBlue;
+		uint secondGreen;
+		uint secondRed;
+		uint firstBlue;
+		uint firstGreen;
+		uint firstRed = (byte)((uint)first & 255ul);
+		firstGreen = (byte)((uint)(ushort)((uint)first >> 8) & 255L);
+		firstBlue = (byte)((uint)first >> 16 & 255ul);
+		secondRed = (byte)((uint)second & 255ul);
+		secondGreen = (byte)((uint)(ushort)((uint)second >> 8) & 255L);
+		secondBlue = (byte)((uint)second >> 16 & 255ul);
+		half = total / 2u;
+		rest = total - weight;
+		result = (byte)((firstRed * weight + secondRed * rest + half) / total) | (uint)(byte)((firstGreen * weight + secondGreen * rest + half) / total) << 8 | (uint)(byte)((firstBlue * weight + secondBlue * rest + half) / total) << 16;
+		return result;
+	}
+internal static unsafe void rv(@ᜁ.@ᜈ* ptr)
+{
+ᜀ((ᜁ.ᜇ*)ptr);
+}
+
+internal static unsafe @ᜂ.@ᜉ* ᜀ(@ᜂ.@ᜉ* ptr)
+{
+return ptr;
+}
+
+internal static unsafe void rw(@ᜂ.@ᜉ* ptr)
+{
+}
+
+internal static void ᜁ()
+{
+}
+
+[return: MarshalAs(UnmanagedType.U1)]
+internal static unsafe bool ᜀ(@ᜃ.@ᜊ.ᜀ* flags)
+{
+int flag;
+if ((*(int*)flags & 1) != 0)
+{
+flag = 1;
+}
+else
+{
+flag = 0;
+}
+bool result = flag != 0;
+return result;
+}
+
+internal static unsafe @ᜃ.@ᜊ.ᜀ* ᜀ(@ᜃ.@ᜊ.ᜀ* target, uint value)
+{
+*(int*)target = (int)value;
+return target;
+}
+
+internal static unsafe @ᜃ.@ᜊ.ᜀ* ᜀ(@ᜃ.@ᜊ.ᜀ* target, uint* source)
+{
+*(int*)target = *(int*)source;
+@ᜃ.@ᜊ.ᜀ* result = target;
+return result;
+}
+
+internal static unsafe ulong sf(@ᜃ.@ᜊ* handle)
+{
+ulong size;
+// A zero handle reports size 0 without querying.
+if (*(long*)handle != 0L)
+{
+size = sw((void*)*(long*)handle);
+}
+else
+{
+size = 0ul;
+}
+ulong result = size;
+return result;
+}
+[return: MarshalAs(UnmanagedType.U1)]
+internal static unsafe bool sg(@ᜃ.@ᜊ* handle)
+{
+int flag;
+if (*(long*)handle == 0L)
+{
+flag = 1;
+}
+else
+{
+flag = 0;
+}
+bool result = flag != 0;
+return result;
+}
+
+internal static unsafe void* ᜀ(ulong size)
+{
+// Allocations default to 8-byte alignment.
+void* result = ᜁ(size, 8u);
+return result;
+}
+
+internal static unsafe void* ᜁ(ulong size)
+{
+void* result = ᜀ(size);
+return result;
+}
+
+internal static unsafe void ᜀ(void* ptr)
+{
+ᜂ(ptr);
+}
+
+internal static unsafe void ᜁ(void* ptr)
+{
+ᜀ(ptr);
+}
+
+internal static unsafe void* ᜁ(ulong size, uint alignment)
+{
+void* memory = ᜀ(size, alignment);
+// A null result is handed to ᜃ before being returned.
+if (memory == null)
+{
+ᜃ();
+}
+void* result = memory;
+return result;
+}
+[return: MarshalAs(UnmanagedType.U1)]
+internal static unsafe bool ᜂ(void* ptr, ulong size)
+{
+bool result;
+bool succeeded = ᜁ(ptr, size);
+result = succeeded;
+return result;
+}
+
+internal static unsafe void* sr(void* ptr)
+{
+void* result;
+void* value = tr(ptr);
+result = value;
+return result;
+}
+
+internal static unsafe void* sv(void* ptr)
+{
+void* result;
+void* value = tg(ptr);
+result = value;
+return result;
+}
+
+internal static unsafe int ss(void* ptr)
+{
+int result = tq(ptr);
+return result;
+}
+
+internal static unsafe ulong sw(void* ptr)
+{
+ulong result = th(ptr);
+return result;
+}
+
+internal static unsafe byte** ᜀ(byte** ptr)
+{
+byte** result = ptr;
+return result;
+}
+
+internal static unsafe int rg(@ᜍ* ptr)
+{
+int count = 0;
+// Null input yields 0 without calling through.
+if (ptr != null)
+{
+count = ᜁ(ptr);
+}
+int result = count;
+return result;
+}
+
+internal static unsafe int sx(void* ptr)
+{
+int count = 0;
+if (ptr != null)
+{
+count = ᜅ(ptr);
+}
+int result = count;
+return result;
+}
+
+internal static unsafe int qd(@ᜋ* ptr)
+{
+int count = 0;
+if (ptr != null)
+{
+count = ᜁ(ptr);
+}
+int result = count;
+return result;
+}
+
+internal static unsafe @ᜍ* qg()
+{
+ᜍ* result = null;
+return result;
+}
+
+internal static unsafe void* ᜀ(ulong size, void* place)
+{
+void* result = place;
+return result;
+}
+
+internal static long qh()
+{
+long result = long.MaxValue;
+return result;
+}
+
+internal static unsafe void ᜀ(@ᜁ.@c* ptr)
+{
+
+}
+
+internal static unsafe void ᜀ(@ᜁ.@k* ptr, void* container)
+{
+
+}
+
+internal static unsafe void* sl(ulong size)
+{
+void* result = ᜀ(size);
+return result;
+}
+[return: MarshalAs(UnmanagedType.U1)]
+internal static bool ᜀ(uint value)
+{
+int flag;
+// True when any bit of the top byte (bits 24-31) is set.
+if ((value & 4278190080u) != 0u)
+{
+flag = 1;
+}
+else
+{
+flag = 0;
+}
+bool result = flag != 0;
+return result;
+}
+
+internal static unsafe void ᜃ(void* ptr)
+{
+sx(ptr);
+}
+
+internal static unsafe void qe(@ᜋ* ptr)
+{
+qd(ptr);
+}
+
+internal static unsafe @ᜅ.ᜫ ᜀ(@ᜅ.ᜫ* value)
+{
+*(int*)value = *(int*)value + 1;
+@ᜅ.ᜫ result = (@ᜅ.ᜫ)(*(int*)value);
+return result;
+}
+
+[System.Runtime.CompilerServices.SpecialName]
+internal static unsafe @ᜅ.@o* ᜀ(@ᜅ.@o* target, @ᜅ.@o* source)
+{
+*(int*)target = *(int*)source;
+return target;
+}
+
+internal static unsafe void ᜀ(@ᜍ* target, m* item)
+{
+ᜀ(target, (@ᜌ*)item, 2);
+}
+[return: MarshalAs(UnmanagedType.U1)]
+internal static unsafe bool ᜀ(@ᜅ.z.ᜀ* flags)
+{
+int flag;
+if ((*(int*)flags & 2) != 0)
+{
+flag = 1;
+}
+else
+{
+flag = 0;
+}
+bool result = flag != 0;
+return result;
+}
+
+internal static unsafe ᜎ* ᜀ(@ᜅ.@z* ptr)
+{
+ᜎ* result = (ᜎ*)*(long*)ptr;
+return result;
+}
+[return: MarshalAs(UnmanagedType.U1)]
+internal static unsafe bool ᜀ(@ᜅ.aa.ᜀ* flags)
+{
+int flag;
+if ((*(int*)flags & 1) != 0)
+{
+flag = 1;
+}
+else
+{
+flag = 0;
+}
+bool result = flag != 0;
+return result;
+}
+
+/// <summary>
+/// Same address means nothing to copy; otherwise all 56 bytes are copied.
+/// </summary>
+internal static unsafe void ᜀ(@ᜅ.@ᝀ* target, @ᜅ.@ᝀ* source)
+{
+if ((IntPtr)target == (IntPtr)source)
+{
+
+}
+else
+{
+ᜀ((void*)target, (void*)source, 56ul);
+}
+}
+
+internal static unsafe void ᜀ(@ᜅ.@ᝀ* target)
+{
+ᜀ((void*)target, 0, 56ul);
+}
+
+internal static unsafe @ᜅ.@ᝀ* uo(@ᜅ.@ᝀ* target, @ᜅ.@ᝀ* source)
+{
+ᜀ(target, source);
+@ᜅ.@ᝀ* result = target;
+return result;
+}
+[return: MarshalAs(UnmanagedType.U1)]
+internal static unsafe bool up(@ᜅ.@ᝀ* left, @ᜅ.@ᝀ* right)
+{
+int flag;
+// Equal only when the 56-byte comparison returns zero.
+if (ᜀ((void*)left, (void*)right, 56) == 0)
+{
+flag = 1;
+}
+else
+{
+flag = 0;
+}
+bool result = flag != 0;
+return result;
+}
+[return: MarshalAs(UnmanagedType.U1)]
+internal static unsafe bool ᜁ(@ᜅ.@ᝀ* left, @ᜅ.@ᝀ* right)
+{
+int flag;
+if (!up(left, right))
+{
+flag = 1;
+}
+else
+{
+flag = 0;
+}
+bool result = flag != 0;
+return result;
+}
+
+internal static unsafe @ᜅ.@ᝀ* uq(@ᜅ.@ᝀ* target)
+{
+ᜀ(target);
+return target;
+}
+
+internal static unsafe void ᜁ(@ᜅ.@ᝀ* target)
+{
+}
+[return: MarshalAs(UnmanagedType.U1)]
+internal static unsafe bool ᜀ(@ᜅ.@ᝁ* flags)
+{
+int flag;
+if ((*(int*)flags & 1) != 0)
+{
+flag = 1;
+}
+else
+{
+flag = 0;
+}
+bool result = flag != 0;
+return result;
+}
+
+internal static unsafe void ur(@ᜅ.@ᝁ* flags)
+{
+*(int*)flags = *(int*)flags | 2;
+}
+
+internal static unsafe void ᜁ(@ᜅ.@ᝁ* flags)
+{
+*(int*)flags = *(int*)flags & -3;
+}
+
+internal static unsafe void ᜂ(@ᜅ.@ᝁ* flags)
+{
+*(int*)flags = *(int*)flags & -9;
+}
+[return: MarshalAs(UnmanagedType.U1)]
+internal static unsafe bool uv(@ᜅ.@ᝁ* flags)
+{
+int flag;
+if ((*(int*)flags & 8) != 0)
+{
+flag = 1;
+}
+else
+{
+flag = 0;
+}
+bool result = flag != 0;
+return result;
+}
+
+internal static unsafe void ᜃ(@ᜅ.@ᝁ* flags)
+{
+*(int*)flags = *(int*)flags | 16;
+}
+
+internal static unsafe void ᜄ(@ᜅ.@ᝁ* flags)
+{
+*(int*)flags = *(int*)flags & -17;
+}
+
+internal static unsafe uint us(@ᜅ.@ᝁ* flags)
+{
+// 22 keeps bit values 2, 4 and 16 only.
+uint result = (uint)(*(int*)flags & 22);
+return result;
+}
+
+internal static unsafe void ᜅ(@ᜅ.@ᝁ* flags)
+{
+*(int*)flags = *(int*)flags | 24;
+}
+
+internal static unsafe void ᜆ(@ᜅ.@ᝁ* flags)
+{
+*(int*)flags = *(int*)flags & -25;
+}
+[return: MarshalAs(UnmanagedType.U1)]
+internal static unsafe bool ut(@ᜅ.@ᝁ* flags)
+{
+int flag;
+// True only when, of bit values 2, 4 and 16, exactly 16 is set.
+if (us(flags) == 16u)
+{
+flag = 1;
+}
+else
+{
+flag = 0;
+}
+bool result = flag != 0;
+return result;
+}
+
+internal static unsafe @ᜅ.@ᝁ* uu(@ᜅ.@ᝁ* flags)
+{
+*(int*)flags = 0;
+return flags;
+}
+
+internal static unsafe @ᜅ.@ᝁ* ᜀ(@ᜅ.@ᝁ* flags, uint* source)
+{
+*(int*)flags = *(int*)source;
+@ᜅ.@ᝁ* result = flags;
+return result;
+}
+
+internal static unsafe void ᜀ(@ᜅ.@ᝃ* owner, m* item, uint mode)
+{
+uy(owner, item, mode);
+}
+
+internal static unsafe void ᜀ(@ᜅ.@ᝃ* owner, uint mode)
+{
+uy(owner, null, mode);
+}
+
+internal static unsafe void tv(@ᜍ* target, m* item)
+{
+ᜀ(target, 0, 0, 2u, item, 0L, 0u, 0L);
+}
+
+internal static unsafe void ᜀ(@ᜅ.@ᝃ* owner, ulong flags)
+{
+// Only the exact value 1 triggers the call; other values, combined bits included, do nothing.
+if (flags == 1ul)
+{
+ᜁ(owner, false);
+}
+}
+
+internal static unsafe @ᜍ* vi(@ᜅ.@ᝃ* owner)
+{
+@ᜍ* item = vc(owner);
+// Null is returned unchanged.
+if (item != null)
+{
+item = ᜀ(owner, item);
+}
+@ᜍ* result = item;
+return result;
+}
+[return: MarshalAs(UnmanagedType.U1)]
+internal static unsafe bool ᜀ(@ᜁ.@ᜬ* left, @ᜁ.@ᜬ* right)
+{
+int flag;
+if (!ᜁ(left, right))
+{
+flag = 1;
+}
+else
+{
+flag = 0;
+}
+bool result = flag != 0;
+return result;
+}
+
+internal static unsafe long ᜀ(@ᜁ.@ᝅ* left, @ᜁ.@ᜬ* right)
+{
+long result = vq((ᜁ.ᜬ*)left, right);
+return result;
+}
+
+internal static unsafe @ᜁ.@ᝅ* ᜀ(@ᜁ.@ᝅ* iterator)
+{
+ᜀ((ᜁ.ᜬ*)iterator);
+@ᜁ.@ᝅ* result = iterator;
+return result;
+}
+
+internal static unsafe m* vs(@ᜁ.@ᝅ* iterator)
+{
+m* result = ᜀ(wq((ᜁ.@ᜬ*)iterator));
+return result;
+}
+internal static unsafe m* ᜀ(m* item)
+{
+m* result = item;
+return result;
+}
+
+internal static unsafe m* vt(@ᜁ.@ᝅ* iterator)
+{
+m* result = wr((ᜁ.@ᜬ*)iterator);
+return result;
+}
+[return: MarshalAs(UnmanagedType.U1)]
+internal static unsafe bool ᜀ(@ᜁ.@ᝆ* vector)
+{
+int flag;
+// The vector is empty when first and last hold the same address.
+if (*(long*)ᜁ((ᜁ.@ᝋ*)vector) == *(long*)ᜀ((ᜁ.@ᝋ*)vector))
+{
+flag = 1;
+}
+else
+{
+flag = 0;
+}
+bool result = flag != 0;
+return result;
+}
+
+internal static unsafe @ᜁ.@ᝅ* ᜀ(@ᜁ.@ᝆ* vector, @ᜁ.@ᝅ* iterator)
+{
+ᜀ(iterator, (m*)*(long*)ws((ᜁ.@ᝋ*)vector), (@ᜁ.c*)ᜀ(wt((ᜁ.@ᝋ*)vector)));
+@ᜁ.@ᝅ* result = iterator;
+return result;
+}
+
+internal static unsafe @ᜁ.@ᝅ* ᜁ(@ᜁ.@ᝆ* vector, @ᜁ.@ᝅ* iterator)
+{
+ᜀ(iterator, (m*)*(long*)wz((ᜁ.@ᝋ*)vector), (@ᜁ.c*)ᜀ(wt((ᜁ.@ᝋ*)vector)));
+@ᜁ.@ᝅ* result = iterator;
+return result;
+}
+
+internal static unsafe void vz(@ᜁ.@ᝆ* vector)
+{
+wv((ᜁ.@ᝋ*)vector);
+// Items are destroyed before last is reset to first; capacity is kept.
+xa(vector, (m*)*(long*)wz((ᜁ.@ᝋ*)vector), (m*)*(long*)ws((ᜁ.@ᝋ*)vector));
+*(long*)ws((ᜁ.@ᝋ*)vector) = *(long*)wz((ᜁ.@ᝋ*)vector);
+}
+
+internal static unsafe @ᜁ.@ᝅ* ᜀ(@ᜁ.@ᝆ* vector, @ᜁ.@ᝅ* iterator, ᜁ.@ᜬ position, m* item)
+{
+ᜁ(vector, iterator, position, item);
+@ᜁ.@ᝅ* result = iterator;
+return result;
+}
+
+internal static unsafe void ᜀ(@ᜁ.@ᝆ* vector, m* item)
+{
+ᜁ(vector, item);
+}
+
+internal static unsafe void ᜁ(@ᜁ.@ᝆ* vector, m* item)
+{
+// With spare capacity the item is built at the end in place. Otherwise the insert path handles
+// growth.
+if (wc(vector))
+{
+ᜂ(vector, vv(item));
+}
+else
+{
+m* inserted = xb(vector, (m*)*(long*)ws((ᜁ.@ᝋ*)vector), vv(item));
+}
+}
+
+internal static unsafe void ᜂ(@ᜁ.@ᝆ* vector, m* item)
+{
+ᜀ(wu((ᜁ.@ᝋ*)vector), vu((m*)*(long*)ws((ᜁ.@ᝋ*)vector)), vv(item));
+// last advances by one 16-byte item only after the item is in place.
+ᜀ(vector, (m*)*(long*)ws((ᜁ.@ᝋ*)vector), (m*)*(long*)ws((ᜁ.@ᝋ*)vector));
+m** last = ws((ᜁ.@ᝋ*)vector);
+*(long*)last = *(long*)last + 16L;
+}
+
+internal static unsafe void ᜁ(@ᜁ.@ᝆ* vector)
+{
+ᜂ(vector);
+}
+
+internal static unsafe @ᜁ.@ᝆ* wa(@ᜁ.@ᝆ* vector)
+{
+ww((ᜁ.@ᝋ*)vector);
+return vector;
+}
+
+internal static unsafe @ᜋ* qi()
+{
+ᜋ* result = null;
+return result;
+}
+
+internal static unsafe @ᝉ* qj()
+{
+ᝉ* result = null;
+return result;
+}
+
+internal static unsafe y* ᜀ(@ᜇ.@ᝊ* ptr)
+{
+y* result = (y*)*(long*)ptr;
+return result;
+}
+
+internal static unsafe y* qk()
+{
+y* result = null;
+return result;
+}
+[return: MarshalAs(UnmanagedType.U1)]
+internal static unsafe bool ᜁ(@ᜁ.@ᜬ* left, @ᜁ.@ᜬ* right)
+{
+vr(left, right);
+int flag;
+// Compares stored addresses only.
+if (*(long*)left == *(long*)right)
+{
+flag = 1;
+}
+else
+{
+flag = 0;
+}
+bool result = flag != 0;
+return result;
+}
+
+internal static unsafe long vq(@ᜁ.@ᜬ* left, @ᜁ.@ᜬ* right)
+{
+vr(left, right);
+// Byte distance over 16 gives items. Example: 48 bytes apart gives 3.
+long result = *(long*)left - *(long*)right >> 4;
+return result;
+}
+
+internal static unsafe @ᜁ.@ᜬ* ᜀ(@ᜁ.@ᜬ* iterator)
+{
+*(long*)iterator = *(long*)iterator + 16L;
+@ᜁ.@ᜬ* result = iterator;
+return result;
+}
+
+internal static unsafe m* wq(@ᜁ.@ᜬ* iterator)
+{
+m* result = (m*)*(long*)iterator;
+return result;
+}
+
+internal static unsafe m* wr(@ᜁ.@ᜬ* iterator)
+{
+m* result = (m*)*(long*)iterator;
+return result;
+}
+
+internal static unsafe @ᜁ.@ᝅ* ᜀ(@ᜁ.@ᝅ* iterator, long offset)
+{
+ᜀ((@ᜁ.@ᜬ*)iterator, offset);
+@ᜁ.@ᝅ* result = iterator;
+return result;
+}
+
+internal static unsafe @ᜁ.@ᝅ* ᜀ(@ᜁ.@ᝅ* iterator, m* item, @ᜁ.@c* container)
+{
+ᜀ((@ᜁ.ᜬ*)iterator, item, container);
+return iterator;
+}
+
+internal static unsafe m** ᜁ(@ᜁ.@ᝋ* storage)
+{
+m** result = (m**)wx(storage);
+return result;
+}
+
+internal static unsafe m** wz(@ᜁ.@ᝋ* storage)
+{
+m** result = (m**)wt(storage);
+return result;
+}
+
+internal static unsafe @ᜁ.@ᝌ* wt(@ᜁ.@ᝋ* storage)
+{
+@ᜁ.@ᝌ* result = ᜀ((@ᜁ.@ᝎ*)storage);
+return result;
+}
+
+internal static unsafe @ᜁ.ᝍ* wu(@ᜁ.@ᝋ* storage)
+{
+@ᜁ.ᝍ* result = xd((ᜁ.@ᝎ*)storage);
+return result;
+}
+
+internal static unsafe void wv(@ᜁ.@ᝋ* storage)
+{
+ᜀ((ᜁ.c*)wt(storage));
+}
+
+internal static unsafe @ᜁ.@ᝋ* ww(@ᜁ.@ᝋ* storage)
+{
+@ᜁ.ᜭ tag = default(@ᜁ.ᜭ);
+ᜀ((@ᜁ.@ᝎ*)storage, tag);
+return storage;
+}
+
+internal static unsafe void ᜀ(@ᜁ.@ᝆ* vector, m* first, m* last)
+{
+
+}
+
+internal static unsafe void ᜂ(@ᜁ.@ᝆ* vector)
+{
+wv((ᜁ.@ᝋ*)vector);
+// A null first means no storage is held, so nothing is released.
+if (*(long*)wz((ᜁ.@ᝋ*)vector) != 0L)
+{
+xa(vector, (m*)*(long*)wz((ᜁ.@ᝋ*)vector), (m*)*(long*)ws((ᜁ.@ᝋ*)vector));
+// Capacity is measured before any pointer is cleared, because the release needs that count.
+ᜀ(wu((ᜁ.@ᝋ*)vector), (m*)*(long*)wz((ᜁ.@ᝋ*)vector), wb(vector));
+*(long*)wz((ᜁ.@ᝋ*)vector) = 0L;
+*(long*)ws((ᜁ.@ᝋ*)vector) = 0L;
+*(long*)xh((ᜁ.@ᝋ*)vector) = 0L;
+}
+}
+
+internal static unsafe void xa(@ᜁ.@ᝆ* vector, m* first, m* last)
+{
+ᜀ(first, last, wu((ᜁ.@ᝋ*)vector));
+}
+[return: MarshalAs(UnmanagedType.U1)]
+internal static unsafe bool wc(@ᜁ.@ᝆ* vector)
+{
+int flag;
+if (*(long*)ᜂ((ᜁ.@ᝋ*)vector) != *(long*)ᜀ((ᜁ.@ᝋ*)vector))
+{
+flag = 1;
+}
+else
+{
+flag = 0;
+}
+bool result = flag != 0;
+return result;
+}
+
+internal static unsafe @ᜁ.@ᝌ* ᜀ(@ᜁ.@ᝎ* storage)
+{
+@ᜁ.@ᝌ* result = (@ᜁ.@ᝌ*)storage;
+return result;
+}
+
+internal static unsafe @ᜁ.ᝍ* xd(@ᜁ.@ᝎ* storage)
+{
+@ᜁ.ᝍ* result = (@ᜁ.ᝍ*)storage;
+return result;
+}
+
+internal static unsafe void vr(@ᜁ.@ᜬ* left, @ᜁ.@ᜬ* right)
+{
+
+}
+
+internal static unsafe @ᜁ.@ᜬ* ᜀ(@ᜁ.@ᜬ* iterator, long offset)
+{
+xg(iterator, offset);
+*(long*)iterator = *(long*)iterator + offset * 16L;
+@ᜁ.@ᜬ* result = iterator;
+return result;
+}
+
+internal static unsafe @ᜁ.@ᜬ* ᜀ(@ᜁ.@ᜬ* iterator, m* item, @ᜁ.@c* container)
+{
+*(long*)iterator = (long)item;
+ᜀ((@ᜁ.@k*)iterator, (void*)container);
+return iterator;
+}
+
+internal static unsafe @ᜁ.@ᝌ* wx(@ᜁ.@ᝋ* storage)
+{
+@ᜁ.@ᝌ* result = xe((ᜁ.@ᝎ*)storage);
+return result;
+}
+
+internal static unsafe ulong wb(@ᜁ.@ᝆ* vector)
+{
+// End of capacity minus first, in 16-byte items.
+ulong result = (ulong)(*(long*)ᜂ((ᜁ.@ᝋ*)vector) - *(long*)ᜁ((ᜁ.@ᝋ*)vector) >> 4);
+return result;
+}
+
+internal static unsafe void ᜀ(@ᜁ.ᝍ* allocator, m* memory, ulong count)
+{
+// count is in items; the byte size passed is count * 16.
+ti((void*)memory, count * 16ul);
+}
+
+internal static unsafe @ᜁ.@ᝌ* xe(@ᜁ.@ᝎ* storage)
+{
+@ᜁ.@ᝌ* result = (@ᜁ.@ᝌ*)storage;
+return result;
+}
+
+internal static unsafe void xg(@ᜁ.@ᜬ* iterator, long offset)
+{
+
+}
+
+internal static unsafe @ᜁ.@ᝌ* ᜀ(@ᜁ.@ᝌ* ptr)
+{
+@ᜁ.@ᝌ* result = ptr;
+return result;
+}
+
+internal static unsafe m* vu(m* item)
+{
+m* result = item;
+return result;
+}
+
+internal static unsafe void ᜀ(@ᜁ.ᝍ* allocator, m* item)
+{
+
+}
+
+internal static unsafe m* vv(m* item)
+{
+m* result = item;
+return result;
+}
+
+internal static unsafe @ᜁ.@ᝎ* ᜀ(@ᜁ.@ᝎ* storage, @ᜁ.ᜭ tag)
+{
+ᜀ((@ᜁ.ᝍ*)storage);
+xi((ᜁ.@ᝌ*)storage);
+return storage;
+}
+
+internal static unsafe @ᜁ.@ᝅ* ᜀ(@ᜁ.@ᝋ* storage, @ᜁ.@ᝅ* iterator, m* item)
+{
+ᜀ(iterator, item, (@ᜁ.@c*)ᜀ(ᜀ((ᜁ.@ᝎ*)storage)));
+@ᜁ.@ᝅ* result = iterator;
+return result;
+}
+
+internal static unsafe ulong ᜀ(@ᜁ.@ᝆ* vector, ulong requested)
+{
+ulong result;
+ulong capacity = wb(vector);
+// Written as a subtraction so that capacity + capacity / 2 cannot overflow. If growing by half
+// would pass the limit, exactly the requested count is used.
+if (capacity > wd(vector) - capacity / 2ul)
+{
+result = requested;
+}
+else
+{
+// Example: capacity 10 grows to 15; a request for 20 wins over 15.
+ulong grown = capacity + capacity / 2ul;
+if (grown < requested)
+{
+result = requested;
+}
+else
+{
+result = grown;
+}
+}
+return result;
+}
+
+internal static unsafe m* xm(@ᜁ.@ᝆ* vector, m* first, m* last, m* destination)
+{
+m* result = ᜀ(first, last, destination, wu((ᜁ.@ᝋ*)vector));
+return result;
+}
+
+internal static unsafe ulong xc(@ᜁ.@ᝆ* vector)
+{
+// last minus first, in 16-byte items.
+ulong result = (ulong)(*(long*)ᜀ((ᜁ.@ᝋ*)vector) - *(long*)ᜁ((ᜁ.@ᝋ*)vector) >> 4);
+return result;
+}
+
+internal static unsafe m* ᜀ(@ᜁ.ᝍ* allocator, ulong count)
+{
+m* result = (m*)sn(sm(count));
+return result;
+}
+
+internal static unsafe @ᜁ.ᝍ* ᜀ(@ᜁ.ᝍ* allocator)
+{
+return allocator;
+}
+
+internal static unsafe ulong xn(@ᜁ.ᝍ* allocator)
+{
+// The largest count whose size in 16-byte items still fits in a ulong.
+ulong result = 1152921504606846975ul;
+return result;
+}
+
+internal static unsafe @ᜁ.ᝍ* wy(@ᜁ.@ᝋ* storage)
+{
+@ᜁ.ᝍ* result = xf((ᜁ.@ᝎ*)storage);
+return result;
+}
+
+internal static unsafe void ᜀ(@ᜁ.@ᝆ* vector, m* first, m* last, m* destination, ᜁ.@ᜯ tag)
+{
+ᜀ(first, last, destination, wu((ᜁ.@ᝋ*)vector));
+}
+
+internal static unsafe @ᜁ.ᝍ* xf(@ᜁ.@ᝎ* storage)
+{
+@ᜁ.ᝍ* result = (@ᜁ.ᝍ*)storage;
+return result;
+}
+
+internal static unsafe @ᜁ.@n* ᜀ(@ᜁ.@n* ptr, m** first, m** last)
+{
+@ᜁ.@n* result = ptr;
+return result;
+}
+
+internal static unsafe m* ᜀ(m* first, m* last, m* destination, @ᜁ.ᜮ tag)
+{
+m* result = ᜂ(first, last, destination);
+return result;
+}
+
+internal static unsafe m* vw(m* item)
+{
+m* result = item;
+return result;
+}
+
+internal static unsafe void ᜀ(m* first, m* last, @ᜁ.ᝍ* allocator, @ᜁ.ᜯ tag)
+{
+
+}
+
+internal static unsafe long ᜀ(m** first, m** last)
+{
+long result;
+@ᜁ.ᜱ tag = default(@ᜁ.ᜱ);
+result = ᜀ(first, last, tag);
+return result;
+}
+
+internal static unsafe ulong* ᜀ(ulong* left, ulong* right)
+{
+ulong* smaller;
+// On a tie the left pointer is returned.
+if ((ulong)(*(long*)right) < (ulong)(*(long*)left))
+{
+smaller = right;
+}
+else
+{
+smaller = left;
+}
+ulong* result = smaller;
+return result;
+}
+
+internal static ulong sm(ulong count)
+{
+ulong size;
+ulong result;
+size = count * 16ul;
+// Larger counts saturate to ulong.MaxValue, so an oversized request cannot wrap to a small size.
+if (1152921504606846975ul < count)
+{
+size = ulong.MaxValue;
+}
+result = size;
+return result;
+}
+
+internal static unsafe void* sn(ulong size)
+{
+void* result;
+// Sizes of 4096 bytes and up go through a separate allocation path. Zero allocates nothing and
+// yields null.
+if (size >= 4096ul)
+{
+result = ᜂ(size);
+}
+else if (size != 0ul)
+{
+result = sl(size);
+}
+else
+{
+result = null;
+}
+return result;
+}
+
+internal static unsafe m* ᜁ(m* item)
+{
+m* result = item;
+return result;
+}
+
+internal static unsafe m* ᜁ(m* first, m* last, m* destination, @ᜁ.ᜮ tag)
+{
+m* result = ᜃ(first, last, destination);
+return result;
+}
+
+internal static unsafe m* vx(m* item)
+{
+m* result = item;
+return result;
+}
+
+internal static unsafe long ᜀ(m** first, m** last, @ᜁ.ᜱ tag)
+{
+// Distance between the two pointed-to addresses, in 16-byte items.
+long result = *(long*)last - *(long*)first >> 4;
+return result;
+}
+
+internal static unsafe m* ᜀ(m* item, long count)
+{
+m* result = item;
+return result;
+}
+}

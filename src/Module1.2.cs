@@ -1013,7 +1013,7 @@ internal partial class Module1
 
     internal static unsafe void ApplyValue(ᜈ.ᝡ* source, uint value)
     {
-        uy((ᜅ.ᝃ*)source, 0L, value);
+        uy((ᜅ.ᝃ*)source, null, value);
     }
 
     /// <summary>
@@ -1040,7 +1040,7 @@ internal partial class Module1
 
     internal static unsafe void Attach(ᜎ* target, ᜈ.ᝡ* source)
     {
-        ᜀ(target, 0, source);
+        ᜀ(target, 0, (long)source);
     }
 
     /// <summary>

@@ -43,13 +43,13 @@ internal partial class Module1
 	[return: MarshalAs(UnmanagedType.U1)]
 	internal static unsafe bool HasAnyOf5(ᜈ.an* flags)
 	{
-		return ᜀ(flags, 5u);
+		return HasAnyFlag(flags, 5u);
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
 	internal static unsafe bool HasAnyOf10(ᜈ.an* flags)
 	{
-		return ᜀ(flags, 10u);
+		return HasAnyFlag(flags, 10u);
 	}
 
 	/// <summary>
@@ -58,13 +58,13 @@ internal partial class Module1
 	[return: MarshalAs(UnmanagedType.U1)]
 	internal static unsafe bool HasAnyOf1312(ᜈ.an* flags)
 	{
-		return ᜀ(flags, 1312u);
+		return HasAnyFlag(flags, 1312u);
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
 	internal static unsafe bool HasAnyOf1328(ᜈ.an* flags)
 	{
-		return ᜀ(flags, 1328u);
+		return HasAnyFlag(flags, 1328u);
 	}
 
 	/// <summary>
@@ -81,7 +81,7 @@ internal partial class Module1
 	[return: MarshalAs(UnmanagedType.U1)]
 	internal static unsafe bool HasAnyOf704(ᜈ.an* flags)
 	{
-		return ᜀ(flags, 704u);
+		return HasAnyFlag(flags, 704u);
 	}
 
 	/// <summary>
@@ -98,7 +98,7 @@ internal partial class Module1
 	[return: MarshalAs(UnmanagedType.U1)]
 	internal static unsafe bool HasAnyOf48(ᜈ.an* flags)
 	{
-		return ᜀ(flags, 48u);
+		return HasAnyFlag(flags, 48u);
 	}
 
 	/// <summary>
@@ -167,15 +167,6 @@ internal partial class Module1
 	internal static unsafe bool HasAllOf72(ᜈ.an* flags)
 	{
 		return HasAll(flags, 72u);
-	}
-
-	/// <summary>
-	/// The 32-bit word is copied unchanged. The target is returned so the call can be chained.
-	/// </summary>
-	internal static unsafe ᜈ.an* Assign(ᜈ.an* target, ᜈ.an* source)
-	{
-		*(int*)target = *(int*)source;
-		return target;
 	}
 
 	internal static unsafe ᜈ.an* Assign(ᜈ.an* target, uint* source)
@@ -735,12 +726,6 @@ internal partial class Module1
 		return target;
 	}
 
-	internal static unsafe ᜈ.ᝡ.ᜁ* Assign(ᜈ.ᝡ.ᜁ* target, ᜈ.ᝡ.ᜁ* source)
-	{
-		*(int*)target = *(int*)source;
-		return target;
-	}
-
 	internal static unsafe uint And(ᜈ.ᝡ.ᜁ* left, ᜈ.ᝡ.ᜁ* right)
 	{
 		return unchecked((uint)(*(int*)left & *(int*)right));
@@ -823,7 +808,7 @@ internal partial class Module1
 
 	internal static unsafe ᜈ.ᝡ* GetFirstEntry(ᜎ* list)
 	{
-		return ayk(list, 0);
+		return (ᜈ.ᝡ*)ayk(list, 0);
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
@@ -920,22 +905,6 @@ internal partial class Module1
 		checked
 		{
 			*(int*)entry |= 7;
-		}
-	}
-
-	internal static unsafe void SetFlag512(ᜈ.ᝡ.ᜁ* entry)
-	{
-		checked
-		{
-			*(int*)entry |= 512;
-		}
-	}
-
-	internal static unsafe void SetFlag64(ᜈ.ᝡ.ᜁ* entry)
-	{
-		checked
-		{
-			*(int*)entry |= 64;
 		}
 	}
 

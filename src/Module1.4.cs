@@ -6,7 +6,7 @@ internal partial class Module1 {
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
     internal static unsafe bool HasFlags120(ᜈ.an* flags) {
         // 288 is 0x120, bits 0x100 and 0x20, passed on to ᜀ.
-        bool result = ᜀ(flags, 288u);
+        bool result = HasAnyFlag(flags, 288u);
         return result;
     }
 
@@ -77,7 +77,7 @@ internal partial class Module1 {
     /// zero.
     /// </summary>
     internal static unsafe void ReleasePointer(af** pointer) {
-        sx(*(long*)pointer);
+        sx((void*)*(long*)pointer);
         *(long*)pointer = 0L;
     }
 
@@ -366,7 +366,8 @@ internal partial class Module1 {
     internal static unsafe void OrphanRange(ᜁ.ឡ* vector, ᜉ.ធ* first, ᜉ.ធ* last) { }
 
     internal static unsafe void DestroyRange(ᜁ.ឡ* vector, ᜉ.ធ* first, ᜉ.ធ* last) {
-        ᜀ(first, last, GetAllocator((ᜁ.ឤ*)vector));
+        ᜁ.ᜯ tag;
+        DestroyRangeTrivial(first, last, GetAllocator((ᜁ.ឤ*)vector), tag);
     }
 
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]

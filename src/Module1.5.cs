@@ -157,7 +157,7 @@ internal partial class Module1
 	[return: MarshalAs(UnmanagedType.U1)]
 	internal static unsafe bool TestMask0xE(ᜉ.ញ* flags)
 	{
-		bool result = ᜀ(flags, 14u);
+		bool result = HasAnyFlag(flags, 14u);
 		return result;
 	}
 
@@ -172,7 +172,7 @@ internal partial class Module1
 	[return: MarshalAs(UnmanagedType.U1)]
 	internal static unsafe bool TestMask0x30000(ᜉ.ញ* flags)
 	{
-		bool result = ᜀ(flags, 196608u);
+		bool result = HasAnyFlag(flags, 196608u);
 		return result;
 	}
 
@@ -198,7 +198,7 @@ internal partial class Module1
 	[return: MarshalAs(UnmanagedType.U1)]
 	internal static unsafe bool TestMask0x420(ᜉ.ញ* flags)
 	{
-		bool result = ᜀ(flags, 1056u);
+		bool result = HasAnyFlag(flags, 1056u);
 		return result;
 	}
 
@@ -213,7 +213,7 @@ internal partial class Module1
 	[return: MarshalAs(UnmanagedType.U1)]
 	internal static unsafe bool TestMask0x4180(ᜉ.ញ* flags)
 	{
-		bool result = ᜀ(flags, 16768u);
+		bool result = HasAnyFlag(flags, 16768u);
 		return result;
 	}
 
@@ -231,7 +231,7 @@ internal partial class Module1
 	[return: MarshalAs(UnmanagedType.U1)]
 	internal static unsafe bool TestMask0x4100(ᜉ.ញ* flags)
 	{
-		bool result = ᜀ(flags, 16640u);
+		bool result = HasAnyFlag(flags, 16640u);
 		return result;
 	}
 
@@ -255,7 +255,7 @@ internal partial class Module1
 	[return: MarshalAs(UnmanagedType.U1)]
 	internal static unsafe bool TestMask0x700000(ᜉ.ញ* flags)
 	{
-		bool result = ᜀ(flags, 7340032u);
+		bool result = HasAnyFlag(flags, 7340032u);
 		return result;
 	}
 
@@ -271,14 +271,14 @@ internal partial class Module1
 	internal static unsafe bool TestMask0x34180(ᜉ.ញ* flags)
 	{
 		// 213376 is 0x34180, the fields 0x30000 and 0x4180 together.
-		bool result = ᜀ(flags, 213376u);
+		bool result = HasAnyFlag(flags, 213376u);
 		return result;
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
 	internal static unsafe bool TestMask0x804F(ᜉ.ញ* flags)
 	{
-		bool result = ᜀ(flags, 32847u);
+		bool result = HasAnyFlag(flags, 32847u);
 		return result;
 	}
 
@@ -305,7 +305,7 @@ internal partial class Module1
 	[return: MarshalAs(UnmanagedType.U1)]
 	internal static unsafe bool IsMask0x4100Present(ᜉ.ញ* flags)
 	{
-		bool result = ᜀ(flags, 16640u);
+		bool result = HasAnyFlag(flags, 16640u);
 		return result;
 	}
 
@@ -362,7 +362,7 @@ internal partial class Module1
 	{
 		int num;
 		// && short-circuits, so the mask test runs only when ᜌ returns true.
-		if (ᜌ(flags) && IsMask0x4100Present(flags))
+		if (HasFlag1000(flags) && IsMask0x4100Present(flags))
 		{
 			num = 1;
 		}
@@ -656,7 +656,7 @@ internal partial class Module1
 	{
 		if (ᜁ((ᜇ.ᝬ*)instance))
 		{
-			aaq((ᜇ.ᝬ*)instance, ql());
+			aaq((ᜇ.ᝬ*)instance, NullAfPointer());
 		}
 		ᜁ(instance);
 	}

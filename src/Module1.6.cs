@@ -38,12 +38,12 @@ internal partial class Module1
 	internal static unsafe bool HasHighFlags(ᜉ.ញ* flags)
 	{
 		// 7340096 is 0x700040: the three bits kept by KeepHighFlags plus 0x40.
-		return ᜀ(flags, 7340096u);
+		return HasAnyFlag(flags, 7340096u);
 	}
 
 	internal static unsafe void SetHighFlags(ᜉ.ញ* flags)
 	{
-		ᜀ(flags, 7340032u, 4194304u);
+		ReplaceBits(flags, 7340032u, 4194304u);
 	}
 
 	internal static unsafe void SetBit2(ᜉ.ត.ᜀ* flags)

@@ -1007,7 +1007,8 @@ xa(vector, (m*)*(long*)wz((ᜁ.@ᝋ*)vector), (m*)*(long*)ws((ᜁ.@ᝋ*)vector))
 
 internal static unsafe void xa(@ᜁ.@ᝆ* vector, m* first, m* last)
 {
-ᜀ(first, last, wu((ᜁ.@ᝋ*)vector));
+@ᜁ.ᜯ tag = default(@ᜁ.ᜯ);
+ᜀ(first, last, wu((ᜁ.@ᝋ*)vector), tag);
 }
 [return: MarshalAs(UnmanagedType.U1)]
 internal static unsafe bool wc(@ᜁ.@ᝆ* vector)

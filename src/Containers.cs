@@ -1,0 +1,237 @@
+// The rectangle list (ᜁ.ᝆ), the record list (ᜁ.ឡ), the owners and the holders: the members their
+// other parts call. A list keeps first, last and end pointers at offsets 0, 8 and 16.
+internal partial class Module1
+{
+	internal static unsafe m** ᜀ(ᜁ.ᝋ* storage)
+	{
+		m** result = (m**)((byte*)storage + 8);
+		return result;
+	}
+
+	internal static unsafe m** ws(ᜁ.ᝋ* storage)
+	{
+		m** result = ᜀ(storage);
+		return result;
+	}
+
+	internal static unsafe m** ᜂ(ᜁ.ᝋ* storage)
+	{
+		m** result = (m**)((byte*)storage + 16);
+		return result;
+	}
+
+	internal static unsafe m** xh(ᜁ.ᝋ* storage)
+	{
+		m** result = ᜂ(storage);
+		return result;
+	}
+
+	internal static unsafe void xi(ᜁ.ᝌ* storage)
+	{
+		ᜀ((void*)storage, 0, 24ul);
+	}
+
+	internal static unsafe ulong wd(ᜁ.ᝆ* vector)
+	{
+		ulong limit = xn(wy((ᜁ.ᝋ*)vector));
+		ulong distance = (ulong)qh();
+		ulong result = *ᜀ(&limit, &distance);
+		return result;
+	}
+
+	internal static unsafe void ᜀ(ᜁ.ᝍ* allocator, m* at, m* item)
+	{
+		*(m*)ᜀ(16ul, (void*)at) = *item;
+	}
+
+	/// <summary>
+	/// The item is copied first, because it may stand in the list itself; the tail moves up by one.
+	/// </summary>
+	internal static unsafe void ᜁ(ᜁ.ᝆ* vector, ᜁ.ᝅ* result, ᜁ.ᜬ position, m* item)
+	{
+		m value = *item;
+		m* where = position.item;
+		m* inserted;
+		if (wc(vector))
+		{
+			m* last = (m*)*(long*)ws((ᜁ.ᝋ*)vector);
+			ᜂ(where, last, where + 1);
+			*(long*)ws((ᜁ.ᝋ*)vector) = (long)(last + 1);
+			ᜀ(wu((ᜁ.ᝋ*)vector), where, &value);
+			inserted = where;
+		}
+		else
+		{
+			inserted = xb(vector, where, &value);
+		}
+		ᜀ((ᜁ.ᝋ*)vector, result, inserted);
+	}
+
+	internal static unsafe m* xb(ᜁ.ᝆ* vector, m* where, m* item)
+	{
+		m* first = (m*)*(long*)wz((ᜁ.ᝋ*)vector);
+		m* last = (m*)*(long*)ws((ᜁ.ᝋ*)vector);
+		ulong newSize = xc(vector) + 1ul;
+		ulong newCapacity = ᜀ(vector, newSize);
+		m* storage = ᜀ(wu((ᜁ.ᝋ*)vector), newCapacity);
+		m* constructed = storage + (where - first);
+		ᜀ(wu((ᜁ.ᝋ*)vector), constructed, item);
+		xm(vector, first, where, storage);
+		xm(vector, where, last, constructed + 1);
+		if (first != null)
+		{
+			ᜀ(wu((ᜁ.ᝋ*)vector), first, wb(vector));
+		}
+		*(long*)wz((ᜁ.ᝋ*)vector) = (long)storage;
+		*(long*)ws((ᜁ.ᝋ*)vector) = (long)(storage + newSize);
+		*(long*)xh((ᜁ.ᝋ*)vector) = (long)(storage + newCapacity);
+		return constructed;
+	}
+
+	internal static unsafe m* ᜀ(m* first, m* last, m* destination, ᜁ.ᝍ* allocator)
+	{
+		ᜁ.ᜮ tag;
+		m* result = ᜀ(first, last, destination, tag);
+		return result;
+	}
+
+	internal static unsafe m* ᜂ(m* first, m* last, m* destination)
+	{
+		ulong size = (ulong)((byte*)last - (byte*)first);
+		ᜀ((void*)destination, (void*)first, size);
+		m* result = destination + (last - first);
+		return result;
+	}
+
+	internal static unsafe m* ᜃ(m* first, m* last, m* destination)
+	{
+		m* result = ᜂ(first, last, destination);
+		return result;
+	}
+
+	internal static unsafe ᜉ.ធ** ᜀ(ᜁ.ឤ* storage)
+	{
+		ᜉ.ធ** result = (ᜉ.ធ**)((byte*)storage + 8);
+		return result;
+	}
+
+	internal static unsafe ᜉ.ធ** agu(ᜁ.ឤ* storage)
+	{
+		ᜉ.ធ** result = ᜀ(storage);
+		return result;
+	}
+
+	internal static unsafe ᜉ.ធ** ᜂ(ᜁ.ឤ* storage)
+	{
+		ᜉ.ធ** result = (ᜉ.ធ**)((byte*)storage + 16);
+		return result;
+	}
+
+	internal static unsafe ulong ahe(ᜁ.ឡ* vector)
+	{
+		ulong limit = MaxSize(GetAllocatorConst((ᜁ.ឤ*)vector));
+		ulong distance = (ulong)qh();
+		ulong result = *ᜀ(&limit, &distance);
+		return result;
+	}
+
+	internal static unsafe ᜉ.ធ* ahd(ᜁ.ឡ* vector, ᜉ.ធ* where, ᜉ.ធ* item)
+	{
+		ᜉ.ធ* first = *GetFirstMutable((ᜁ.ឤ*)vector);
+		ᜉ.ធ* last = *agu((ᜁ.ឤ*)vector);
+		ulong newSize = Size(vector) + 1ul;
+		ulong newCapacity = CalculateGrowth(vector, newSize);
+		ᜉ.ធ* storage = Allocate(GetAllocator((ᜁ.ឤ*)vector), newCapacity);
+		ᜉ.ធ* constructed = storage + (where - first);
+		Construct(GetAllocator((ᜁ.ឤ*)vector), constructed, item);
+		UninitializedMove(vector, first, where, storage);
+		UninitializedMove(vector, where, last, constructed + 1);
+		if (first != null)
+		{
+			Deallocate(GetAllocator((ᜁ.ឤ*)vector), first, Capacity(vector));
+		}
+		*GetFirstMutable((ᜁ.ឤ*)vector) = storage;
+		*agu((ᜁ.ឤ*)vector) = storage + newSize;
+		*ᜂ((ᜁ.ឤ*)vector) = storage + newCapacity;
+		return constructed;
+	}
+
+	internal static unsafe void ᜀ(ᜉ.ធ* target, ᜉ.ធ* source)
+	{
+		*target = *source;
+	}
+
+	internal static unsafe void ahn(ᜉ.ធ* target, ᜉ.ធ* source)
+	{
+		ᜀ(target, source);
+	}
+
+	internal static unsafe ᜉ.ធ* ᜀ(ᜉ.ធ* first, ᜉ.ធ* last, ᜉ.ធ* destination, ᜁ.ឦ* allocator)
+	{
+		ᜀ((void*)destination, (void*)first, (ulong)((byte*)last - (byte*)first));
+		ᜉ.ធ* result = destination + (last - first);
+		return result;
+	}
+
+	internal static unsafe ᜉ.ធ* ᜁ(ᜉ.ធ* first, ᜉ.ធ* last, ᜉ.ធ* destination, ᜁ.ឦ* allocator)
+	{
+		ᜉ.ធ* result = ᜀ(first, last, destination, allocator);
+		return result;
+	}
+
+	internal static unsafe ᜉ.ត* ᜀ(ᜁ.អ* owner)
+	{
+		return *(ᜉ.ត**)owner;
+	}
+
+	internal static unsafe ᜉ.ណ* ᜀ(ᜁ.ឣ* owner)
+	{
+		return *(ᜉ.ណ**)owner;
+	}
+
+	internal static unsafe void ᜀ(ᜁ.ឧ* pair, ᜉ.ត* value)
+	{
+		ConstructPair((ᜁ.ឪ*)pair, default(ᜁ.ᜭ), &value);
+	}
+
+	internal static unsafe void ᜀ(ᜁ.ឧ* pair, long value)
+	{
+		ᜀ(pair, (ᜉ.ត*)value);
+	}
+
+	internal static unsafe void ᜀ(ᜁ.ឨ* pair, ᜉ.ណ* value)
+	{
+		ConstructPair((ᜁ.ឫ*)pair, default(ᜁ.ᜭ), &value);
+	}
+
+	internal static unsafe void ᜀ(ᜁ.ឨ* pair, long value)
+	{
+		ᜀ(pair, (ᜉ.ណ*)value);
+	}
+
+	internal static unsafe void ᜀ(ᜁ.dc* pair, char* value)
+	{
+		ConstructPair((ᜁ.dd*)pair, default(ᜁ.ᜭ), &value);
+	}
+
+	internal static unsafe void ᜀ(ᜁ.dr* pair, byte* value)
+	{
+		ConstructPair((ᜁ.ds*)pair, default(ᜁ.ᜭ), &value);
+	}
+
+	internal static unsafe void ᜀ(ᜁ.dr* pair, long value)
+	{
+		ᜀ(pair, (byte*)value);
+	}
+
+	internal static unsafe bool ᜁ(ᜇ.ᝬ* holder)
+	{
+		return GetPointer(holder) != null;
+	}
+
+	internal static unsafe void aaq(ᜇ.ᝬ* holder, af* value)
+	{
+		ReleasePointer((af**)holder);
+		*(af**)holder = value;
+	}
+}

@@ -1,0 +1,15 @@
+// Stand-in for the window object's painting routines, which belong to the program's renderer:
+// each fills the given rectangle on the device context with its first colour, as ApplyWithState
+// does, and draws nothing else.
+internal partial class Module1
+{
+	internal static unsafe void ᜀ(ᜅ.ᝃ* owner, ᜍ* target, m* rect, uint color, uint second, uint third, bool flag, uint fourth, uint fifth)
+	{
+		ApplyWithState(target, rect, color);
+	}
+
+	internal static unsafe void ᜀ(ᜅ.ᝃ* owner, ᜍ* target, m* rect, uint color, uint second, bool flag, uint third)
+	{
+		ApplyWithState(target, rect, color);
+	}
+}

@@ -1,0 +1,50 @@
+// Runs a few of the library's jobs on input made here and prints what came back.
+using System;
+
+internal static unsafe class Program
+{
+	private static void Main()
+	{
+		// A colour round trip: RGB to HSL and back.
+		double hue, saturation, lightness;
+		Module1.ᜀ(0x3366CCu, &hue, &saturation, &lightness);
+		uint back = Module1.ru(hue, saturation, lightness);
+		Console.WriteLine($"colour 0x3366CC: hue {hue:F3}, saturation {saturation:F3}, lightness {lightness:F3}, back 0x{back:X6}");
+
+		// A rectangle list: five appends, then one insert at the front.
+		ᜁ.ᝆ list;
+		Module1.wa(&list);
+		for (int i = 1; i <= 5; i++)
+		{
+			m rect = new m { left = i, top = i, right = i * 10, bottom = i * 10 };
+			Module1.ᜀ(&list, &rect);
+		}
+		ᜁ.ᝅ first, inserted;
+		m front = new m { right = 1, bottom = 1 };
+		Module1.ᜀ(&list, &inserted, *(ᜁ.ᜬ*)Module1.ᜁ(&list, &first), &front);
+		Console.Write($"rectangle list: size {Module1.xc(&list)}, capacity {Module1.wb(&list)}:");
+		ᜁ.ᝅ at, end;
+		for (Module1.ᜁ(&list, &at), Module1.ᜀ(&list, &end); Module1.ᜀ((ᜁ.ᜬ*)&at, (ᜁ.ᜬ*)&end); Module1.ᜀ(&at))
+		{
+			m* item = Module1.vs(&at);
+			Console.Write($" ({item->left},{item->top},{item->right},{item->bottom})");
+		}
+		Console.WriteLine();
+		Module1.ᜁ(&list);
+
+		// A right-to-left window makes the window it is given to mirrored.
+		ᜎ* source = Module1.CreateWindow(0, 0, 100, 100);
+		ᜎ* target = Module1.CreateWindow(10, 10, 50, 50);
+		Module1.ᜀ(source, -20, 4096L);
+		Module1.InheritRightToLeft(target, source);
+		Console.WriteLine($"right-to-left: target style 0x{Module1.ayk(target, -20):X}");
+		Module1.ConvertMirroringToRtl(target);
+		Console.WriteLine($"mirroring converted back: style bits 0x{Module1.GetRtlStyleBits(target):X}");
+
+		// An ANSI text in Latin-1, to UTF-16.
+		sbyte* ansi = stackalloc sbyte[] { (sbyte)'C', unchecked((sbyte)0xE9), (sbyte)'!', 0 };
+		char* wide = stackalloc char[4];
+		int converted = Module1.AnsiToWide(ansi, wide);
+		Console.WriteLine($"ANSI text: {new string(wide)} (converted {converted})");
+	}
+}

@@ -1,0 +1,146 @@
+using Xunit;
+
+public unsafe class ContainerTests
+{
+	private static m Rect(int value)
+	{
+		return new m { left = value, top = value + 1, right = value + 2, bottom = value + 3 };
+	}
+
+	private static int[] Lefts(ᜁ.ᝆ* list)
+	{
+		var lefts = new System.Collections.Generic.List<int>();
+		ᜁ.ᝅ at, end;
+		for (Module1.ᜁ(list, &at), Module1.ᜀ(list, &end); Module1.ᜀ((ᜁ.ᜬ*)&at, (ᜁ.ᜬ*)&end); Module1.ᜀ(&at))
+		{
+			lefts.Add(Module1.vs(&at)->left);
+		}
+		return lefts.ToArray();
+	}
+
+	[Fact]
+	public void RectangleListGrowsInsertsClearsAndDestroys()
+	{
+		ᜁ.ᝆ list;
+		Module1.wa(&list);
+		Assert.True(Module1.ᜀ(&list));
+		var capacities = new System.Collections.Generic.List<ulong>();
+		for (int i = 1; i <= 5; i++)
+		{
+			m rect = Rect(i * 10);
+			Module1.ᜀ(&list, &rect);
+			capacities.Add(Module1.wb(&list));
+		}
+		Assert.Equal(new ulong[] { 1, 2, 3, 4, 6 }, capacities);
+		Assert.Equal(5ul, Module1.xc(&list));
+		Assert.Equal(new[] { 10, 20, 30, 40, 50 }, Lefts(&list));
+
+		ᜁ.ᝅ position, inserted;
+		Module1.ᜁ(&list, &position);
+		Module1.ᜀ(&position, 2L);
+		m middle = Rect(25);
+		Module1.ᜀ(&list, &inserted, *(ᜁ.ᜬ*)&position, &middle);
+		Assert.Equal(25, Module1.vs(&inserted)->left);
+		Module1.ᜀ(&list, &position);
+		m last = Rect(60);
+		Module1.ᜀ(&list, &inserted, *(ᜁ.ᜬ*)&position, &last);
+		Assert.Equal(new[] { 10, 20, 25, 30, 40, 50, 60 }, Lefts(&list));
+		Assert.Equal(9ul, Module1.wb(&list));
+		Assert.Equal(6L, Module1.ᜀ(&inserted, (ᜁ.ᜬ*)&list));
+
+		Module1.vz(&list);
+		Assert.True(Module1.ᜀ(&list));
+		Assert.Equal(9ul, Module1.wb(&list));
+		Module1.ᜁ(&list);
+		Assert.Equal(0L, *(long*)&list);
+		Assert.Equal(0ul, Module1.wb(&list));
+	}
+
+	[Fact]
+	public void GrowthIsByHalfUntilTheLimit()
+	{
+		ᜁ.ᝆ list;
+		Module1.wa(&list);
+		ulong limit = Module1.wd(&list);
+		Assert.Equal(1152921504606846975ul, limit);
+		// Only the three pointers are read: a capacity is set without storage behind it.
+		*(long*)Module1.xh((ᜁ.ᝋ*)&list) = 10L * 16L;
+		Assert.Equal(15ul, Module1.ᜀ(&list, 11ul));
+		Assert.Equal(20ul, Module1.ᜀ(&list, 20ul));
+
+		ᜁ.ឡ records = default;
+		Assert.Equal(922337203685477580ul, Module1.ahe(&records));
+		*(long*)Module1.ᜂ((ᜁ.ឤ*)&records) = 20L * 10L;
+		Assert.Equal(15ul, Module1.CalculateGrowth(&records, 11ul));
+		Assert.Equal(20ul, Module1.CalculateGrowth(&records, 20ul));
+	}
+
+	[Fact]
+	public void RecordListGrowsAndIteratesInOrder()
+	{
+		ᜁ.ឡ records = default;
+		byte* record = stackalloc byte[20];
+		for (int i = 1; i <= 5; i++)
+		{
+			for (int b = 0; b < 20; b++)
+			{
+				record[b] = (byte)(i * 20 + b);
+			}
+			Module1.PushBack(&records, (ᜉ.ធ*)record);
+		}
+		Assert.Equal(5ul, Module1.Size(&records));
+		Assert.Equal(6ul, Module1.Capacity(&records));
+		ᜁ.ហ at, end;
+		Module1.Begin(&records, &at);
+		Module1.End(&records, &end);
+		int expected = 1;
+		for (; Module1.IteratorNotEquals((ᜁ.ស*)&at, (ᜁ.ស*)&end); Module1.Increment(&at), expected++)
+		{
+			byte* item = (byte*)Module1.Dereference(&at);
+			Assert.Equal(expected * 20, item[0]);
+			Assert.Equal(expected * 20 + 19, item[19]);
+		}
+		Assert.Equal(6, expected);
+		Module1.ᜂ(*(void**)&records);
+	}
+
+	[Fact]
+	public void OwnersResetReleaseAndMove()
+	{
+		ᜁ.អ owner, other;
+		Module1.InitEmpty(&owner);
+		Module1.InitWith(&other, (ᜉ.ត*)Module1.ᜁ(16ul));
+		ᜉ.ត* fresh = (ᜉ.ត*)Module1.ᜁ(16ul);
+		Module1.Reset(&owner, fresh);
+		Assert.True(Module1.ᜀ(&owner) == fresh);
+
+		Module1.MoveAssign(&owner, &other);
+		Assert.True(Module1.ᜀ(&other) == null);
+		ᜉ.ត* moved = Module1.Release(&owner);
+		Assert.True(Module1.ᜀ(&owner) == null);
+		Module1.DestroyUnique(&owner);
+		moved->length = 3;
+		Module1.ᜁ((void*)moved);
+
+		ᜁ.dq bytes;
+		Module1.InitEmpty(&bytes);
+		Module1.Reset(&bytes, (byte*)Module1.ᜁ(8ul));
+		Assert.True(Module1.Get(&bytes) != null);
+		Module1.DestroyUnique(&bytes);
+	}
+
+	[Fact]
+	public void AHolderDeletesItsObjectBeforeTakingTheNext()
+	{
+		ᜉ.ផ record;
+		void* held = Module1.CreateObject();
+		Module1.aaq(&record.holder, null);
+		*(void**)&record.holder = held;
+		void* next = Module1.CreateObject();
+		Module1.aaq(&record.holder, (af*)next);
+		Assert.DoesNotContain((long)held, Module1.Objects);
+		Module1.Destroy(&record);
+		Assert.DoesNotContain((long)next, Module1.Objects);
+		Assert.True(Module1.GetPointer(&record.holder) == null);
+	}
+}

@@ -1,0 +1,213 @@
+using Xunit;
+
+public unsafe class HostTests
+{
+	[Fact]
+	public void RightToLeftSourceMirrorsTheTargetAndConvertsBack()
+	{
+		ᜎ* source = Module1.CreateWindow(0, 0, 10, 10);
+		ᜎ* target = Module1.CreateWindow(0, 0, 10, 10);
+		Module1.ᜀ(target, -20, 0x7000L | 0x8L);
+		Module1.InheritRightToLeft(target, source);
+		Assert.Equal(0x7008L, Module1.ayk(target, -20));
+
+		Module1.ᜀ(source, -20, 0x400000L);
+		Module1.InheritRightToLeft(target, source);
+		Assert.Equal(0x400008L, Module1.ayk(target, -20));
+		Assert.Equal(0u, Module1.GetRtlStyleBits(target));
+		Module1.ConvertMirroringToRtl(target);
+		Assert.Equal(0x7008UL, Module1.ReadWindowValue(target, -20));
+		Assert.Equal(0x7000u, Module1.GetRtlStyleBits(target));
+	}
+
+	[Fact]
+	public void WindowObjectsAttachRedrawAndDestroy()
+	{
+		ᜎ* window = Module1.CreateWindow(5, 5, 50, 50);
+		ᜈ.ᝡ* item = (ᜈ.ᝡ*)Module1.ᜁ(3408ul);
+		Module1.ᜀ((void*)item, 0, 3408ul);
+		item->window.window = window;
+		Module1.Attach(window, item);
+		Assert.True(Module1.GetFirstEntry(window) == item);
+		Assert.True(Module1.Check(item, window));
+
+		m rect = new m { left = 1, top = 2, right = 3, bottom = 4 };
+		int before = Module1.Redraws.Count;
+		Module1.Forward(item, &rect, 0x85u);
+		Module1.ApplyValue(item, 0x81u);
+		Module1.ᜀ((ᜅ.ᝃ*)item, 1ul);
+		Module1.ᜀ((ᜅ.ᝃ*)item, 3ul);
+		Assert.Equal(before + 3, Module1.Redraws.Count);
+		Assert.Equal(((long)window, (m?)rect, 0x85u), Module1.Redraws[before]);
+		Assert.Equal(((long)window, (m?)null, 0x81u), Module1.Redraws[before + 1]);
+		Assert.Equal(1u, Module1.Redraws[before + 2].flags);
+
+		Module1.FocusWindow = (long)window;
+		Assert.True(Module1.IsCurrentAndFree(window));
+		Module1.InsideCall = 1;
+		Assert.False(Module1.IsCurrentAndFree(window));
+		Module1.InsideCall = 0;
+		Assert.False(Module1.IsCurrent(null));
+
+		Module1.DeletingDestructor(item, 1u);
+		Assert.Equal(0, Module1.adx(window));
+		Assert.False(Module1.IsCurrent(window));
+		Assert.False(Module1.DestroyIfValid(window));
+	}
+
+	[Fact]
+	public void ObjectsQueryTheirItemsStateAndColours()
+	{
+		ᜈ.ᝡ item = default;
+		Assert.True(Module1.IsEmpty(&item));
+		item.count = 3u;
+		Module1.ᜀ(&item, 0x66u);
+		Assert.Equal(0x66u, Module1.QueryAt(&item, 2));
+		Assert.Equal(0x6u, Module1.Query(&item, 0x7u, 1));
+		Assert.Equal(0u, Module1.QueryRange(&item, 1, 3));
+		Module1.Reset(&item);
+		Assert.Equal(0u, Module1.QueryAt(&item, 0));
+
+		ᜍ* dc = Module1.GetDC(null);
+		m rect = new m { right = 8, bottom = 8 };
+		Module1.ForwardWithSettings(&item, dc, &rect);
+		item.colorsSet = 1u << 6;
+		item.colors[6] = 0x123456u;
+		Module1.ForwardWithSettings(&item, dc, &rect);
+		Assert.Equal(new[] { (rect, 0x646464u), (rect, 0x123456u) }, Module1.Dcs[(long)dc].fills);
+	}
+
+	[Fact]
+	public void WindowHoldersQueryMapAndForgetAFailedWindow()
+	{
+		ᜎ* window = Module1.CreateWindow(100, 200, 300, 400);
+		ᜎ* other = Module1.CreateWindow(10, 20, 30, 40);
+		ᜅ.z holder;
+		*(ᜎ**)&holder = window;
+		m rect;
+		Assert.True(Module1.TryQuery(&holder, &rect));
+		Assert.Equal(new m { left = 100, top = 200, right = 300, bottom = 400 }, rect);
+
+		ᜌ point = new ᜌ { x = 1, y = 2 };
+		Assert.True(Module1.TryRequest(&holder, other, &point, 1u));
+		Assert.Equal(new ᜌ { x = 91, y = 182 }, point);
+		Assert.True(Module1.TryRequest(&holder, window, &point, 1u));
+		Assert.True(Module1.TryControl(&holder, 0x400u));
+
+		ᜉ.វ screen;
+		*(ᜎ**)&screen = other;
+		Module1.Dispatch(&screen, &point, 1);
+		Assert.Equal(new ᜌ { x = 101, y = 202 }, point);
+		Module1.DispatchAlternate(&screen, &point, 1);
+		Assert.Equal(new ᜌ { x = 91, y = 182 }, point);
+		Module1.Release(&screen);
+		Assert.Equal(0, Module1.adx(other));
+
+		Assert.False(Module1.TryRequest(&holder, other, &point, 1u));
+		Assert.Equal(0L, *(long*)&holder);
+		Assert.False(Module1.TryQuery(&holder, &rect));
+		*(ᜎ**)&holder = other;
+		Assert.False(Module1.TryControl(&holder, 0x400u));
+		Assert.False(Module1.IsAssigned(&holder));
+	}
+
+	[Fact]
+	public void SolidFillRestoresTheBackgroundAndMapsPointsBothWays()
+	{
+		ᜍ* dc = Module1.GetDC(null);
+		Module1.ᜀ(dc, 0xABCDEFu);
+		m rect = new m { left = 1, top = 2, right = 3, bottom = 4 };
+		Module1.ApplyWithState(dc, &rect, 0x0000FFu);
+		Assert.Equal((rect, 0x0000FFu), Assert.Single(Module1.Dcs[(long)dc].fills));
+		Assert.Equal(0xABCDEFu, Module1.ᜀ(dc, 0u));
+		Module1.ApplyWithState(dc, &rect, 0x60000000u);
+		Assert.Single(Module1.Dcs[(long)dc].fills);
+
+		ᜎ* window = Module1.CreateWindow(0, 0, 10, 10);
+		ᜅ.ᝃ owner = new ᜅ.ᝃ { window = window };
+		ᜍ* ready = Module1.vi(&owner);
+		Assert.Equal(8, Module1.ᜄ(ready, 1));
+		Module1.Setup(dc, true);
+		Module1.Register(dc, &rect);
+		Assert.Equal(new m { left = 0, top = 1, right = 2, bottom = 3 }, rect);
+		Module1.ᜀ(dc, &rect);
+		Assert.Equal(new m { left = 1, top = 2, right = 3, bottom = 4 }, rect);
+		Module1.Release(dc);
+		Assert.Equal(0, Module1.rg(dc));
+		Module1.ᜀ(&owner, (ulong)1);
+		Module1.azc(window);
+		Assert.True(Module1.vi(&owner) == null);
+	}
+
+	[Fact]
+	public void MovableBlocksReportSizeLockAndFree()
+	{
+		ᜃ.ᜊ holder;
+		*(void**)&holder = Module1.GlobalAlloc(32ul);
+		Assert.False(Module1.sg(&holder));
+		Assert.Equal(32ul, Module1.sf(&holder));
+		byte* data = (byte*)Module1.sr(*(void**)&holder);
+		data[31] = 9;
+		Assert.True(data == Module1.sr(*(void**)&holder));
+		Assert.Equal(1, Module1.ss(*(void**)&holder));
+		Assert.Equal(0, Module1.ss(*(void**)&holder));
+		Assert.True(Module1.sv(*(void**)&holder) == null);
+		Assert.Equal(0ul, Module1.sf(&holder));
+
+		*(long*)&holder = 0L;
+		Assert.True(Module1.sg(&holder));
+		Assert.Equal(0ul, Module1.sf(&holder));
+	}
+
+	[Fact]
+	public void AnsiTextConvertsIntoABufferAndInPlace()
+	{
+		sbyte* ansi = stackalloc sbyte[8];
+		byte[] text = { (byte)'C', 0xE9, (byte)'!', 0 };
+		for (int i = 0; i < text.Length; i++)
+		{
+			ansi[i] = (sbyte)text[i];
+		}
+		char* wide = stackalloc char[4];
+		Assert.Equal(1, Module1.AnsiToWide(ansi, wide));
+		Assert.Equal("C\u00e9!", new string(wide));
+
+		Assert.Equal(1, Module1.AnsiToWide(ansi, null));
+		Assert.Equal("C\u00e9!", new string((char*)ansi));
+
+		wide[0] = 'x';
+		Assert.Equal(1, Module1.AnsiToWide(null, wide));
+		Assert.Equal(0, wide[0]);
+	}
+
+	[Fact]
+	public void TextIsCopiedAndAnalysedUnlessEmpty()
+	{
+		ᜉ.ទ source = default, text = default;
+		fixed (char* chars = "abcd")
+		{
+			Module1.InitWith(&source.text.items, (ᜉ.ណ*)Module1.DuplicateChars(chars, 5u));
+		}
+		source.text.count = 4u;
+		Module1.ForwardPrimary(&source, 7);
+		Module1.CopyFrom(&text, &source);
+		Module1.DestroyOwner(&source.text);
+		Assert.Equal(4u, Module1.GetCount(&text));
+		Assert.Equal('d', *(char*)Module1.GetLast(&text));
+		Assert.Equal(7, text.text.primary);
+
+		ᜉ.ត found;
+		ᜉ.ព status;
+		Module1.Construct(&status);
+		Assert.Equal(0u, Module1.ProcessString(null, &text, 1, 2, &found, &status));
+		Assert.Equal(4, found.length);
+		Assert.Equal(2, found.second);
+		Assert.NotEqual(0u, Module1.ProcessString(null, &text, 1, 2, null, &status));
+		Assert.Equal(7, *(int*)&status);
+
+		Module1.ResetAndCleanup(&text.text);
+		*(int*)&status = 0;
+		Assert.Equal(0u, Module1.ProcessString(null, &text, 1, 2, null, &status));
+		Assert.Equal(0, *(int*)&status);
+	}
+}

@@ -112,12 +112,13 @@ internal partial class Module1
 
 	internal static unsafe long ᜀ(ᜎ* window, int index, long value)
 	{
-		long previous = ayk(window, index);
 		HostWindow found = FindWindow((long)window);
-		if (found != null)
+		if (found == null)
 		{
-			found.values[index] = value;
+			return 0L;
 		}
+		found.values.TryGetValue(index, out long previous);
+		found.values[index] = value;
 		return previous;
 	}
 

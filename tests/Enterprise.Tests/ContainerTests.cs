@@ -132,10 +132,9 @@ public unsafe class ContainerTests
 	[Fact]
 	public void AHolderDeletesItsObjectBeforeTakingTheNext()
 	{
-		ᜉ.ផ record;
+		ᜉ.ផ record = default;
 		void* held = Module1.CreateObject();
-		Module1.aaq(&record.holder, null);
-		*(void**)&record.holder = held;
+		Module1.aaq(&record.holder, (af*)held);
 		void* next = Module1.CreateObject();
 		Module1.aaq(&record.holder, (af*)next);
 		Assert.DoesNotContain((long)held, Module1.Objects);

@@ -261,4 +261,21 @@ internal partial class Module1
 	{
 		return (*(int*)flags & (int)mask) != 0;
 	}
+
+	// InitWithValue and Destroy: clears the record, as ZeroInit does for ᜅ.v.
+	internal static unsafe void ᜀ(ᜅ.w* value)
+	{
+		ᜀ((void*)value, 0, 4ul);
+	}
+
+	// InitializeObject: the holder holds no block.
+	internal static unsafe void ᜃ(ᜃ.ᜊ* instance)
+	{
+		*(long*)instance = 0L;
+	}
+
+	// rv: the base part's destructor; it holds nothing.
+	internal static unsafe void ᜀ(ᜁ.ᜇ* instance)
+	{
+	}
 }

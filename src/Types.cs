@@ -122,7 +122,7 @@ namespace ᜅ
 
 	[StructLayout(LayoutKind.Sequential, Size = 56)] internal struct ᝀ { }
 	[StructLayout(LayoutKind.Sequential, Size = 32)] internal struct v { }
-	internal struct w { }
+	[StructLayout(LayoutKind.Sequential, Size = 4)] internal struct w { }
 
 	/// <summary>Text of a given length, to be drawn on a device context.</summary>
 	internal unsafe struct x

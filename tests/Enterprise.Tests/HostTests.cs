@@ -154,7 +154,8 @@ public unsafe class HostTests
 		Assert.True(Module1.sv(*(void**)&holder) == null);
 		Assert.Equal(0ul, Module1.sf(&holder));
 
-		*(long*)&holder = 0L;
+		*(long*)&holder = 12345L;
+		Assert.True(Module1.InitializeObject(&holder) == (void**)&holder);
 		Assert.True(Module1.sg(&holder));
 		Assert.Equal(0ul, Module1.sf(&holder));
 	}

@@ -109,6 +109,13 @@ public unsafe class ValueTests
 		Module1.uo(&second, &first);
 		Assert.True(Module1.up(&first, &second));
 		Assert.Equal(7, ((byte*)&second)[55]);
+
+		ᜅ.w sized;
+		*(int*)&sized = -1;
+		Module1.InitWithValue(&sized, 24u);
+		Assert.Equal(24, *(int*)&sized);
+		Module1.Destroy(&sized);
+		Assert.Equal(0, *(int*)&sized);
 	}
 
 	[Fact]

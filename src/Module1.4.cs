@@ -5,7 +5,7 @@ internal partial class Module1 {
     /// </summary>
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
     internal static unsafe bool HasFlags120(ᜈ.an* flags) {
-        // 288 is 0x120, bits 0x100 and 0x20, passed on to ᜀ.
+        // 288 is 0x120, bits 0x100 and 0x20, passed on to HasAnyFlag.
         bool result = HasAnyFlag(flags, 288u);
         return result;
     }

@@ -361,7 +361,7 @@ internal partial class Module1
 	internal static unsafe bool HasBothFlags(ᜉ.ញ* flags)
 	{
 		int num;
-		// && short-circuits, so the mask test runs only when ᜌ returns true.
+		// && short-circuits, so the mask test runs only when HasFlag1000 returns true.
 		if (HasFlag1000(flags) && IsMask0x4100Present(flags))
 		{
 			num = 1;

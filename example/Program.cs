@@ -35,9 +35,9 @@ internal static unsafe class Program
 		// A right-to-left window makes the window it is given to mirrored.
 		ᜎ* source = Module1.CreateWindow(0, 0, 100, 100);
 		ᜎ* target = Module1.CreateWindow(10, 10, 50, 50);
-		Module1.ᜀ(source, -20, 4096L);
+		Module1.SetWindowLongPtr(source, -20, 4096L);
 		Module1.InheritRightToLeft(target, source);
-		Console.WriteLine($"right-to-left: target style 0x{Module1.ayk(target, -20):X}");
+		Console.WriteLine($"right-to-left: target style 0x{Module1.GetWindowLongPtr(target, -20):X}");
 		Module1.ConvertMirroringToRtl(target);
 		Console.WriteLine($"mirroring converted back: style bits 0x{Module1.GetRtlStyleBits(target):X}");
 

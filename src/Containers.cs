@@ -28,7 +28,7 @@ internal partial class Module1
 
 	internal static unsafe void xi(ᜁ.ᝌ* storage)
 	{
-		ᜀ((void*)storage, 0, 24ul);
+		memset((void*)storage, 0, 24ul);
 	}
 
 	internal static unsafe ulong wd(ᜁ.ᝆ* vector)
@@ -98,7 +98,7 @@ internal partial class Module1
 	internal static unsafe m* ᜂ(m* first, m* last, m* destination)
 	{
 		ulong size = (ulong)((byte*)last - (byte*)first);
-		ᜀ((void*)destination, (void*)first, size);
+		memmove((void*)destination, (void*)first, size);
 		m* result = destination + (last - first);
 		return result;
 	}
@@ -168,7 +168,7 @@ internal partial class Module1
 
 	internal static unsafe ᜉ.ធ* ᜀ(ᜉ.ធ* first, ᜉ.ធ* last, ᜉ.ធ* destination, ᜁ.ឦ* allocator)
 	{
-		ᜀ((void*)destination, (void*)first, (ulong)((byte*)last - (byte*)first));
+		memmove((void*)destination, (void*)first, (ulong)((byte*)last - (byte*)first));
 		ᜉ.ធ* result = destination + (last - first);
 		return result;
 	}

@@ -493,7 +493,7 @@ internal partial class Module1
     /// </summary>
     internal static unsafe void InitializeTarget(ᜈ.ᝡ* source, ᜎ* target, uint options)
     {
-        ᜀ(target, 0L, 0L, options);
+        RedrawWindow(target, 0L, 0L, options);
     }
 
     /// <summary>
@@ -567,7 +567,7 @@ internal partial class Module1
     {
         // C# evaluates arguments left to right, so zx is queried for 6, 7 and then 8 before ᜀ
         // runs.
-        ᜀ((ᜅ.ᝃ*)source, target, context, zx(source, 6U), zx(source, 7U), zx(source, 8U), false, 256U, 50U);
+        Paint((ᜅ.ᝃ*)source, target, context, zx(source, 6U), zx(source, 7U), zx(source, 8U), false, 256U, 50U);
     }
 
     /// <summary>
@@ -826,7 +826,7 @@ internal partial class Module1
     /// </summary>
     internal static unsafe void ZeroFill(ᜈ.ᝠ* record)
     {
-        ᜀ((void*)record, 0, 88UL);
+        memset((void*)record, 0, 88UL);
     }
 
     internal static unsafe void Destruct(ᜈ.ᝠ* record)
@@ -1040,7 +1040,7 @@ internal partial class Module1
 
     internal static unsafe void Attach(ᜎ* target, ᜈ.ᝡ* source)
     {
-        ᜀ(target, 0, (long)source);
+        SetWindowLongPtr(target, 0, (long)source);
     }
 
     /// <summary>
@@ -1054,7 +1054,7 @@ internal partial class Module1
         abr(source);
         if ((options & 1U) != 0U)
         {
-            tj((void*)source, 3408UL);
+            OperatorDeleteSized((void*)source, 3408UL);
         }
         result = (void*)source;
         return result;

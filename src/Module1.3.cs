@@ -808,7 +808,7 @@ internal partial class Module1
 
 	internal static unsafe ᜈ.ᝡ* GetFirstEntry(ᜎ* list)
 	{
-		return (ᜈ.ᝡ*)ayk(list, 0);
+		return (ᜈ.ᝡ*)GetWindowLongPtr(list, 0);
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
@@ -1013,6 +1013,6 @@ internal partial class Module1
 
 	internal static unsafe void Lookup(ᜅ.ᝃ* owner, ᜍ* buffer, m* data, uint first, uint second, uint third)
 	{
-		ᜀ(owner, buffer, data, first, second, false, third);
+		Paint(owner, buffer, data, first, second, false, third);
 	}
 }

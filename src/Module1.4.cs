@@ -427,7 +427,7 @@ internal partial class Module1 {
     /// argument is not read.
     /// </summary>
     internal static unsafe void Deallocate(ᜁ.ឦ* allocator, ᜉ.ធ* pointer, ulong count) {
-        ti((void*)pointer, count * 20ul);
+        OperatorDeleteSized((void*)pointer, count * 20ul);
     }
 
     internal static unsafe ᜁ.ឥ* GetPairValueConst(ᜁ.ឩ* pair) {
@@ -889,7 +889,7 @@ internal partial class Module1 {
     }
 
     internal static unsafe void Register(ᜍ* owner, m* item) {
-        ᜁ(owner, (ᜌ*)item, 2);
+        LPtoDP(owner, (ᜌ*)item, 2);
     }
 
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]

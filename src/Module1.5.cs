@@ -665,7 +665,7 @@ internal partial class Module1
 	{
 		// The byte count is a literal, not sizeof, so it does not follow changes to the layout of
 		// ព.
-		ᜀ((void*)instance, 0, 36ul);
+		memset((void*)instance, 0, 36ul);
 	}
 
 	internal static unsafe ᜉ.ព* Construct(ᜉ.ព* instance)
@@ -685,7 +685,7 @@ internal partial class Module1
 	internal static unsafe void ZeroFill(ᜉ.ភ* instance)
 	{
 		// The 40-byte count is a literal and does not follow changes to the layout of ភ.
-		ᜀ((void*)instance, 0, 40ul);
+		memset((void*)instance, 0, 40ul);
 	}
 
 	internal static unsafe ᜉ.ភ* Construct(ᜉ.ភ* instance)
@@ -711,7 +711,7 @@ internal partial class Module1
 	internal static unsafe void ZeroFill(ᜉ.យ* instance)
 	{
 		// The 120-byte count is a literal and does not follow changes to the layout of យ.
-		ᜀ((void*)instance, 0, 120ul);
+		memset((void*)instance, 0, 120ul);
 	}
 
 	internal static unsafe ᜉ.យ* Construct(ᜉ.យ* instance)
@@ -735,7 +735,7 @@ internal partial class Module1
 
 	internal static unsafe void Dispatch(ᜉ.វ* instance, m* argument)
 	{
-		ᜁ(*(long*)instance, argument);
+		GetWindowRect(*(long*)instance, argument);
 	}
 
 	internal static unsafe void DispatchAlternate(ᜉ.វ* instance, ᜌ* argument, int value)

@@ -165,7 +165,7 @@ internal partial class Module1
 		if (are(text) != 0u)
 		{
 			// The count passed is one more than are(text).
-			result = ᜀ(context, ami(text), are(text) + 1u, first, second, target, status);
+			result = Analyze(context, ami(text), are(text) + 1u, first, second, target, status);
 			// A nonzero result overwrites status with 7, but only when a status pointer was given.
 			if (result != 0u && status != null)
 			{
@@ -463,10 +463,10 @@ internal partial class Module1
 		// Four bytes beyond the copied characters are allocated but not written here; length 5
 		// gives 10 bytes copied and 14 allocated.
 		ulong allocation = byteCount + 4ul;
-		char* copy = (char*)ᜀ(allocation, 8u);
+		char* copy = (char*)_aligned_malloc(allocation, 8u);
 		if (copy != null)
 		{
-			ᜀ((void*)copy, (void*)source, byteCount);
+			memmove((void*)copy, (void*)source, byteCount);
 		}
 		// A failed allocation returns null and nothing is copied.
 		return copy;
@@ -564,7 +564,7 @@ internal partial class Module1
 
 	internal static unsafe void Execute(ᜅ.ᝃ* context, ᜍ* target, m* source, uint first, uint second, uint third, uint fourth, uint fifth)
 	{
-		ᜀ(context, target, source, first, second, third, false, fourth, fifth);
+		Paint(context, target, source, first, second, third, false, fourth, fifth);
 	}
 
 	internal static double Log10(double value)
@@ -634,7 +634,7 @@ internal partial class Module1
 
 	internal static unsafe void ZeroInit(ᜅ.v* value)
 	{
-		ᜀ((void*)value, 0, 32ul);
+		memset((void*)value, 0, 32ul);
 	}
 
 	internal static unsafe void InitWithValue(ᜅ.v* value, uint size)
@@ -762,7 +762,7 @@ internal partial class Module1
 
 	internal static unsafe ulong ReadWindowValue(ᜎ* window, int index)
 	{
-		return ᜁ(window, index);
+		return GetWindowValue(window, index);
 	}
 
 	[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
@@ -774,7 +774,7 @@ internal partial class Module1
 		{
 			succeeded = false;
 		}
-		else if (ᜀ(*(long*)handle, 0L, 0L, value) == 0)
+		else if (RedrawWindow(*(long*)handle, 0L, 0L, value) == 0)
 		{
 			ᜉ(handle);
 			succeeded = false;
@@ -790,7 +790,7 @@ internal partial class Module1
 		{
 			succeeded = false;
 		}
-		else if (ᜁ(*(long*)handle, result) == 0)
+		else if (GetWindowRect(*(long*)handle, result) == 0)
 		{
 			ᜉ(handle);
 			succeeded = false;
@@ -810,9 +810,9 @@ internal partial class Module1
 		{
 			// tn(0u) runs before the call, and failure needs both a zero result and a nonzero
 			// qf(), so a zero result with qf() at zero counts as success.
-			tn(0u);
-			int result = ᜀ(*(long*)handle, window, data, value);
-			if (result == 0 && qf() != 0u)
+			SetLastError(0u);
+			int result = MapWindowPoints(*(long*)handle, window, data, value);
+			if (result == 0 && GetLastError() != 0u)
 			{
 				ᜉ(handle);
 				succeeded = false;
@@ -855,27 +855,27 @@ internal partial class Module1
 		// 0x60000000 means no state is applied and tv is not called either.
 		if (state != 1610612736u)
 		{
-			uint previous = ᜀ(target, state);
+			uint previous = SetBkColor(target, state);
 			tv(target, source);
 			// The value returned by the first call is passed back after tv unless it is
 			// uint.MaxValue.
 			if (previous != uint.MaxValue)
 			{
-				previous = ᜀ(target, previous);
+				previous = SetBkColor(target, previous);
 			}
 		}
 	}
 
 	internal static unsafe ᜍ* Setup(ᜍ* target, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool includeFirst)
 	{
-		ᜄ(target, 8);
-		ᜁ(target, 0, 0, 0L);
-		ᜀ(target, 1, 1, 0L);
+		SetMapMode(target, 8);
+		SetWindowOrgEx(target, 0, 0, 0L);
+		SetViewportOrgEx(target, 1, 1, 0L);
 		if (includeFirst)
 		{
-			ᜀ(target, 0, 0, 0L);
+			SetViewportOrgEx(target, 0, 0, 0L);
 		}
-		ᜁ(target, 1, 1, 0L);
+		SetWindowOrgEx(target, 1, 1, 0L);
 		return target;
 	}
 
@@ -883,16 +883,16 @@ internal partial class Module1
 	internal static unsafe bool IsCurrent(ᜎ* window)
 	{
 		// A null window is never current, even if tc() returns null.
-		return window != null && (nint)window == (nint)tc();
+		return window != null && (nint)window == (nint)GetFocus();
 	}
 
 	[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
 	internal static unsafe bool DestroyIfValid(ᜎ* window)
 	{
 		bool destroyed = false;
-		if (window != null && adx(window) != 0)
+		if (window != null && IsWindow(window) != 0)
 		{
-			azc(window);
+			DestroyWindow(window);
 			destroyed = true;
 		}
 		return destroyed;
@@ -903,7 +903,7 @@ internal partial class Module1
 	{
 		bool current = IsCurrent(window);
 		// True only when the window is current and sd() returns zero.
-		if (current && sd() != 0)
+		if (current && InSendMessage() != 0)
 		{
 			current = false;
 		}
@@ -913,13 +913,13 @@ internal partial class Module1
 	internal static unsafe int TakeErrorCode()
 	{
 		int code = 0;
-		uint error = rz();
+		uint error = GetLastError();
 		if (error != 0u)
 		{
 			// Only the low 24 bits are kept, so 0x80070005 becomes 0x070005.
 			code = (int)error & 16777215;
 			// ᜀ(0u, 0L) runs only when a nonzero code was read, and no error returns 0.
-			ᜀ(0u, 0L);
+			SetLastErrorEx(0u, 0L);
 		}
 		return code;
 	}
@@ -986,36 +986,36 @@ internal partial class Module1
 	internal static unsafe void InheritRightToLeft(ᜎ* target, ᜎ* source)
 	{
 		// Index -20 is the Win32 extended window style (GWL_EXSTYLE).
-		long style = ayk(source, -20);
+		long style = GetWindowLongPtr(source, -20);
 		// 4096 is WS_EX_RIGHT and 4194304 is WS_EX_LAYOUTRTL; either one on the source triggers
 		// the change.
 		if ((style & 4096L) != 0L || (style & 4194304L) != 0L)
 		{
-			style = ayk(target, -20);
+			style = GetWindowLongPtr(target, -20);
 			// -28673 is ~0x7000, which clears WS_EX_RIGHT, WS_EX_RTLREADING and
 			// WS_EX_LEFTSCROLLBAR before mirrored layout is set.
 			style = style & -28673L;
 			style = style | 4194304L;
-			ᜀ(target, -20, style);
+			SetWindowLongPtr(target, -20, style);
 		}
 	}
 
 	internal static unsafe void ConvertMirroringToRtl(ᜎ* window)
 	{
-		long style = ayk(window, -20);
+		long style = GetWindowLongPtr(window, -20);
 		// This does the reverse of InheritRightToLeft, swapping WS_EX_LAYOUTRTL for the three
 		// 0x7000 bits.
 		if ((style & 4194304L) != 0L)
 		{
 			style = style & -4194305L;
 			style = style | 28672L;
-			ᜀ(window, -20, style);
+			SetWindowLongPtr(window, -20, style);
 		}
 	}
 
 	internal static unsafe uint GetRtlStyleBits(ᜎ* window)
 	{
-		long style = ayk(window, -20);
+		long style = GetWindowLongPtr(window, -20);
 		// WS_EX_LAYOUTRTL is outside 0x7000, so a mirrored window alone returns zero.
 		return (uint)style & 28672u;
 	}
@@ -1026,13 +1026,13 @@ internal partial class Module1
 		// A null source returns 1 and empties destination if one was given.
 		if (source != null)
 		{
-			uint length = (uint)ᜁ((sbyte*)source);
+			uint length = (uint)strlen((sbyte*)source);
 			if (destination != null)
 			{
-				uint capacity = rd((sbyte*)source);
+				uint capacity = _mbstrlen((sbyte*)source);
 				// Counts include the terminator (length + 1), and on failure destination becomes
 				// an empty string and 0 is returned.
-				if (ᜀ(0u, 0u, (sbyte*)source, (int)length + 1, destination, (int)capacity + 1) == 0)
+				if (MultiByteToWideChar(0u, 0u, (sbyte*)source, (int)length + 1, destination, (int)capacity + 1) == 0)
 				{
 					result = 0;
 					*(short*)destination = 0;
@@ -1041,15 +1041,15 @@ internal partial class Module1
 			else
 			{
 				// The scratch buffer holds length + 1 wide characters; length 3 gives 8 bytes.
-				char* buffer = (char*)ᜀ(64u, (ulong)((length + 1u) * 2u));
+				char* buffer = (char*)LocalAlloc(64u, (ulong)((length + 1u) * 2u));
 				if (buffer != null)
 				{
-					int converted = ᜀ(0u, 0u, (sbyte*)source, (int)length + 1, buffer, (int)length + 1);
+					int converted = MultiByteToWideChar(0u, 0u, (sbyte*)source, (int)length + 1, buffer, (int)length + 1);
 					if (converted != 0)
 					{
 						// The converted text is copied back over the source buffer, so that buffer
 						// must hold converted * 2 bytes.
-						ᜀ(source, (void*)buffer, (ulong)(converted * 2));
+						memmove(source, (void*)buffer, (ulong)(converted * 2));
 					}
 					else
 					{
@@ -1057,7 +1057,7 @@ internal partial class Module1
 						*(short*)source = 0;
 					}
 					// The scratch buffer is freed whether or not conversion succeeded.
-					azh((void*)buffer);
+					LocalFree((void*)buffer);
 				}
 				else
 				{

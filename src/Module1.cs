@@ -323,7 +323,7 @@ return result;
 
 internal static unsafe void ᜀ(void* ptr)
 {
-ᜂ(ptr);
+free(ptr);
 }
 
 internal static unsafe void ᜁ(void* ptr)
@@ -333,11 +333,11 @@ internal static unsafe void ᜁ(void* ptr)
 
 internal static unsafe void* ᜁ(ulong size, uint alignment)
 {
-void* memory = ᜀ(size, alignment);
+void* memory = _aligned_malloc(size, alignment);
 // A null result is handed to ᜃ before being returned.
 if (memory == null)
 {
-ᜃ();
+ThrowBadAlloc();
 }
 void* result = memory;
 return result;
@@ -346,7 +346,7 @@ return result;
 internal static unsafe bool ᜂ(void* ptr, ulong size)
 {
 bool result;
-bool succeeded = ᜁ(ptr, size);
+bool succeeded = VirtualLock(ptr, size);
 result = succeeded;
 return result;
 }
@@ -354,7 +354,7 @@ return result;
 internal static unsafe void* sr(void* ptr)
 {
 void* result;
-void* value = tr(ptr);
+void* value = GlobalLock(ptr);
 result = value;
 return result;
 }
@@ -362,20 +362,20 @@ return result;
 internal static unsafe void* sv(void* ptr)
 {
 void* result;
-void* value = tg(ptr);
+void* value = GlobalFree(ptr);
 result = value;
 return result;
 }
 
 internal static unsafe int ss(void* ptr)
 {
-int result = tq(ptr);
+int result = GlobalUnlock(ptr);
 return result;
 }
 
 internal static unsafe ulong sw(void* ptr)
 {
-ulong result = th(ptr);
+ulong result = GlobalSize(ptr);
 return result;
 }
 
@@ -391,7 +391,7 @@ int count = 0;
 // Null input yields 0 without calling through.
 if (ptr != null)
 {
-count = ᜁ(ptr);
+count = DeleteDC(ptr);
 }
 int result = count;
 return result;
@@ -402,7 +402,7 @@ internal static unsafe int sx(void* ptr)
 int count = 0;
 if (ptr != null)
 {
-count = ᜅ(ptr);
+count = DeleteObject(ptr);
 }
 int result = count;
 return result;
@@ -413,7 +413,7 @@ internal static unsafe int qd(@ᜋ* ptr)
 int count = 0;
 if (ptr != null)
 {
-count = ᜁ(ptr);
+count = DestroyHandle(ptr);
 }
 int result = count;
 return result;
@@ -495,7 +495,7 @@ return target;
 
 internal static unsafe void ᜀ(@ᜍ* target, m* item)
 {
-ᜀ(target, (@ᜌ*)item, 2);
+DPtoLP(target, (@ᜌ*)item, 2);
 }
 [return: MarshalAs(UnmanagedType.U1)]
 internal static unsafe bool ᜀ(@ᜅ.z.ᜀ* flags)
@@ -545,13 +545,13 @@ if ((IntPtr)target == (IntPtr)source)
 }
 else
 {
-ᜀ((void*)target, (void*)source, 56ul);
+memmove((void*)target, (void*)source, 56ul);
 }
 }
 
 internal static unsafe void ᜀ(@ᜅ.@ᝀ* target)
 {
-ᜀ((void*)target, 0, 56ul);
+memset((void*)target, 0, 56ul);
 }
 
 internal static unsafe @ᜅ.@ᝀ* uo(@ᜅ.@ᝀ* target, @ᜅ.@ᝀ* source)
@@ -565,7 +565,7 @@ internal static unsafe bool up(@ᜅ.@ᝀ* left, @ᜅ.@ᝀ* right)
 {
 int flag;
 // Equal only when the 56-byte comparison returns zero.
-if (ᜀ((void*)left, (void*)right, 56) == 0)
+if (memcmp((void*)left, (void*)right, 56) == 0)
 {
 flag = 1;
 }
@@ -715,7 +715,7 @@ uy(owner, null, mode);
 
 internal static unsafe void tv(@ᜍ* target, m* item)
 {
-ᜀ(target, 0, 0, 2u, item, 0L, 0u, 0L);
+ExtTextOut(target, 0, 0, 2u, item, 0L, 0u, 0L);
 }
 
 internal static unsafe void ᜀ(@ᜅ.@ᝃ* owner, ulong flags)
@@ -1074,7 +1074,7 @@ return result;
 internal static unsafe void ᜀ(@ᜁ.ᝍ* allocator, m* memory, ulong count)
 {
 // count is in items; the byte size passed is count * 16.
-ti((void*)memory, count * 16ul);
+OperatorDeleteSized((void*)memory, count * 16ul);
 }
 
 internal static unsafe @ᜁ.@ᝌ* xe(@ᜁ.@ᝎ* storage)
@@ -1267,7 +1267,7 @@ void* result;
 // yields null.
 if (size >= 4096ul)
 {
-result = ᜂ(size);
+result = AllocateManuallyVectorAligned(size);
 }
 else if (size != 0ul)
 {

@@ -6,7 +6,7 @@ internal partial class Module1
 	// all of it.
 	internal static unsafe void uy(ᜅ.ᝃ* owner, m* item, uint flags)
 	{
-		ᜀ(owner->window, (long)item, 0L, flags);
+		RedrawWindow(owner->window, (long)item, 0L, flags);
 	}
 
 	// The owner's flag 1: invalidates the whole window, erasing it when asked.
@@ -192,7 +192,7 @@ internal partial class Module1
 	// ResetAndCleanup: clears the record once what it owned is dropped.
 	internal static unsafe void amf(ᜉ.ថ* owner)
 	{
-		ᜀ((void*)owner, 0, (ulong)sizeof(ᜉ.ថ));
+		memset((void*)owner, 0, (ulong)sizeof(ᜉ.ថ));
 	}
 
 	internal static unsafe void amy(ᜉ.ឮ* owner)
@@ -240,13 +240,13 @@ internal partial class Module1
 	// Dispatch: count points from the window's coordinates to the screen's.
 	internal static unsafe int ᜁ(long window, ᜌ* points, int count)
 	{
-		return ᜀ(window, null, points, (uint)count);
+		return MapWindowPoints(window, null, points, (uint)count);
 	}
 
 	// DispatchAlternate: count points from the screen's coordinates to the window's.
 	internal static unsafe int ᜀ(long window, ᜌ* points, int count)
 	{
-		return ᜀ(0L, (ᜎ*)window, points, (uint)count);
+		return MapWindowPoints(0L, (ᜎ*)window, points, (uint)count);
 	}
 
 	// Release: lets go of the window, destroying it while it is still a window.
@@ -265,7 +265,7 @@ internal partial class Module1
 	// InitWithValue and Destroy: clears the record, as ZeroInit does for ᜅ.v.
 	internal static unsafe void ᜀ(ᜅ.w* value)
 	{
-		ᜀ((void*)value, 0, 4ul);
+		memset((void*)value, 0, 4ul);
 	}
 
 	// InitializeObject: the holder holds no block.

@@ -1,4 +1,4 @@
-// Stand-in for the C runtime that Module1 calls (memcpy, memset, memcmp, aligned allocation and
+// Stand-in for the C runtime that Module1 calls (memmove, memset, memcmp, _aligned_malloc and
 // free, strlen): each member hands on to .NET's NativeMemory, Buffer and Span. One free serves
 // every allocation.
 using System;
@@ -7,25 +7,25 @@ using System.Runtime.InteropServices;
 internal partial class Module1
 {
 	/// <summary>Copies size bytes from source to target; overlapping ranges are allowed.</summary>
-	internal static unsafe void ᜀ(void* target, void* source, ulong size)
+	internal static unsafe void memmove(void* target, void* source, ulong size)
 	{
 		Buffer.MemoryCopy(source, target, size, size);
 	}
 
 	/// <summary>Fills size bytes with the low byte of value.</summary>
-	internal static unsafe void ᜀ(void* target, int value, ulong size)
+	internal static unsafe void memset(void* target, int value, ulong size)
 	{
 		NativeMemory.Fill(target, (nuint)size, (byte)value);
 	}
 
 	/// <summary>Compares size bytes; 0 when equal.</summary>
-	internal static unsafe int ᜀ(void* left, void* right, int size)
+	internal static unsafe int memcmp(void* left, void* right, int size)
 	{
 		return new ReadOnlySpan<byte>(left, size).SequenceCompareTo(new ReadOnlySpan<byte>(right, size));
 	}
 
 	/// <summary>Aligned allocation; null when it fails.</summary>
-	internal static unsafe void* ᜀ(ulong size, uint alignment)
+	internal static unsafe void* _aligned_malloc(ulong size, uint alignment)
 	{
 		try
 		{
@@ -38,48 +38,43 @@ internal partial class Module1
 	}
 
 	/// <summary>The one free of every allocation made here.</summary>
-	internal static unsafe void ᜂ(void* ptr)
+	internal static unsafe void free(void* ptr)
 	{
 		NativeMemory.AlignedFree(ptr);
 	}
 
 	/// <summary>The allocation path of 4096 bytes and more, aligned to 32.</summary>
-	internal static unsafe void* ᜂ(ulong size)
+	internal static unsafe void* AllocateManuallyVectorAligned(ulong size)
 	{
 		return ᜁ(size, 32u);
 	}
 
-	internal static unsafe void ti(void* ptr, ulong size)
+	internal static unsafe void OperatorDeleteSized(void* ptr, ulong size)
 	{
-		ᜂ(ptr);
-	}
-
-	internal static unsafe void tj(void* ptr, ulong size)
-	{
-		ᜂ(ptr);
+		free(ptr);
 	}
 
 	/// <summary>The reaction to a failed allocation.</summary>
-	internal static void ᜃ()
+	internal static void ThrowBadAlloc()
 	{
 		throw new OutOfMemoryException();
 	}
 
 	/// <summary>Locks a block in place: true for a non-null block.</summary>
-	internal static unsafe bool ᜁ(void* ptr, ulong size)
+	internal static unsafe bool VirtualLock(void* ptr, ulong size)
 	{
 		return ptr != null;
 	}
 
 	/// <summary>Length in bytes of a zero-ended ANSI string.</summary>
-	internal static unsafe int ᜁ(sbyte* text)
+	internal static unsafe int strlen(sbyte* text)
 	{
 		return MemoryMarshal.CreateReadOnlySpanFromNullTerminated((byte*)text).Length;
 	}
 
 	/// <summary>Length in characters: equal to the bytes for a single-byte code page.</summary>
-	internal static unsafe uint rd(sbyte* text)
+	internal static unsafe uint _mbstrlen(sbyte* text)
 	{
-		return (uint)ᜁ(text);
+		return (uint)strlen(text);
 	}
 }

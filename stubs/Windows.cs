@@ -104,13 +104,13 @@ internal partial class Module1
 
 	// Windows.
 
-	internal static unsafe long ayk(ᜎ* window, int index)
+	internal static unsafe long GetWindowLongPtr(ᜎ* window, int index)
 	{
 		HostWindow found = FindWindow((long)window);
 		return found != null && found.values.TryGetValue(index, out long value) ? value : 0L;
 	}
 
-	internal static unsafe long ᜀ(ᜎ* window, int index, long value)
+	internal static unsafe long SetWindowLongPtr(ᜎ* window, int index, long value)
 	{
 		HostWindow found = FindWindow((long)window);
 		if (found == null)
@@ -122,17 +122,17 @@ internal partial class Module1
 		return previous;
 	}
 
-	internal static unsafe ulong ᜁ(ᜎ* window, int index)
+	internal static unsafe ulong GetWindowValue(ᜎ* window, int index)
 	{
-		return (ulong)ayk(window, index);
+		return (ulong)GetWindowLongPtr(window, index);
 	}
 
-	internal static unsafe int adx(ᜎ* window)
+	internal static unsafe int IsWindow(ᜎ* window)
 	{
 		return Windows.ContainsKey((long)window) ? 1 : 0;
 	}
 
-	internal static unsafe int azc(ᜎ* window)
+	internal static unsafe int DestroyWindow(ᜎ* window)
 	{
 		if (!Windows.Remove((long)window))
 		{
@@ -146,18 +146,18 @@ internal partial class Module1
 		return 1;
 	}
 
-	internal static unsafe ᜎ* tc()
+	internal static unsafe ᜎ* GetFocus()
 	{
 		return (ᜎ*)FocusWindow;
 	}
 
-	internal static int sd()
+	internal static int InSendMessage()
 	{
 		return InsideCall;
 	}
 
 	/// <summary>Redraws the window: rect is an address of an m or 0 for all of it.</summary>
-	internal static unsafe int ᜀ(long window, long rect, long region, uint flags)
+	internal static unsafe int RedrawWindow(long window, long rect, long region, uint flags)
 	{
 		if (FindWindow(window) == null)
 		{
@@ -167,12 +167,12 @@ internal partial class Module1
 		return 1;
 	}
 
-	internal static unsafe int ᜀ(ᜎ* window, long rect, long region, uint flags)
+	internal static unsafe int RedrawWindow(ᜎ* window, long rect, long region, uint flags)
 	{
-		return ᜀ((long)window, rect, region, flags);
+		return RedrawWindow((long)window, rect, region, flags);
 	}
 
-	internal static unsafe int ᜁ(long window, m* rect)
+	internal static unsafe int GetWindowRect(long window, m* rect)
 	{
 		HostWindow found = FindWindow(window);
 		if (found == null)
@@ -187,7 +187,7 @@ internal partial class Module1
 	/// Maps count points from one window to another (0 is the screen) by their origins; returns the
 	/// offsets packed as a word, or 0 with the last error set.
 	/// </summary>
-	internal static unsafe int ᜀ(long from, ᜎ* to, ᜌ* points, uint count)
+	internal static unsafe int MapWindowPoints(long from, ᜎ* to, ᜌ* points, uint count)
 	{
 		HostWindow source = from != 0L ? FindWindow(from) : null;
 		HostWindow target = to != null ? FindWindow((long)to) : null;
@@ -207,7 +207,7 @@ internal partial class Module1
 
 	// Device contexts.
 
-	internal static unsafe uint ᜀ(ᜍ* dc, uint color)
+	internal static unsafe uint SetBkColor(ᜍ* dc, uint color)
 	{
 		if (!Dcs.TryGetValue((long)dc, out HostDc found))
 		{
@@ -219,7 +219,7 @@ internal partial class Module1
 	}
 
 	/// <summary>Draws text; option 2 fills rect with the background colour first.</summary>
-	internal static unsafe int ᜀ(ᜍ* dc, int x, int y, uint options, m* rect, long text, uint count, long spacing)
+	internal static unsafe int ExtTextOut(ᜍ* dc, int x, int y, uint options, m* rect, long text, uint count, long spacing)
 	{
 		if (!Dcs.TryGetValue((long)dc, out HostDc found))
 		{
@@ -232,7 +232,7 @@ internal partial class Module1
 		return 1;
 	}
 
-	internal static unsafe int ᜄ(ᜍ* dc, int mode)
+	internal static unsafe int SetMapMode(ᜍ* dc, int mode)
 	{
 		if (!Dcs.TryGetValue((long)dc, out HostDc found))
 		{
@@ -259,13 +259,13 @@ internal partial class Module1
 	}
 
 	/// <summary>Sets the window origin.</summary>
-	internal static unsafe int ᜁ(ᜍ* dc, int x, int y, long previous)
+	internal static unsafe int SetWindowOrgEx(ᜍ* dc, int x, int y, long previous)
 	{
 		return SetOrigin(dc, x, y, previous, false);
 	}
 
 	/// <summary>Sets the viewport origin.</summary>
-	internal static unsafe int ᜀ(ᜍ* dc, int x, int y, long previous)
+	internal static unsafe int SetViewportOrgEx(ᜍ* dc, int x, int y, long previous)
 	{
 		return SetOrigin(dc, x, y, previous, true);
 	}
@@ -285,37 +285,37 @@ internal partial class Module1
 	}
 
 	/// <summary>Device to logical points.</summary>
-	internal static unsafe int ᜀ(ᜍ* dc, ᜌ* points, int count)
+	internal static unsafe int DPtoLP(ᜍ* dc, ᜌ* points, int count)
 	{
 		return MapPoints(dc, points, count, -1);
 	}
 
 	/// <summary>Logical to device points.</summary>
-	internal static unsafe int ᜁ(ᜍ* dc, ᜌ* points, int count)
+	internal static unsafe int LPtoDP(ᜍ* dc, ᜌ* points, int count)
 	{
 		return MapPoints(dc, points, count, 1);
 	}
 
-	internal static unsafe int ᜁ(ᜍ* dc)
+	internal static unsafe int DeleteDC(ᜍ* dc)
 	{
 		return Dcs.Remove((long)dc) ? 1 : 0;
 	}
 
 	// GDI objects.
 
-	internal static unsafe int ᜅ(void* handle)
+	internal static unsafe int DeleteObject(void* handle)
 	{
 		return Objects.Remove((long)handle) ? 1 : 0;
 	}
 
-	internal static unsafe int ᜁ(ᜋ* handle)
+	internal static unsafe int DestroyHandle(ᜋ* handle)
 	{
 		return Objects.Remove((long)handle) ? 1 : 0;
 	}
 
 	// Movable and local memory.
 
-	internal static unsafe void* tr(void* block)
+	internal static unsafe void* GlobalLock(void* block)
 	{
 		if (!Blocks.TryGetValue((long)block, out HostBlock found))
 		{
@@ -325,7 +325,7 @@ internal partial class Module1
 		return found.data;
 	}
 
-	internal static unsafe int tq(void* block)
+	internal static unsafe int GlobalUnlock(void* block)
 	{
 		if (!Blocks.TryGetValue((long)block, out HostBlock found) || found.locks == 0)
 		{
@@ -335,7 +335,7 @@ internal partial class Module1
 		return found.locks;
 	}
 
-	internal static unsafe void* tg(void* block)
+	internal static unsafe void* GlobalFree(void* block)
 	{
 		if (!Blocks.Remove((long)block, out HostBlock found))
 		{
@@ -345,18 +345,18 @@ internal partial class Module1
 		return null;
 	}
 
-	internal static unsafe ulong th(void* block)
+	internal static unsafe ulong GlobalSize(void* block)
 	{
 		return Blocks.TryGetValue((long)block, out HostBlock found) ? found.size : 0ul;
 	}
 
 	/// <summary>Local allocation; flag 64 zeroes the bytes.</summary>
-	internal static unsafe void* ᜀ(uint flags, ulong size)
+	internal static unsafe void* LocalAlloc(uint flags, ulong size)
 	{
 		return (flags & 64u) != 0u ? NativeMemory.AllocZeroed((nuint)size) : NativeMemory.Alloc((nuint)size);
 	}
 
-	internal static unsafe void* azh(void* memory)
+	internal static unsafe void* LocalFree(void* memory)
 	{
 		NativeMemory.Free(memory);
 		return null;
@@ -364,22 +364,17 @@ internal partial class Module1
 
 	// The last error.
 
-	internal static uint rz()
+	internal static uint GetLastError()
 	{
 		return LastError;
 	}
 
-	internal static uint qf()
-	{
-		return LastError;
-	}
-
-	internal static void tn(uint error)
+	internal static void SetLastError(uint error)
 	{
 		LastError = error;
 	}
 
-	internal static void ᜀ(uint error, long type)
+	internal static void SetLastErrorEx(uint error, long type)
 	{
 		LastError = error;
 	}
@@ -390,7 +385,7 @@ internal partial class Module1
 	/// ANSI to UTF-16 through Latin-1: the characters written, or 0 when the destination is too
 	/// small.
 	/// </summary>
-	internal static unsafe int ᜀ(uint codePage, uint flags, sbyte* source, int sourceCount, char* destination, int destinationCount)
+	internal static unsafe int MultiByteToWideChar(uint codePage, uint flags, sbyte* source, int sourceCount, char* destination, int destinationCount)
 	{
 		int needed = Encoding.Latin1.GetCharCount((byte*)source, sourceCount);
 		if (needed > destinationCount)

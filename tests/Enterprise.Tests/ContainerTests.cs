@@ -101,7 +101,7 @@ public unsafe class ContainerTests
 			Assert.Equal(expected * 20 + 19, item[19]);
 		}
 		Assert.Equal(6, expected);
-		Module1.ᜂ(*(void**)&records);
+		Module1.free(*(void**)&records);
 	}
 
 	[Fact]

@@ -7,13 +7,13 @@ public unsafe class HostTests
 	{
 		ᜎ* source = Module1.CreateWindow(0, 0, 10, 10);
 		ᜎ* target = Module1.CreateWindow(0, 0, 10, 10);
-		Module1.ᜀ(target, -20, 0x7000L | 0x8L);
+		Module1.SetWindowLongPtr(target, -20, 0x7000L | 0x8L);
 		Module1.InheritRightToLeft(target, source);
-		Assert.Equal(0x7008L, Module1.ayk(target, -20));
+		Assert.Equal(0x7008L, Module1.GetWindowLongPtr(target, -20));
 
-		Module1.ᜀ(source, -20, 0x400000L);
+		Module1.SetWindowLongPtr(source, -20, 0x400000L);
 		Module1.InheritRightToLeft(target, source);
-		Assert.Equal(0x400008L, Module1.ayk(target, -20));
+		Assert.Equal(0x400008L, Module1.GetWindowLongPtr(target, -20));
 		Assert.Equal(0u, Module1.GetRtlStyleBits(target));
 		Module1.ConvertMirroringToRtl(target);
 		Assert.Equal(0x7008UL, Module1.ReadWindowValue(target, -20));
@@ -25,7 +25,7 @@ public unsafe class HostTests
 	{
 		ᜎ* window = Module1.CreateWindow(5, 5, 50, 50);
 		ᜈ.ᝡ* item = (ᜈ.ᝡ*)Module1.ᜁ(3408ul);
-		Module1.ᜀ((void*)item, 0, 3408ul);
+		Module1.memset((void*)item, 0, 3408ul);
 		item->window.window = window;
 		Module1.Attach(window, item);
 		Assert.True(Module1.GetFirstEntry(window) == item);
@@ -50,7 +50,7 @@ public unsafe class HostTests
 		Assert.False(Module1.IsCurrent(null));
 
 		Module1.DeletingDestructor(item, 1u);
-		Assert.Equal(0, Module1.adx(window));
+		Assert.Equal(0, Module1.IsWindow(window));
 		Assert.False(Module1.IsCurrent(window));
 		Assert.False(Module1.DestroyIfValid(window));
 	}
@@ -101,7 +101,7 @@ public unsafe class HostTests
 		Module1.DispatchAlternate(&screen, &point, 1);
 		Assert.Equal(new ᜌ { x = 91, y = 182 }, point);
 		Module1.Release(&screen);
-		Assert.Equal(0, Module1.adx(other));
+		Assert.Equal(0, Module1.IsWindow(other));
 
 		Assert.False(Module1.TryRequest(&holder, other, &point, 1u));
 		Assert.Equal(0L, *(long*)&holder);
@@ -115,18 +115,18 @@ public unsafe class HostTests
 	public void SolidFillRestoresTheBackgroundAndMapsPointsBothWays()
 	{
 		ᜍ* dc = Module1.GetDC(null);
-		Module1.ᜀ(dc, 0xABCDEFu);
+		Module1.SetBkColor(dc, 0xABCDEFu);
 		m rect = new m { left = 1, top = 2, right = 3, bottom = 4 };
 		Module1.ApplyWithState(dc, &rect, 0x0000FFu);
 		Assert.Equal((rect, 0x0000FFu), Assert.Single(Module1.Dcs[(long)dc].fills));
-		Assert.Equal(0xABCDEFu, Module1.ᜀ(dc, 0u));
+		Assert.Equal(0xABCDEFu, Module1.SetBkColor(dc, 0u));
 		Module1.ApplyWithState(dc, &rect, 0x60000000u);
 		Assert.Single(Module1.Dcs[(long)dc].fills);
 
 		ᜎ* window = Module1.CreateWindow(0, 0, 10, 10);
 		ᜅ.ᝃ owner = new ᜅ.ᝃ { window = window };
 		ᜍ* ready = Module1.vi(&owner);
-		Assert.Equal(8, Module1.ᜄ(ready, 1));
+		Assert.Equal(8, Module1.SetMapMode(ready, 1));
 		Module1.Setup(dc, true);
 		Module1.Register(dc, &rect);
 		Assert.Equal(new m { left = 0, top = 1, right = 2, bottom = 3 }, rect);
@@ -135,7 +135,7 @@ public unsafe class HostTests
 		Module1.Release(dc);
 		Assert.Equal(0, Module1.rg(dc));
 		Module1.ᜀ(&owner, (ulong)1);
-		Module1.azc(window);
+		Module1.DestroyWindow(window);
 		Assert.True(Module1.vi(&owner) == null);
 	}
 

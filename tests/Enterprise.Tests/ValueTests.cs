@@ -131,9 +131,9 @@ public unsafe class ValueTests
 	[Fact]
 	public void TakingTheErrorKeepsTheLow24BitsAndClearsIt()
 	{
-		Module1.tn(0x80070005u);
+		Module1.SetLastError(0x80070005u);
 		Assert.Equal(0x070005, Module1.TakeErrorCode());
-		Assert.Equal(0u, Module1.rz());
+		Assert.Equal(0u, Module1.GetLastError());
 		Assert.Equal(0, Module1.TakeErrorCode());
 	}
 }

@@ -2,36 +2,36 @@
 // other parts call. A list keeps first, last and end pointers at offsets 0, 8 and 16.
 internal partial class Module1
 {
-	internal static unsafe m** ᜀ(ᜁ.ᝋ* storage)
+	internal static unsafe m** GetLast(ᜁ.ᝋ* storage)
 	{
 		m** result = (m**)((byte*)storage + 8);
 		return result;
 	}
 
-	internal static unsafe m** ws(ᜁ.ᝋ* storage)
+	internal static unsafe m** GetLastMutable(ᜁ.ᝋ* storage)
 	{
-		m** result = ᜀ(storage);
+		m** result = GetLast(storage);
 		return result;
 	}
 
-	internal static unsafe m** ᜂ(ᜁ.ᝋ* storage)
+	internal static unsafe m** GetEnd(ᜁ.ᝋ* storage)
 	{
 		m** result = (m**)((byte*)storage + 16);
 		return result;
 	}
 
-	internal static unsafe m** xh(ᜁ.ᝋ* storage)
+	internal static unsafe m** GetEndMutable(ᜁ.ᝋ* storage)
 	{
-		m** result = ᜂ(storage);
+		m** result = GetEnd(storage);
 		return result;
 	}
 
-	internal static unsafe void xi(ᜁ.ᝌ* storage)
+	internal static unsafe void Construct(ᜁ.ᝌ* storage)
 	{
 		memset((void*)storage, 0, 24ul);
 	}
 
-	internal static unsafe ulong wd(ᜁ.ᝆ* vector)
+	internal static unsafe ulong MaxSize(ᜁ.ᝆ* vector)
 	{
 		ulong limit = xn(wy((ᜁ.ᝋ*)vector));
 		ulong distance = (ulong)qh();
@@ -39,7 +39,7 @@ internal partial class Module1
 		return result;
 	}
 
-	internal static unsafe void ᜀ(ᜁ.ᝍ* allocator, m* at, m* item)
+	internal static unsafe void Construct(ᜁ.ᝍ* allocator, m* at, m* item)
 	{
 		*(m*)ᜀ(16ul, (void*)at) = *item;
 	}
@@ -47,35 +47,35 @@ internal partial class Module1
 	/// <summary>
 	/// The item is copied first, because it may stand in the list itself; the tail moves up by one.
 	/// </summary>
-	internal static unsafe void ᜁ(ᜁ.ᝆ* vector, ᜁ.ᝅ* result, ᜁ.ᜬ position, m* item)
+	internal static unsafe void Emplace(ᜁ.ᝆ* vector, ᜁ.ᝅ* result, ᜁ.ᜬ position, m* item)
 	{
 		m value = *item;
 		m* where = position.item;
 		m* inserted;
 		if (wc(vector))
 		{
-			m* last = (m*)*(long*)ws((ᜁ.ᝋ*)vector);
-			ᜂ(where, last, where + 1);
-			*(long*)ws((ᜁ.ᝋ*)vector) = (long)(last + 1);
-			ᜀ(wu((ᜁ.ᝋ*)vector), where, &value);
+			m* last = (m*)*(long*)GetLastMutable((ᜁ.ᝋ*)vector);
+			CopyMemmove(where, last, where + 1);
+			*(long*)GetLastMutable((ᜁ.ᝋ*)vector) = (long)(last + 1);
+			Construct(wu((ᜁ.ᝋ*)vector), where, &value);
 			inserted = where;
 		}
 		else
 		{
-			inserted = xb(vector, where, &value);
+			inserted = EmplaceReallocate(vector, where, &value);
 		}
 		ᜀ((ᜁ.ᝋ*)vector, result, inserted);
 	}
 
-	internal static unsafe m* xb(ᜁ.ᝆ* vector, m* where, m* item)
+	internal static unsafe m* EmplaceReallocate(ᜁ.ᝆ* vector, m* where, m* item)
 	{
 		m* first = (m*)*(long*)wz((ᜁ.ᝋ*)vector);
-		m* last = (m*)*(long*)ws((ᜁ.ᝋ*)vector);
+		m* last = (m*)*(long*)GetLastMutable((ᜁ.ᝋ*)vector);
 		ulong newSize = xc(vector) + 1ul;
 		ulong newCapacity = ᜀ(vector, newSize);
 		m* storage = ᜀ(wu((ᜁ.ᝋ*)vector), newCapacity);
 		m* constructed = storage + (where - first);
-		ᜀ(wu((ᜁ.ᝋ*)vector), constructed, item);
+		Construct(wu((ᜁ.ᝋ*)vector), constructed, item);
 		xm(vector, first, where, storage);
 		xm(vector, where, last, constructed + 1);
 		if (first != null)
@@ -83,19 +83,19 @@ internal partial class Module1
 			ᜀ(wu((ᜁ.ᝋ*)vector), first, wb(vector));
 		}
 		*(long*)wz((ᜁ.ᝋ*)vector) = (long)storage;
-		*(long*)ws((ᜁ.ᝋ*)vector) = (long)(storage + newSize);
-		*(long*)xh((ᜁ.ᝋ*)vector) = (long)(storage + newCapacity);
+		*(long*)GetLastMutable((ᜁ.ᝋ*)vector) = (long)(storage + newSize);
+		*(long*)GetEndMutable((ᜁ.ᝋ*)vector) = (long)(storage + newCapacity);
 		return constructed;
 	}
 
-	internal static unsafe m* ᜀ(m* first, m* last, m* destination, ᜁ.ᝍ* allocator)
+	internal static unsafe m* UninitializedMove(m* first, m* last, m* destination, ᜁ.ᝍ* allocator)
 	{
 		ᜁ.ᜮ tag;
 		m* result = ᜀ(first, last, destination, tag);
 		return result;
 	}
 
-	internal static unsafe m* ᜂ(m* first, m* last, m* destination)
+	internal static unsafe m* CopyMemmove(m* first, m* last, m* destination)
 	{
 		ulong size = (ulong)((byte*)last - (byte*)first);
 		memmove((void*)destination, (void*)first, size);
@@ -103,31 +103,31 @@ internal partial class Module1
 		return result;
 	}
 
-	internal static unsafe m* ᜃ(m* first, m* last, m* destination)
+	internal static unsafe m* CopyUnchecked(m* first, m* last, m* destination)
 	{
-		m* result = ᜂ(first, last, destination);
+		m* result = CopyMemmove(first, last, destination);
 		return result;
 	}
 
-	internal static unsafe ᜉ.ធ** ᜀ(ᜁ.ឤ* storage)
+	internal static unsafe ᜉ.ធ** GetLast(ᜁ.ឤ* storage)
 	{
 		ᜉ.ធ** result = (ᜉ.ធ**)((byte*)storage + 8);
 		return result;
 	}
 
-	internal static unsafe ᜉ.ធ** agu(ᜁ.ឤ* storage)
+	internal static unsafe ᜉ.ធ** GetLastMutable(ᜁ.ឤ* storage)
 	{
-		ᜉ.ធ** result = ᜀ(storage);
+		ᜉ.ធ** result = GetLast(storage);
 		return result;
 	}
 
-	internal static unsafe ᜉ.ធ** ᜂ(ᜁ.ឤ* storage)
+	internal static unsafe ᜉ.ធ** GetEnd(ᜁ.ឤ* storage)
 	{
 		ᜉ.ធ** result = (ᜉ.ធ**)((byte*)storage + 16);
 		return result;
 	}
 
-	internal static unsafe ulong ahe(ᜁ.ឡ* vector)
+	internal static unsafe ulong MaxSize(ᜁ.ឡ* vector)
 	{
 		ulong limit = MaxSize(GetAllocatorConst((ᜁ.ឤ*)vector));
 		ulong distance = (ulong)qh();
@@ -135,10 +135,10 @@ internal partial class Module1
 		return result;
 	}
 
-	internal static unsafe ᜉ.ធ* ahd(ᜁ.ឡ* vector, ᜉ.ធ* where, ᜉ.ធ* item)
+	internal static unsafe ᜉ.ធ* EmplaceReallocate(ᜁ.ឡ* vector, ᜉ.ធ* where, ᜉ.ធ* item)
 	{
 		ᜉ.ធ* first = *GetFirstMutable((ᜁ.ឤ*)vector);
-		ᜉ.ធ* last = *agu((ᜁ.ឤ*)vector);
+		ᜉ.ធ* last = *GetLastMutable((ᜁ.ឤ*)vector);
 		ulong newSize = Size(vector) + 1ul;
 		ulong newCapacity = CalculateGrowth(vector, newSize);
 		ᜉ.ធ* storage = Allocate(GetAllocator((ᜁ.ឤ*)vector), newCapacity);
@@ -151,85 +151,85 @@ internal partial class Module1
 			Deallocate(GetAllocator((ᜁ.ឤ*)vector), first, Capacity(vector));
 		}
 		*GetFirstMutable((ᜁ.ឤ*)vector) = storage;
-		*agu((ᜁ.ឤ*)vector) = storage + newSize;
-		*ᜂ((ᜁ.ឤ*)vector) = storage + newCapacity;
+		*GetLastMutable((ᜁ.ឤ*)vector) = storage + newSize;
+		*GetEnd((ᜁ.ឤ*)vector) = storage + newCapacity;
 		return constructed;
 	}
 
-	internal static unsafe void ᜀ(ᜉ.ធ* target, ᜉ.ធ* source)
+	internal static unsafe void CopyConstruct(ᜉ.ធ* target, ᜉ.ធ* source)
 	{
 		*target = *source;
 	}
 
-	internal static unsafe void ahn(ᜉ.ធ* target, ᜉ.ធ* source)
+	internal static unsafe void MoveConstruct(ᜉ.ធ* target, ᜉ.ធ* source)
 	{
-		ᜀ(target, source);
+		CopyConstruct(target, source);
 	}
 
-	internal static unsafe ᜉ.ធ* ᜀ(ᜉ.ធ* first, ᜉ.ធ* last, ᜉ.ធ* destination, ᜁ.ឦ* allocator)
+	internal static unsafe ᜉ.ធ* UninitializedMove(ᜉ.ធ* first, ᜉ.ធ* last, ᜉ.ធ* destination, ᜁ.ឦ* allocator)
 	{
 		memmove((void*)destination, (void*)first, (ulong)((byte*)last - (byte*)first));
 		ᜉ.ធ* result = destination + (last - first);
 		return result;
 	}
 
-	internal static unsafe ᜉ.ធ* ᜁ(ᜉ.ធ* first, ᜉ.ធ* last, ᜉ.ធ* destination, ᜁ.ឦ* allocator)
+	internal static unsafe ᜉ.ធ* UninitializedCopy(ᜉ.ធ* first, ᜉ.ធ* last, ᜉ.ធ* destination, ᜁ.ឦ* allocator)
 	{
-		ᜉ.ធ* result = ᜀ(first, last, destination, allocator);
+		ᜉ.ធ* result = UninitializedMove(first, last, destination, allocator);
 		return result;
 	}
 
-	internal static unsafe ᜉ.ត* ᜀ(ᜁ.អ* owner)
+	internal static unsafe ᜉ.ត* Get(ᜁ.អ* owner)
 	{
 		return *(ᜉ.ត**)owner;
 	}
 
-	internal static unsafe ᜉ.ណ* ᜀ(ᜁ.ឣ* owner)
+	internal static unsafe ᜉ.ណ* Get(ᜁ.ឣ* owner)
 	{
 		return *(ᜉ.ណ**)owner;
 	}
 
-	internal static unsafe void ᜀ(ᜁ.ឧ* pair, ᜉ.ត* value)
+	internal static unsafe void InitPair(ᜁ.ឧ* pair, ᜉ.ត* value)
 	{
 		ConstructPair((ᜁ.ឪ*)pair, default(ᜁ.ᜭ), &value);
 	}
 
-	internal static unsafe void ᜀ(ᜁ.ឧ* pair, long value)
+	internal static unsafe void InitPair(ᜁ.ឧ* pair, long value)
 	{
-		ᜀ(pair, (ᜉ.ត*)value);
+		InitPair(pair, (ᜉ.ត*)value);
 	}
 
-	internal static unsafe void ᜀ(ᜁ.ឨ* pair, ᜉ.ណ* value)
+	internal static unsafe void InitPair(ᜁ.ឨ* pair, ᜉ.ណ* value)
 	{
 		ConstructPair((ᜁ.ឫ*)pair, default(ᜁ.ᜭ), &value);
 	}
 
-	internal static unsafe void ᜀ(ᜁ.ឨ* pair, long value)
+	internal static unsafe void InitPair(ᜁ.ឨ* pair, long value)
 	{
-		ᜀ(pair, (ᜉ.ណ*)value);
+		InitPair(pair, (ᜉ.ណ*)value);
 	}
 
-	internal static unsafe void ᜀ(ᜁ.dc* pair, char* value)
+	internal static unsafe void InitPair(ᜁ.dc* pair, char* value)
 	{
 		ConstructPair((ᜁ.dd*)pair, default(ᜁ.ᜭ), &value);
 	}
 
-	internal static unsafe void ᜀ(ᜁ.dr* pair, byte* value)
+	internal static unsafe void InitPair(ᜁ.dr* pair, byte* value)
 	{
 		ConstructPair((ᜁ.ds*)pair, default(ᜁ.ᜭ), &value);
 	}
 
-	internal static unsafe void ᜀ(ᜁ.dr* pair, long value)
+	internal static unsafe void InitPair(ᜁ.dr* pair, long value)
 	{
-		ᜀ(pair, (byte*)value);
+		InitPair(pair, (byte*)value);
 	}
 
-	internal static unsafe bool ᜁ(ᜇ.ᝬ* holder)
+	internal static unsafe bool HasPointer(ᜇ.ᝬ* holder)
 	{
 		return GetPointer(holder) != null;
 	}
 
-	internal static unsafe void aaq(ᜇ.ᝬ* holder, af* value)
+	internal static unsafe void ResetPointer(ᜇ.ᝬ* holder, af* value)
 	{
 		ReleasePointer((af**)holder);
 		*(af**)holder = value;

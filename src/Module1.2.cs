@@ -3,7 +3,7 @@ internal partial class Module1
     internal static unsafe m* CallIgnoringOptions(m* first, m* second, m* third, ᜁ.ᝍ* context, ᜁ.n option, ᜁ.ᜯ mode)
     {
         m* result;
-        result = ᜂ(first, second, third);
+        result = CopyMemmove(first, second, third);
         return result;
     }
 
@@ -20,7 +20,7 @@ internal partial class Module1
     /// </summary>
     internal static unsafe void** InitializeObject(ᜃ.ᜊ* instance)
     {
-        ᜃ(instance);
+        Clear(instance);
         void** result;
         result = (void**)instance;
         return result;
@@ -28,7 +28,7 @@ internal partial class Module1
 
     internal static unsafe ᜅ.x* Construct(ᜅ.x* target, ᜍ* source, char* text, int length)
     {
-        ᜀ(target, source, text, length);
+        Init(target, source, text, length);
         return target;
     }
 
@@ -462,7 +462,7 @@ internal partial class Module1
     internal static unsafe uint Query(ᜈ.ᝡ* source, uint kind, int index)
     {
         uint result;
-        result = ᜀ(source, kind, index, index);
+        result = GetItemState(source, kind, index, index);
         return result;
     }
 
@@ -478,7 +478,7 @@ internal partial class Module1
     internal static unsafe bool IsEmpty(ᜈ.ᝡ* source)
     {
         bool result;
-        if ((int)zw(source) == 0)
+        if ((int)GetItemCount(source) == 0)
         {
             result = true;
         } else
@@ -567,7 +567,7 @@ internal partial class Module1
     {
         // C# evaluates arguments left to right, so zx is queried for 6, 7 and then 8 before ᜀ
         // runs.
-        Paint((ᜅ.ᝃ*)source, target, context, zx(source, 6U), zx(source, 7U), zx(source, 8U), false, 256U, 50U);
+        Paint((ᜅ.ᝃ*)source, target, context, GetColor(source, 6U), GetColor(source, 7U), GetColor(source, 8U), false, 256U, 50U);
     }
 
     /// <summary>
@@ -1013,7 +1013,7 @@ internal partial class Module1
 
     internal static unsafe void ApplyValue(ᜈ.ᝡ* source, uint value)
     {
-        uy((ᜅ.ᝃ*)source, null, value);
+        Redraw((ᜅ.ᝃ*)source, null, value);
     }
 
     /// <summary>
@@ -1022,7 +1022,7 @@ internal partial class Module1
     internal static unsafe uint QueryRange(ᜈ.ᝡ* source, int first, int last)
     {
         uint result;
-        result = ᜀ(source, 0U, first, last);
+        result = GetItemState(source, 0U, first, last);
         return result;
     }
 
@@ -1035,7 +1035,7 @@ internal partial class Module1
 
     internal static unsafe void Release(ᜈ.ᝡ* source)
     {
-        ᜆ(source);
+        ReleaseWindow(source);
     }
 
     internal static unsafe void Attach(ᜎ* target, ᜈ.ᝡ* source)
@@ -1051,7 +1051,7 @@ internal partial class Module1
     internal static unsafe void* DeletingDestructor(ᜈ.ᝡ* source, uint options)
     {
         void* result;
-        abr(source);
+        Destruct(source);
         if ((options & 1U) != 0U)
         {
             OperatorDeleteSized((void*)source, 3408UL);
@@ -1097,8 +1097,8 @@ internal partial class Module1
     internal static unsafe bool HasEither(ᜅ.aa* value)
     {
         bool result;
-        result = ᜄ(value);
-        if (ᜃ(value))
+        result = HasFlag(value);
+        if (HasCount(value))
         {
             result = true;
         }

@@ -761,7 +761,7 @@ internal partial class Module1
 
 	internal static unsafe void Forward(ᜈ.ᝡ* item, m* data, uint value)
 	{
-		uy((ᜅ.ᝃ*)item, data, value);
+		Redraw((ᜅ.ᝃ*)item, data, value);
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
@@ -790,7 +790,7 @@ internal partial class Module1
 
 	internal static unsafe void Reset(ᜈ.ᝡ* item)
 	{
-		ᜀ(item, 0u);
+		SetState(item, 0u);
 	}
 
 	/// <summary>
@@ -865,7 +865,7 @@ internal partial class Module1
 	[return: MarshalAs(UnmanagedType.U1)]
 	internal static unsafe bool Check(ᜈ.ᝡ* item, ᜎ* list)
 	{
-		return ᜀ((ᜅ.ᝃ*)item, list, false);
+		return IsWindowOf((ᜅ.ᝃ*)item, list, false);
 	}
 
 	/// <summary>

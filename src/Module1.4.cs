@@ -185,7 +185,7 @@ internal partial class Module1 {
     /// can chain.
     /// </summary>
     internal static unsafe ᜉ.ឍ* Assign(ᜉ.ឍ* target, ᜉ.ឍ* source) {
-        asr(target, source, true);
+        AssignCopy(target, source, true);
         ᜉ.ឍ* result = target;
         return result;
     }
@@ -212,7 +212,7 @@ internal partial class Module1 {
     /// The copy is done by afe; target is returned for chaining.
     /// </summary>
     internal static unsafe ᜉ.ថ* Assign(ᜉ.ថ* target, ᜉ.ថ* source) {
-        afe(target, source);
+        AssignCopy(target, source);
         ᜉ.ថ* result = target;
         return result;
     }
@@ -254,7 +254,7 @@ internal partial class Module1 {
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
     internal static unsafe bool IsEmpty(ᜁ.ឡ* vector) {
         int empty;
-        if (*(long*)GetFirst((ᜁ.ឤ*)vector) == *(long*)ᜀ((ᜁ.ឤ*)vector)) {
+        if (*(long*)GetFirst((ᜁ.ឤ*)vector) == *(long*)GetLast((ᜁ.ឤ*)vector)) {
             empty = 1;
         } else {
             empty = 0;
@@ -265,7 +265,7 @@ internal partial class Module1 {
 
     internal static unsafe ᜁ.ហ* End(ᜁ.ឡ* vector, ᜁ.ហ* result) {
         // End wraps the agu slot, the same pointer ConstructAtEnd advances after each append.
-        InitIterator(result, (ᜉ.ធ*)*(long*)agu((ᜁ.ឤ*)vector), (ᜁ.c*)AsValue(GetValuePair((ᜁ.ឤ*)vector)));
+        InitIterator(result, (ᜉ.ធ*)*(long*)GetLastMutable((ᜁ.ឤ*)vector), (ᜁ.c*)AsValue(GetValuePair((ᜁ.ឤ*)vector)));
         ᜁ.ហ* iterator = result;
         return iterator;
     }
@@ -289,7 +289,7 @@ internal partial class Module1 {
         if (HasUnusedCapacity(vector)) {
             ConstructAtEnd(vector, Forward(item));
         } else {
-            ᜉ.ធ* inserted = ahd(vector, (ᜉ.ធ*)*(long*)agu((ᜁ.ឤ*)vector), Forward(item));
+            ᜉ.ធ* inserted = EmplaceReallocate(vector, (ᜉ.ធ*)*(long*)GetLastMutable((ᜁ.ឤ*)vector), Forward(item));
         }
     }
 
@@ -298,9 +298,9 @@ internal partial class Module1 {
     /// count is left unchanged.
     /// </summary>
     internal static unsafe void ConstructAtEnd(ᜁ.ឡ* vector, ᜉ.ធ* item) {
-        Construct(GetAllocator((ᜁ.ឤ*)vector), Unfancy((ᜉ.ធ*)*(long*)agu((ᜁ.ឤ*)vector)), Forward(item));
-        OrphanRange(vector, (ᜉ.ធ*)*(long*)agu((ᜁ.ឤ*)vector), (ᜉ.ធ*)*(long*)agu((ᜁ.ឤ*)vector));
-        ᜉ.ធ** last = agu((ᜁ.ឤ*)vector);
+        Construct(GetAllocator((ᜁ.ឤ*)vector), Unfancy((ᜉ.ធ*)*(long*)GetLastMutable((ᜁ.ឤ*)vector)), Forward(item));
+        OrphanRange(vector, (ᜉ.ធ*)*(long*)GetLastMutable((ᜁ.ឤ*)vector), (ᜉ.ធ*)*(long*)GetLastMutable((ᜁ.ឤ*)vector));
+        ᜉ.ធ** last = GetLastMutable((ᜁ.ឤ*)vector);
         *(long*)last = *(long*)last + 20L;
     }
 
@@ -373,7 +373,7 @@ internal partial class Module1 {
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
     internal static unsafe bool HasUnusedCapacity(ᜁ.ឡ* vector) {
         int hasRoom;
-        if (*(long*)ᜂ((ᜁ.ឤ*)vector) != *(long*)ᜀ((ᜁ.ឤ*)vector)) {
+        if (*(long*)GetEnd((ᜁ.ឤ*)vector) != *(long*)GetLast((ᜁ.ឤ*)vector)) {
             hasRoom = 1;
         } else {
             hasRoom = 0;
@@ -418,7 +418,7 @@ internal partial class Module1 {
     /// 5 records.
     /// </summary>
     internal static unsafe ulong Capacity(ᜁ.ឡ* vector) {
-        ulong result = (ulong)((*(long*)ᜂ((ᜁ.ឤ*)vector) - *(long*)GetFirst((ᜁ.ឤ*)vector)) / 20L);
+        ulong result = (ulong)((*(long*)GetEnd((ᜁ.ឤ*)vector) - *(long*)GetFirst((ᜁ.ឤ*)vector)) / 20L);
         return result;
     }
 
@@ -455,7 +455,7 @@ internal partial class Module1 {
     /// source.
     /// </summary>
     internal static unsafe void Construct(ᜁ.ឦ* allocator, ᜉ.ធ* target, ᜉ.ធ* source) {
-        ᜀ((ᜉ.ធ*)ᜀ(20ul, (void*)target), Forward(source));
+        CopyConstruct((ᜉ.ធ*)ᜀ(20ul, (void*)target), Forward(source));
     }
 
     /// <summary>
@@ -469,7 +469,7 @@ internal partial class Module1 {
         // The limit is tested by subtracting half the capacity from ahe(vector), so the sum
         // oldCapacity + oldCapacity / 2 is never formed when it would pass that value. In that
         // case exactly newSize is returned.
-        if (oldCapacity > ahe(vector) - oldCapacity / 2ul) {
+        if (oldCapacity > MaxSize(vector) - oldCapacity / 2ul) {
             result = newSize;
         } else {
             ulong geometric = oldCapacity + oldCapacity / 2ul;
@@ -483,7 +483,7 @@ internal partial class Module1 {
     }
 
     internal static unsafe ᜉ.ធ* UninitializedMove(ᜁ.ឡ* vector, ᜉ.ធ* first, ᜉ.ធ* last, ᜉ.ធ* destination) {
-        ᜉ.ធ* result = ᜀ(first, last, destination, GetAllocator((ᜁ.ឤ*)vector));
+        ᜉ.ធ* result = UninitializedMove(first, last, destination, GetAllocator((ᜁ.ឤ*)vector));
         return result;
     }
 
@@ -492,7 +492,7 @@ internal partial class Module1 {
     /// equal pointers give 0.
     /// </summary>
     internal static unsafe ulong Size(ᜁ.ឡ* vector) {
-        ulong result = (ulong)((*(long*)ᜀ((ᜁ.ឤ*)vector) - *(long*)GetFirst((ᜁ.ឤ*)vector)) / 20L);
+        ulong result = (ulong)((*(long*)GetLast((ᜁ.ឤ*)vector) - *(long*)GetFirst((ᜁ.ឤ*)vector)) / 20L);
         return result;
     }
 
@@ -518,7 +518,7 @@ internal partial class Module1 {
     }
 
     internal static unsafe void MoveOrCopyRange(ᜁ.ឡ* vector, ᜉ.ធ* first, ᜉ.ធ* last, ᜉ.ធ* destination, ᜁ.ᜥ tag) {
-        ᜁ(first, last, destination, GetAllocator((ᜁ.ឤ*)vector));
+        UninitializedCopy(first, last, destination, GetAllocator((ᜁ.ឤ*)vector));
     }
 
     internal static unsafe ᜁ.ឦ* GetPairAllocatorConst(ᜁ.ឩ* pair) {
@@ -592,7 +592,7 @@ internal partial class Module1 {
     /// construction.
     /// </summary>
     internal static unsafe void ConstructMoved(ᜁ.ឦ* allocator, ᜉ.ធ* target, ᜉ.ធ* source) {
-        ahn((ᜉ.ធ*)ᜀ(20ul, (void*)target), ForwardValue(source));
+        MoveConstruct((ᜉ.ធ*)ᜀ(20ul, (void*)target), ForwardValue(source));
     }
 
     internal static unsafe ᜉ.ធ* ForwardCopy(ᜉ.ធ* pointer) {
@@ -601,7 +601,7 @@ internal partial class Module1 {
     }
 
     internal static unsafe void ConstructCopy(ᜁ.ឦ* allocator, ᜉ.ធ* target, ᜉ.ធ* source) {
-        ᜀ((ᜉ.ធ*)ᜀ(20ul, (void*)target), ForwardCopy(source));
+        CopyConstruct((ᜉ.ធ*)ᜀ(20ul, (void*)target), ForwardCopy(source));
     }
 
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
@@ -885,7 +885,7 @@ internal partial class Module1 {
     }
 
     internal static unsafe void Destroy(ᜅ.w* item) {
-        ᜀ(item);
+        ZeroInit(item);
     }
 
     internal static unsafe void Register(ᜍ* owner, m* item) {

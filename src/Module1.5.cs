@@ -606,13 +606,13 @@ internal partial class Module1
 
 	internal static unsafe ᜉ.ណ* GetInner(ᜉ.ឍ* instance)
 	{
-		ᜉ.ណ* result = ᜀ((ᜁ.ឣ*)instance);
+		ᜉ.ណ* result = Get((ᜁ.ឣ*)instance);
 		return result;
 	}
 
 	internal static unsafe ᜉ.ត* GetInner(ᜉ.ថ* instance)
 	{
-		ᜉ.ត* result = ᜀ((ᜁ.អ*)instance);
+		ᜉ.ត* result = Get((ᜁ.អ*)instance);
 		return result;
 	}
 
@@ -631,22 +631,22 @@ internal partial class Module1
 
 	internal static unsafe void ResetFirstFields(ᜉ.ន* instance)
 	{
-		ᜁ(instance, 0);
-		ᜂ(instance, 0);
-		ᜃ(instance, 0);
-		ᜄ(instance, 0);
-		ᜅ(instance, 0);
-		ᜆ(instance, 0);
+		SetField0(instance, 0);
+		SetField1(instance, 0);
+		SetField2(instance, 0);
+		SetField3(instance, 0);
+		SetField4(instance, 0);
+		SetField5(instance, 0);
 	}
 
 	internal static unsafe void ResetSecondFields(ᜉ.ន* instance)
 	{
-		ᜇ(instance, 0);
-		ᜈ(instance, 0);
-		ᜉ(instance, 0);
-		ᜊ(instance, 0);
-		ᜋ(instance, 0);
-		ᜌ(instance, 0);
+		SetField6(instance, 0);
+		SetField7(instance, 0);
+		SetField8(instance, 0);
+		SetField9(instance, 0);
+		SetField10(instance, 0);
+		SetField11(instance, 0);
 	}
 
 	/// <summary>
@@ -654,11 +654,11 @@ internal partial class Module1
 	/// </summary>
 	internal static unsafe void Destroy(ᜉ.ផ* instance)
 	{
-		if (ᜁ((ᜇ.ᝬ*)instance))
+		if (HasPointer((ᜇ.ᝬ*)instance))
 		{
-			aaq((ᜇ.ᝬ*)instance, NullAfPointer());
+			ResetPointer((ᜇ.ᝬ*)instance, NullAfPointer());
 		}
-		ᜁ(instance);
+		DestroyRest(instance);
 	}
 
 	internal static unsafe void ZeroFill(ᜉ.ព* instance)
@@ -730,7 +730,7 @@ internal partial class Module1
 	/// </summary>
 	internal static unsafe void Dispatch(ᜉ.វ* instance, ᜌ* argument, int value)
 	{
-		ᜁ(*(long*)instance, argument, value);
+		ClientToScreen(*(long*)instance, argument, value);
 	}
 
 	internal static unsafe void Dispatch(ᜉ.វ* instance, m* argument)
@@ -740,12 +740,12 @@ internal partial class Module1
 
 	internal static unsafe void DispatchAlternate(ᜉ.វ* instance, ᜌ* argument, int value)
 	{
-		ᜀ(*(long*)instance, argument, value);
+		ScreenToClient(*(long*)instance, argument, value);
 	}
 
 	internal static unsafe void Release(ᜉ.វ* instance)
 	{
-		ᜁ(instance);
+		ReleaseWindow(instance);
 	}
 
 	internal static unsafe void ClearBit0(ᜉ.រ.ᜀ* flags)
@@ -1287,7 +1287,7 @@ internal partial class Module1
 	[return: MarshalAs(UnmanagedType.U1)]
 	internal static unsafe bool TestMask0xC(ᜉ.រ.ᜁ* flags)
 	{
-		bool result = aom(flags, 12u);
+		bool result = HasAnyBits(flags, 12u);
 		return result;
 	}
 
@@ -1302,7 +1302,7 @@ internal partial class Module1
 	[return: MarshalAs(UnmanagedType.U1)]
 	internal static unsafe bool TestMask0x3C(ᜉ.រ.ᜁ* flags)
 	{
-		bool result = aom(flags, 60u);
+		bool result = HasAnyBits(flags, 60u);
 		return result;
 	}
 

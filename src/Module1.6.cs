@@ -72,37 +72,37 @@ internal partial class Module1
 
 	internal static unsafe ᜉ.ណ* GetFirst(ᜉ.ទ* item)
 	{
-		return aqw((ᜉ.ឍ*)item);
+		return GetFirst((ᜉ.ឍ*)item);
 	}
 
 	internal static unsafe ᜉ.ណ* GetLast(ᜉ.ទ* item)
 	{
-		return aqx((ᜉ.ឍ*)item);
+		return GetLast((ᜉ.ឍ*)item);
 	}
 
 	internal static unsafe uint GetCount(ᜉ.ទ* item)
 	{
-		return ᜃ((ᜉ.ឍ*)item);
+		return GetCount((ᜉ.ឍ*)item);
 	}
 
 	internal static unsafe void ForwardPrimary(ᜉ.ទ* item, uint value)
 	{
-		ᜀ((ᜉ.ឍ*)item, value);
+		SetPrimary((ᜉ.ឍ*)item, value);
 	}
 
 	internal static unsafe void ForwardSecondary(ᜉ.ទ* item, uint value)
 	{
-		ᜁ((ᜉ.ឍ*)item, value);
+		SetSecondary((ᜉ.ឍ*)item, value);
 	}
 
 	internal static unsafe void ForwardPrimary(ᜉ.ទ* item, int value)
 	{
-		ᜀ((ᜉ.ឍ*)item, value);
+		SetPrimary((ᜉ.ឍ*)item, value);
 	}
 
 	internal static unsafe void ForwardSecondary(ᜉ.ទ* item, int value)
 	{
-		ᜁ((ᜉ.ឍ*)item, value);
+		SetSecondary((ᜉ.ឍ*)item, value);
 	}
 
 	internal static unsafe void SetBit4(ᜉ.ន.ᜀ* flags)
@@ -162,10 +162,10 @@ internal partial class Module1
 	{
 		uint result = 0u;
 		// When are(text) is zero, ᜀ is not called, 0 is returned and status is left untouched.
-		if (are(text) != 0u)
+		if (GetLength(text) != 0u)
 		{
 			// The count passed is one more than are(text).
-			result = Analyze(context, ami(text), are(text) + 1u, first, second, target, status);
+			result = Analyze(context, GetChars(text), GetLength(text) + 1u, first, second, target, status);
 			// A nonzero result overwrites status with 7, but only when a status pointer was given.
 			if (result != 0u && status != null)
 			{
@@ -183,13 +183,13 @@ internal partial class Module1
 
 	internal static unsafe ᜉ.ទ* CopyFrom(ᜉ.ទ* target, ᜉ.ទ* source)
 	{
-		ᜀ(target, source);
+		AssignCopy(target, source);
 		return target;
 	}
 
 	internal static unsafe ᜉ.ឮ* CopyFrom(ᜉ.ឮ* target, ᜉ.ឮ* source)
 	{
-		asq(target, source);
+		AssignCopy(target, source);
 		return target;
 	}
 
@@ -207,7 +207,7 @@ internal partial class Module1
 	internal static unsafe void ResetAndCleanup(ᜉ.ឍ* owner)
 	{
 		AssignNull((ᜁ.ឣ*)owner, null);
-		ask(owner);
+		Clear(owner);
 	}
 
 	internal static unsafe void DestroyOwner(ᜉ.ថ* owner)
@@ -218,7 +218,7 @@ internal partial class Module1
 	internal static unsafe void ResetAndCleanup(ᜉ.ថ* owner)
 	{
 		AssignNull((ᜁ.អ*)owner, null);
-		amf(owner);
+		Clear(owner);
 	}
 
 	internal static unsafe void DestroyOwner(ᜉ.ឮ* owner)
@@ -229,7 +229,7 @@ internal partial class Module1
 	internal static unsafe void ResetAndCleanup(ᜉ.ឮ* owner)
 	{
 		AssignNull((ᜁ.អ*)owner, null);
-		amy(owner);
+		Clear(owner);
 	}
 
 	internal static unsafe void DestroyUnique(ᜁ.អ* owner)
@@ -284,9 +284,9 @@ internal partial class Module1
 
 	internal static unsafe void DeleteOwned(ᜁ.អ* owner)
 	{
-		if (ᜀ(owner) != null)
+		if (Get(owner) != null)
 		{
-			DeleteWith(GetDeleter((ᜁ.ឧ*)owner), ᜀ(owner));
+			DeleteWith(GetDeleter((ᜁ.ឧ*)owner), Get(owner));
 		}
 	}
 
@@ -296,7 +296,7 @@ internal partial class Module1
 	/// </summary>
 	internal static unsafe ᜉ.ត* Release(ᜁ.អ* owner)
 	{
-		ᜉ.ត* held = ᜀ(owner);
+		ᜉ.ត* held = Get(owner);
 		*PointerSlot((ᜁ.ឧ*)owner) = null;
 		return held;
 	}
@@ -308,15 +308,15 @@ internal partial class Module1
 
 	internal static unsafe void DeleteOwned(ᜁ.ឣ* owner)
 	{
-		if (ᜀ(owner) != null)
+		if (Get(owner) != null)
 		{
-			DeleteWith(GetDeleter((ᜁ.ឨ*)owner), ᜀ(owner));
+			DeleteWith(GetDeleter((ᜁ.ឨ*)owner), Get(owner));
 		}
 	}
 
 	internal static unsafe ᜉ.ណ* Release(ᜁ.ឣ* owner)
 	{
-		ᜉ.ណ* held = ᜀ(owner);
+		ᜉ.ណ* held = Get(owner);
 		*PointerSlot((ᜁ.ឨ*)owner) = null;
 		return held;
 	}
@@ -357,13 +357,13 @@ internal partial class Module1
 
 	internal static unsafe ᜁ.ឣ* InitEmpty(ᜁ.ឣ* owner)
 	{
-		ᜀ((ᜁ.ឨ*)owner, 0L);
+		InitPair((ᜁ.ឨ*)owner, 0L);
 		return owner;
 	}
 
 	internal static unsafe ᜁ.អ* InitEmpty(ᜁ.អ* owner)
 	{
-		ᜀ((ᜁ.ឧ*)owner, 0L);
+		InitPair((ᜁ.ឧ*)owner, 0L);
 		return owner;
 	}
 
@@ -371,7 +371,7 @@ internal partial class Module1
 	{
 		// The new value is stored before the old one is deleted, and a null previous value is
 		// never passed to the deleter.
-		ᜉ.ត* previous = ᜀ(owner);
+		ᜉ.ត* previous = Get(owner);
 		*PointerSlot((ᜁ.ឧ*)owner) = value;
 		if (previous != null)
 		{
@@ -391,7 +391,7 @@ internal partial class Module1
 
 	internal static unsafe void Reset(ᜁ.ឣ* owner, ᜉ.ណ* value)
 	{
-		ᜉ.ណ* previous = ᜀ(owner);
+		ᜉ.ណ* previous = Get(owner);
 		*PointerSlot((ᜁ.ឨ*)owner) = value;
 		if (previous != null)
 		{
@@ -421,13 +421,13 @@ internal partial class Module1
 
 	internal static unsafe ᜁ.ឣ* InitWith(ᜁ.ឣ* owner, ᜉ.ណ* value)
 	{
-		ᜀ((ᜁ.ឨ*)owner, value);
+		InitPair((ᜁ.ឨ*)owner, value);
 		return owner;
 	}
 
 	internal static unsafe ᜁ.អ* InitWith(ᜁ.អ* owner, ᜉ.ត* value)
 	{
-		ᜀ((ᜁ.ឧ*)owner, value);
+		InitPair((ᜁ.ឧ*)owner, value);
 		return owner;
 	}
 
@@ -531,7 +531,7 @@ internal partial class Module1
 
 	internal static unsafe ᜁ.db* InitWith(ᜁ.db* owner, char* value)
 	{
-		ᜀ((ᜁ.dc*)owner, value);
+		InitPair((ᜁ.dc*)owner, value);
 		return owner;
 	}
 
@@ -622,7 +622,7 @@ internal partial class Module1
 
 	internal static unsafe ᜁ.dq* InitWith(ᜁ.dq* owner, byte* value)
 	{
-		ᜀ((ᜁ.dr*)owner, value);
+		InitPair((ᜁ.dr*)owner, value);
 		return owner;
 	}
 
@@ -647,7 +647,7 @@ internal partial class Module1
 
 	internal static unsafe void InitWithValue(ᜅ.w* value, uint size)
 	{
-		ᜀ(value);
+		ZeroInit(value);
 		*(int*)value = (int)size;
 	}
 
@@ -776,7 +776,7 @@ internal partial class Module1
 		}
 		else if (RedrawWindow(*(long*)handle, 0L, 0L, value) == 0)
 		{
-			ᜉ(handle);
+			ForgetWindow(handle);
 			succeeded = false;
 		}
 		return succeeded;
@@ -792,7 +792,7 @@ internal partial class Module1
 		}
 		else if (GetWindowRect(*(long*)handle, result) == 0)
 		{
-			ᜉ(handle);
+			ForgetWindow(handle);
 			succeeded = false;
 		}
 		return succeeded;
@@ -814,7 +814,7 @@ internal partial class Module1
 			int result = MapWindowPoints(*(long*)handle, window, data, value);
 			if (result == 0 && GetLastError() != 0u)
 			{
-				ᜉ(handle);
+				ForgetWindow(handle);
 				succeeded = false;
 			}
 		}
@@ -959,7 +959,7 @@ internal partial class Module1
 
 	internal static unsafe ᜁ.dq* InitEmpty(ᜁ.dq* owner)
 	{
-		ᜀ((ᜁ.dr*)owner, 0L);
+		InitPair((ᜁ.dr*)owner, 0L);
 		return owner;
 	}
 

@@ -232,7 +232,7 @@ internal partial class Module1
 	}
 internal static unsafe void rv(@ᜁ.@ᜈ* ptr)
 {
-ᜀ((ᜁ.ᜇ*)ptr);
+DestroyBase((ᜁ.ᜇ*)ptr);
 }
 
 internal static unsafe @ᜂ.@ᜉ* ᜀ(@ᜂ.@ᜉ* ptr)
@@ -705,12 +705,12 @@ return result;
 
 internal static unsafe void ᜀ(@ᜅ.@ᝃ* owner, m* item, uint mode)
 {
-uy(owner, item, mode);
+Redraw(owner, item, mode);
 }
 
 internal static unsafe void ᜀ(@ᜅ.@ᝃ* owner, uint mode)
 {
-uy(owner, null, mode);
+Redraw(owner, null, mode);
 }
 
 internal static unsafe void tv(@ᜍ* target, m* item)
@@ -723,17 +723,17 @@ internal static unsafe void ᜀ(@ᜅ.@ᝃ* owner, ulong flags)
 // Only the exact value 1 triggers the call; other values, combined bits included, do nothing.
 if (flags == 1ul)
 {
-ᜁ(owner, false);
+Invalidate(owner, false);
 }
 }
 
 internal static unsafe @ᜍ* vi(@ᜅ.@ᝃ* owner)
 {
-@ᜍ* item = vc(owner);
+@ᜍ* item = GetWindowDc(owner);
 // Null is returned unchanged.
 if (item != null)
 {
-item = ᜀ(owner, item);
+item = SetupDc(owner, item);
 }
 @ᜍ* result = item;
 return result;
@@ -788,7 +788,7 @@ internal static unsafe bool ᜀ(@ᜁ.@ᝆ* vector)
 {
 int flag;
 // The vector is empty when first and last hold the same address.
-if (*(long*)ᜁ((ᜁ.@ᝋ*)vector) == *(long*)ᜀ((ᜁ.@ᝋ*)vector))
+if (*(long*)ᜁ((ᜁ.@ᝋ*)vector) == *(long*)GetLast((ᜁ.@ᝋ*)vector))
 {
 flag = 1;
 }
@@ -802,7 +802,7 @@ return result;
 
 internal static unsafe @ᜁ.@ᝅ* ᜀ(@ᜁ.@ᝆ* vector, @ᜁ.@ᝅ* iterator)
 {
-ᜀ(iterator, (m*)*(long*)ws((ᜁ.@ᝋ*)vector), (@ᜁ.c*)ᜀ(wt((ᜁ.@ᝋ*)vector)));
+ᜀ(iterator, (m*)*(long*)GetLastMutable((ᜁ.@ᝋ*)vector), (@ᜁ.c*)ᜀ(wt((ᜁ.@ᝋ*)vector)));
 @ᜁ.@ᝅ* result = iterator;
 return result;
 }
@@ -818,13 +818,13 @@ internal static unsafe void vz(@ᜁ.@ᝆ* vector)
 {
 wv((ᜁ.@ᝋ*)vector);
 // Items are destroyed before last is reset to first; capacity is kept.
-xa(vector, (m*)*(long*)wz((ᜁ.@ᝋ*)vector), (m*)*(long*)ws((ᜁ.@ᝋ*)vector));
-*(long*)ws((ᜁ.@ᝋ*)vector) = *(long*)wz((ᜁ.@ᝋ*)vector);
+xa(vector, (m*)*(long*)wz((ᜁ.@ᝋ*)vector), (m*)*(long*)GetLastMutable((ᜁ.@ᝋ*)vector));
+*(long*)GetLastMutable((ᜁ.@ᝋ*)vector) = *(long*)wz((ᜁ.@ᝋ*)vector);
 }
 
 internal static unsafe @ᜁ.@ᝅ* ᜀ(@ᜁ.@ᝆ* vector, @ᜁ.@ᝅ* iterator, ᜁ.@ᜬ position, m* item)
 {
-ᜁ(vector, iterator, position, item);
+Emplace(vector, iterator, position, item);
 @ᜁ.@ᝅ* result = iterator;
 return result;
 }
@@ -844,16 +844,16 @@ if (wc(vector))
 }
 else
 {
-m* inserted = xb(vector, (m*)*(long*)ws((ᜁ.@ᝋ*)vector), vv(item));
+m* inserted = EmplaceReallocate(vector, (m*)*(long*)GetLastMutable((ᜁ.@ᝋ*)vector), vv(item));
 }
 }
 
 internal static unsafe void ᜂ(@ᜁ.@ᝆ* vector, m* item)
 {
-ᜀ(wu((ᜁ.@ᝋ*)vector), vu((m*)*(long*)ws((ᜁ.@ᝋ*)vector)), vv(item));
+Construct(wu((ᜁ.@ᝋ*)vector), vu((m*)*(long*)GetLastMutable((ᜁ.@ᝋ*)vector)), vv(item));
 // last advances by one 16-byte item only after the item is in place.
-ᜀ(vector, (m*)*(long*)ws((ᜁ.@ᝋ*)vector), (m*)*(long*)ws((ᜁ.@ᝋ*)vector));
-m** last = ws((ᜁ.@ᝋ*)vector);
+ᜀ(vector, (m*)*(long*)GetLastMutable((ᜁ.@ᝋ*)vector), (m*)*(long*)GetLastMutable((ᜁ.@ᝋ*)vector));
+m** last = GetLastMutable((ᜁ.@ᝋ*)vector);
 *(long*)last = *(long*)last + 16L;
 }
 
@@ -996,12 +996,12 @@ wv((ᜁ.@ᝋ*)vector);
 // A null first means no storage is held, so nothing is released.
 if (*(long*)wz((ᜁ.@ᝋ*)vector) != 0L)
 {
-xa(vector, (m*)*(long*)wz((ᜁ.@ᝋ*)vector), (m*)*(long*)ws((ᜁ.@ᝋ*)vector));
+xa(vector, (m*)*(long*)wz((ᜁ.@ᝋ*)vector), (m*)*(long*)GetLastMutable((ᜁ.@ᝋ*)vector));
 // Capacity is measured before any pointer is cleared, because the release needs that count.
 ᜀ(wu((ᜁ.@ᝋ*)vector), (m*)*(long*)wz((ᜁ.@ᝋ*)vector), wb(vector));
 *(long*)wz((ᜁ.@ᝋ*)vector) = 0L;
-*(long*)ws((ᜁ.@ᝋ*)vector) = 0L;
-*(long*)xh((ᜁ.@ᝋ*)vector) = 0L;
+*(long*)GetLastMutable((ᜁ.@ᝋ*)vector) = 0L;
+*(long*)GetEndMutable((ᜁ.@ᝋ*)vector) = 0L;
 }
 }
 
@@ -1014,7 +1014,7 @@ internal static unsafe void xa(@ᜁ.@ᝆ* vector, m* first, m* last)
 internal static unsafe bool wc(@ᜁ.@ᝆ* vector)
 {
 int flag;
-if (*(long*)ᜂ((ᜁ.@ᝋ*)vector) != *(long*)ᜀ((ᜁ.@ᝋ*)vector))
+if (*(long*)GetEnd((ᜁ.@ᝋ*)vector) != *(long*)GetLast((ᜁ.@ᝋ*)vector))
 {
 flag = 1;
 }
@@ -1067,7 +1067,7 @@ return result;
 internal static unsafe ulong wb(@ᜁ.@ᝆ* vector)
 {
 // End of capacity minus first, in 16-byte items.
-ulong result = (ulong)(*(long*)ᜂ((ᜁ.@ᝋ*)vector) - *(long*)ᜁ((ᜁ.@ᝋ*)vector) >> 4);
+ulong result = (ulong)(*(long*)GetEnd((ᜁ.@ᝋ*)vector) - *(long*)ᜁ((ᜁ.@ᝋ*)vector) >> 4);
 return result;
 }
 
@@ -1114,7 +1114,7 @@ return result;
 internal static unsafe @ᜁ.@ᝎ* ᜀ(@ᜁ.@ᝎ* storage, @ᜁ.ᜭ tag)
 {
 ᜀ((@ᜁ.ᝍ*)storage);
-xi((ᜁ.@ᝌ*)storage);
+Construct((ᜁ.@ᝌ*)storage);
 return storage;
 }
 
@@ -1131,7 +1131,7 @@ ulong result;
 ulong capacity = wb(vector);
 // Written as a subtraction so that capacity + capacity / 2 cannot overflow. If growing by half
 // would pass the limit, exactly the requested count is used.
-if (capacity > wd(vector) - capacity / 2ul)
+if (capacity > MaxSize(vector) - capacity / 2ul)
 {
 result = requested;
 }
@@ -1153,14 +1153,14 @@ return result;
 
 internal static unsafe m* xm(@ᜁ.@ᝆ* vector, m* first, m* last, m* destination)
 {
-m* result = ᜀ(first, last, destination, wu((ᜁ.@ᝋ*)vector));
+m* result = UninitializedMove(first, last, destination, wu((ᜁ.@ᝋ*)vector));
 return result;
 }
 
 internal static unsafe ulong xc(@ᜁ.@ᝆ* vector)
 {
 // last minus first, in 16-byte items.
-ulong result = (ulong)(*(long*)ᜀ((ᜁ.@ᝋ*)vector) - *(long*)ᜁ((ᜁ.@ᝋ*)vector) >> 4);
+ulong result = (ulong)(*(long*)GetLast((ᜁ.@ᝋ*)vector) - *(long*)ᜁ((ᜁ.@ᝋ*)vector) >> 4);
 return result;
 }
 
@@ -1190,7 +1190,7 @@ return result;
 
 internal static unsafe void ᜀ(@ᜁ.@ᝆ* vector, m* first, m* last, m* destination, ᜁ.@ᜯ tag)
 {
-ᜀ(first, last, destination, wu((ᜁ.@ᝋ*)vector));
+UninitializedMove(first, last, destination, wu((ᜁ.@ᝋ*)vector));
 }
 
 internal static unsafe @ᜁ.ᝍ* xf(@ᜁ.@ᝎ* storage)
@@ -1207,7 +1207,7 @@ return result;
 
 internal static unsafe m* ᜀ(m* first, m* last, m* destination, @ᜁ.ᜮ tag)
 {
-m* result = ᜂ(first, last, destination);
+m* result = CopyMemmove(first, last, destination);
 return result;
 }
 
@@ -1288,7 +1288,7 @@ return result;
 
 internal static unsafe m* ᜁ(m* first, m* last, m* destination, @ᜁ.ᜮ tag)
 {
-m* result = ᜃ(first, last, destination);
+m* result = CopyUnchecked(first, last, destination);
 return result;
 }
 

@@ -4,37 +4,37 @@ internal partial class Module1
 {
 	// ApplyValue, Forward and the owner's redraw calls: redraws the object's window, the rectangle or
 	// all of it.
-	internal static unsafe void uy(ᜅ.ᝃ* owner, m* item, uint flags)
+	internal static unsafe void Redraw(ᜅ.ᝃ* owner, m* item, uint flags)
 	{
 		RedrawWindow(owner->window, (long)item, 0L, flags);
 	}
 
 	// The owner's flag 1: invalidates the whole window, erasing it when asked.
-	internal static unsafe void ᜁ(ᜅ.ᝃ* owner, bool erase)
+	internal static unsafe void Invalidate(ᜅ.ᝃ* owner, bool erase)
 	{
-		uy(owner, null, erase ? 5u : 1u);
+		Redraw(owner, null, erase ? 5u : 1u);
 	}
 
-	// vi: the device context of the object's window.
-	internal static unsafe ᜍ* vc(ᜅ.ᝃ* owner)
+	// GetReadyDc: the device context of the object's window.
+	internal static unsafe ᜍ* GetWindowDc(ᜅ.ᝃ* owner)
 	{
 		return GetDC(owner->window);
 	}
 
-	// vi: readies the window's device context (Setup) and hands it back.
-	internal static unsafe ᜍ* ᜀ(ᜅ.ᝃ* owner, ᜍ* target)
+	// GetReadyDc: readies the window's device context (Setup) and hands it back.
+	internal static unsafe ᜍ* SetupDc(ᜅ.ᝃ* owner, ᜍ* target)
 	{
 		return Setup(target, false);
 	}
 
 	// Check: whether the object's window is the given one.
-	internal static unsafe bool ᜀ(ᜅ.ᝃ* owner, ᜎ* window, bool unused)
+	internal static unsafe bool IsWindowOf(ᜅ.ᝃ* owner, ᜎ* window, bool unused)
 	{
 		return owner->window == window;
 	}
 
 	// ForwardWithSettings: the colour by index, the system's unless the object set its own.
-	internal static unsafe uint zx(ᜈ.ᝡ* source, uint index)
+	internal static unsafe uint GetColor(ᜈ.ᝡ* source, uint index)
 	{
 		if ((source->colorsSet & 1u << (int)index) != 0u)
 		{
@@ -44,14 +44,14 @@ internal partial class Module1
 	}
 
 	// IsEmpty: the number of items.
-	internal static unsafe uint zw(ᜈ.ᝡ* source)
+	internal static unsafe uint GetItemCount(ᜈ.ᝡ* source)
 	{
 		return source->count;
 	}
 
 	// Query, QueryRange and QueryAt: the state of items first to last, 0 where they are not all
 	// items; kind 0 asks for every bit of it, another kind for its own bits.
-	internal static unsafe uint ᜀ(ᜈ.ᝡ* source, uint kind, int first, int last)
+	internal static unsafe uint GetItemState(ᜈ.ᝡ* source, uint kind, int first, int last)
 	{
 		if (first < 0 || last < first || last >= (int)source->count)
 		{
@@ -61,45 +61,45 @@ internal partial class Module1
 	}
 
 	// Reset: sets the state.
-	internal static unsafe void ᜀ(ᜈ.ᝡ* source, uint state)
+	internal static unsafe void SetState(ᜈ.ᝡ* source, uint state)
 	{
 		source->state = state;
 	}
 
 	// Release: lets go of the window, destroying it while it is still a window.
-	internal static unsafe void ᜆ(ᜈ.ᝡ* source)
+	internal static unsafe void ReleaseWindow(ᜈ.ᝡ* source)
 	{
 		DestroyIfValid(source->window.window);
 		source->window.window = null;
 	}
 
 	// DeletingDestructor: the destructor's body.
-	internal static unsafe void abr(ᜈ.ᝡ* source)
+	internal static unsafe void Destruct(ᜈ.ᝡ* source)
 	{
-		ᜆ(source);
+		ReleaseWindow(source);
 	}
 
 	// TryControl, TryQuery and TryRequest: after a failed call the holder forgets its window, so
 	// its next call fails at once.
-	internal static unsafe void ᜉ(ᜅ.z* handle)
+	internal static unsafe void ForgetWindow(ᜅ.z* handle)
 	{
 		*(long*)handle = 0L;
 	}
 
 	// HasEither: flag bit 1.
-	internal static unsafe bool ᜄ(ᜅ.aa* value)
+	internal static unsafe bool HasFlag(ᜅ.aa* value)
 	{
 		return ᜀ(&value->flags);
 	}
 
 	// HasEither: the counter is non-zero.
-	internal static unsafe bool ᜃ(ᜅ.aa* value)
+	internal static unsafe bool HasCount(ᜅ.aa* value)
 	{
 		return value->counter != 0;
 	}
 
 	// Construct: the text of that length on that device context.
-	internal static unsafe void ᜀ(ᜅ.x* target, ᜍ* dc, char* text, int length)
+	internal static unsafe void Init(ᜅ.x* target, ᜍ* dc, char* text, int length)
 	{
 		target->dc = dc;
 		target->text = text;
@@ -107,48 +107,48 @@ internal partial class Module1
 	}
 
 	// GetFirst: the first item.
-	internal static unsafe ᜉ.ណ* aqw(ᜉ.ឍ* text)
+	internal static unsafe ᜉ.ណ* GetFirst(ᜉ.ឍ* text)
 	{
 		return GetInner(text);
 	}
 
 	// GetLast: the last item.
-	internal static unsafe ᜉ.ណ* aqx(ᜉ.ឍ* text)
+	internal static unsafe ᜉ.ណ* GetLast(ᜉ.ឍ* text)
 	{
 		return GetInner(text) + text->count - 1;
 	}
 
 	// GetCount: the number of items.
-	internal static unsafe uint ᜃ(ᜉ.ឍ* text)
+	internal static unsafe uint GetCount(ᜉ.ឍ* text)
 	{
 		return text->count;
 	}
 
 	// ForwardPrimary.
-	internal static unsafe void ᜀ(ᜉ.ឍ* text, int value)
+	internal static unsafe void SetPrimary(ᜉ.ឍ* text, int value)
 	{
 		text->primary = value;
 	}
 
-	internal static unsafe void ᜀ(ᜉ.ឍ* text, uint value)
+	internal static unsafe void SetPrimary(ᜉ.ឍ* text, uint value)
 	{
-		ᜀ(text, (int)value);
+		SetPrimary(text, (int)value);
 	}
 
 	// ForwardSecondary.
-	internal static unsafe void ᜁ(ᜉ.ឍ* text, int value)
+	internal static unsafe void SetSecondary(ᜉ.ឍ* text, int value)
 	{
 		text->secondary = value;
 	}
 
-	internal static unsafe void ᜁ(ᜉ.ឍ* text, uint value)
+	internal static unsafe void SetSecondary(ᜉ.ឍ* text, uint value)
 	{
-		ᜁ(text, (int)value);
+		SetSecondary(text, (int)value);
 	}
 
 	// Assign: the target gets a new zero-ended array with the source's items; Assign passes true
 	// so that the settings come along.
-	internal static unsafe void asr(ᜉ.ឍ* target, ᜉ.ឍ* source, bool settings)
+	internal static unsafe void AssignCopy(ᜉ.ឍ* target, ᜉ.ឍ* source, bool settings)
 	{
 		uint count = source->count;
 		char* copy = DuplicateChars((char*)GetInner(source), count);
@@ -163,7 +163,7 @@ internal partial class Module1
 	}
 
 	// ResetAndCleanup: clears the text once its array is dropped.
-	internal static unsafe void ask(ᜉ.ឍ* text)
+	internal static unsafe void Clear(ᜉ.ឍ* text)
 	{
 		text->count = 0u;
 		text->primary = 0;
@@ -171,7 +171,7 @@ internal partial class Module1
 	}
 
 	// Assign: the target owns a copy of what the source owns.
-	internal static unsafe void afe(ᜉ.ថ* target, ᜉ.ថ* source)
+	internal static unsafe void AssignCopy(ᜉ.ថ* target, ᜉ.ថ* source)
 	{
 		ᜉ.ត* held = GetInner(source);
 		ᜉ.ត* copy = null;
@@ -183,99 +183,99 @@ internal partial class Module1
 		Reset(&target->owner, copy);
 	}
 
-	// CopyFrom: as afe, for the record of the same layout.
-	internal static unsafe void asq(ᜉ.ឮ* target, ᜉ.ឮ* source)
+	// CopyFrom: as the AssignCopy above, for the record of the same layout.
+	internal static unsafe void AssignCopy(ᜉ.ឮ* target, ᜉ.ឮ* source)
 	{
-		afe((ᜉ.ថ*)target, (ᜉ.ថ*)source);
+		AssignCopy((ᜉ.ថ*)target, (ᜉ.ថ*)source);
 	}
 
 	// ResetAndCleanup: clears the record once what it owned is dropped.
-	internal static unsafe void amf(ᜉ.ថ* owner)
+	internal static unsafe void Clear(ᜉ.ថ* owner)
 	{
 		memset((void*)owner, 0, (ulong)sizeof(ᜉ.ថ));
 	}
 
-	internal static unsafe void amy(ᜉ.ឮ* owner)
+	internal static unsafe void Clear(ᜉ.ឮ* owner)
 	{
-		amf((ᜉ.ថ*)owner);
+		Clear((ᜉ.ថ*)owner);
 	}
 
 	// ProcessString: the length of the text.
-	internal static unsafe uint are(ᜉ.ទ* text)
+	internal static unsafe uint GetLength(ᜉ.ទ* text)
 	{
-		return ᜃ((ᜉ.ឍ*)text);
+		return GetCount((ᜉ.ឍ*)text);
 	}
 
 	// ProcessString: the characters of the text.
-	internal static unsafe char* ami(ᜉ.ទ* text)
+	internal static unsafe char* GetChars(ᜉ.ទ* text)
 	{
-		return (char*)aqw((ᜉ.ឍ*)text);
+		return (char*)GetFirst((ᜉ.ឍ*)text);
 	}
 
 	// CopyFrom.
-	internal static unsafe void ᜀ(ᜉ.ទ* target, ᜉ.ទ* source)
+	internal static unsafe void AssignCopy(ᜉ.ទ* target, ᜉ.ទ* source)
 	{
-		asr((ᜉ.ឍ*)target, (ᜉ.ឍ*)source, true);
+		AssignCopy((ᜉ.ឍ*)target, (ᜉ.ឍ*)source, true);
 	}
 
 	// ResetFirstFields and ResetSecondFields: the twelve fields after the flag word.
-	internal static unsafe void ᜁ(ᜉ.ន* instance, int value) { instance->fields[0] = value; }
-	internal static unsafe void ᜂ(ᜉ.ន* instance, int value) { instance->fields[1] = value; }
-	internal static unsafe void ᜃ(ᜉ.ន* instance, int value) { instance->fields[2] = value; }
-	internal static unsafe void ᜄ(ᜉ.ន* instance, int value) { instance->fields[3] = value; }
-	internal static unsafe void ᜅ(ᜉ.ន* instance, int value) { instance->fields[4] = value; }
-	internal static unsafe void ᜆ(ᜉ.ន* instance, int value) { instance->fields[5] = value; }
-	internal static unsafe void ᜇ(ᜉ.ន* instance, int value) { instance->fields[6] = value; }
-	internal static unsafe void ᜈ(ᜉ.ន* instance, int value) { instance->fields[7] = value; }
-	internal static unsafe void ᜉ(ᜉ.ន* instance, int value) { instance->fields[8] = value; }
-	internal static unsafe void ᜊ(ᜉ.ន* instance, int value) { instance->fields[9] = value; }
-	internal static unsafe void ᜋ(ᜉ.ន* instance, int value) { instance->fields[10] = value; }
-	internal static unsafe void ᜌ(ᜉ.ន* instance, int value) { instance->fields[11] = value; }
+	internal static unsafe void SetField0(ᜉ.ន* instance, int value) { instance->fields[0] = value; }
+	internal static unsafe void SetField1(ᜉ.ន* instance, int value) { instance->fields[1] = value; }
+	internal static unsafe void SetField2(ᜉ.ន* instance, int value) { instance->fields[2] = value; }
+	internal static unsafe void SetField3(ᜉ.ន* instance, int value) { instance->fields[3] = value; }
+	internal static unsafe void SetField4(ᜉ.ន* instance, int value) { instance->fields[4] = value; }
+	internal static unsafe void SetField5(ᜉ.ន* instance, int value) { instance->fields[5] = value; }
+	internal static unsafe void SetField6(ᜉ.ន* instance, int value) { instance->fields[6] = value; }
+	internal static unsafe void SetField7(ᜉ.ន* instance, int value) { instance->fields[7] = value; }
+	internal static unsafe void SetField8(ᜉ.ន* instance, int value) { instance->fields[8] = value; }
+	internal static unsafe void SetField9(ᜉ.ន* instance, int value) { instance->fields[9] = value; }
+	internal static unsafe void SetField10(ᜉ.ន* instance, int value) { instance->fields[10] = value; }
+	internal static unsafe void SetField11(ᜉ.ន* instance, int value) { instance->fields[11] = value; }
 
 	// Destroy: the rest of the destructor; the record holds nothing past its holder.
-	internal static unsafe void ᜁ(ᜉ.ផ* instance)
+	internal static unsafe void DestroyRest(ᜉ.ផ* instance)
 	{
 	}
 
 	// Dispatch: count points from the window's coordinates to the screen's.
-	internal static unsafe int ᜁ(long window, ᜌ* points, int count)
+	internal static unsafe int ClientToScreen(long window, ᜌ* points, int count)
 	{
 		return MapWindowPoints(window, null, points, (uint)count);
 	}
 
 	// DispatchAlternate: count points from the screen's coordinates to the window's.
-	internal static unsafe int ᜀ(long window, ᜌ* points, int count)
+	internal static unsafe int ScreenToClient(long window, ᜌ* points, int count)
 	{
 		return MapWindowPoints(0L, (ᜎ*)window, points, (uint)count);
 	}
 
 	// Release: lets go of the window, destroying it while it is still a window.
-	internal static unsafe void ᜁ(ᜉ.វ* instance)
+	internal static unsafe void ReleaseWindow(ᜉ.វ* instance)
 	{
 		DestroyIfValid(*(ᜎ**)instance);
 		*(long*)instance = 0L;
 	}
 
 	// TestMask0xC and TestMask0x3C: any bit of mask set.
-	internal static unsafe bool aom(ᜉ.រ.ᜁ* flags, uint mask)
+	internal static unsafe bool HasAnyBits(ᜉ.រ.ᜁ* flags, uint mask)
 	{
 		return (*(int*)flags & (int)mask) != 0;
 	}
 
 	// InitWithValue and Destroy: clears the record, as ZeroInit does for ᜅ.v.
-	internal static unsafe void ᜀ(ᜅ.w* value)
+	internal static unsafe void ZeroInit(ᜅ.w* value)
 	{
 		memset((void*)value, 0, 4ul);
 	}
 
 	// InitializeObject: the holder holds no block.
-	internal static unsafe void ᜃ(ᜃ.ᜊ* instance)
+	internal static unsafe void Clear(ᜃ.ᜊ* instance)
 	{
 		*(long*)instance = 0L;
 	}
 
-	// rv: the base part's destructor; it holds nothing.
-	internal static unsafe void ᜀ(ᜁ.ᜇ* instance)
+	// DestroyDerived: the base part's destructor; it holds nothing.
+	internal static unsafe void DestroyBase(ᜁ.ᜇ* instance)
 	{
 	}
 }

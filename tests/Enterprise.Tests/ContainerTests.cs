@@ -61,16 +61,16 @@ public unsafe class ContainerTests
 	{
 		ᜁ.ᝆ list;
 		Module1.wa(&list);
-		ulong limit = Module1.wd(&list);
+		ulong limit = Module1.MaxSize(&list);
 		Assert.Equal(1152921504606846975ul, limit);
 		// Only the three pointers are read: a capacity is set without storage behind it.
-		*(long*)Module1.xh((ᜁ.ᝋ*)&list) = 10L * 16L;
+		*(long*)Module1.GetEndMutable((ᜁ.ᝋ*)&list) = 10L * 16L;
 		Assert.Equal(15ul, Module1.ᜀ(&list, 11ul));
 		Assert.Equal(20ul, Module1.ᜀ(&list, 20ul));
 
 		ᜁ.ឡ records = default;
-		Assert.Equal(922337203685477580ul, Module1.ahe(&records));
-		*(long*)Module1.ᜂ((ᜁ.ឤ*)&records) = 20L * 10L;
+		Assert.Equal(922337203685477580ul, Module1.MaxSize(&records));
+		*(long*)Module1.GetEnd((ᜁ.ឤ*)&records) = 20L * 10L;
 		Assert.Equal(15ul, Module1.CalculateGrowth(&records, 11ul));
 		Assert.Equal(20ul, Module1.CalculateGrowth(&records, 20ul));
 	}
@@ -112,12 +112,12 @@ public unsafe class ContainerTests
 		Module1.InitWith(&other, (ᜉ.ត*)Module1.ᜁ(16ul));
 		ᜉ.ត* fresh = (ᜉ.ត*)Module1.ᜁ(16ul);
 		Module1.Reset(&owner, fresh);
-		Assert.True(Module1.ᜀ(&owner) == fresh);
+		Assert.True(Module1.Get(&owner) == fresh);
 
 		Module1.MoveAssign(&owner, &other);
-		Assert.True(Module1.ᜀ(&other) == null);
+		Assert.True(Module1.Get(&other) == null);
 		ᜉ.ត* moved = Module1.Release(&owner);
-		Assert.True(Module1.ᜀ(&owner) == null);
+		Assert.True(Module1.Get(&owner) == null);
 		Module1.DestroyUnique(&owner);
 		moved->length = 3;
 		Module1.ᜁ((void*)moved);
@@ -134,9 +134,9 @@ public unsafe class ContainerTests
 	{
 		ᜉ.ផ record = default;
 		void* held = Module1.CreateObject();
-		Module1.aaq(&record.holder, (af*)held);
+		Module1.ResetPointer(&record.holder, (af*)held);
 		void* next = Module1.CreateObject();
-		Module1.aaq(&record.holder, (af*)next);
+		Module1.ResetPointer(&record.holder, (af*)next);
 		Assert.DoesNotContain((long)held, Module1.Objects);
 		Module1.Destroy(&record);
 		Assert.DoesNotContain((long)next, Module1.Objects);

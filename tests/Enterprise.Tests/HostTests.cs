@@ -61,7 +61,7 @@ public unsafe class HostTests
 		ᜈ.ᝡ item = default;
 		Assert.True(Module1.IsEmpty(&item));
 		item.count = 3u;
-		Module1.ᜀ(&item, 0x66u);
+		Module1.SetState(&item, 0x66u);
 		Assert.Equal(0x66u, Module1.QueryAt(&item, 2));
 		Assert.Equal(0x6u, Module1.Query(&item, 0x7u, 1));
 		Assert.Equal(0u, Module1.QueryRange(&item, 1, 3));

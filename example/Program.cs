@@ -7,30 +7,30 @@ internal static unsafe class Program
 	{
 		// A colour round trip: RGB to HSL and back.
 		double hue, saturation, lightness;
-		Module1.ᜀ(0x3366CCu, &hue, &saturation, &lightness);
-		uint back = Module1.ru(hue, saturation, lightness);
+		Module1.RgbToHsl(0x3366CCu, &hue, &saturation, &lightness);
+		uint back = Module1.HslToRgb(hue, saturation, lightness);
 		Console.WriteLine($"colour 0x3366CC: hue {hue:F3}, saturation {saturation:F3}, lightness {lightness:F3}, back 0x{back:X6}");
 
 		// A rectangle list: five appends, then one insert at the front.
 		ᜁ.ᝆ list;
-		Module1.wa(&list);
+		Module1.Construct(&list);
 		for (int i = 1; i <= 5; i++)
 		{
 			m rect = new m { left = i, top = i, right = i * 10, bottom = i * 10 };
-			Module1.ᜀ(&list, &rect);
+			Module1.PushBack(&list, &rect);
 		}
 		ᜁ.ᝅ first, inserted;
 		m front = new m { right = 1, bottom = 1 };
-		Module1.ᜀ(&list, &inserted, *(ᜁ.ᜬ*)Module1.ᜁ(&list, &first), &front);
-		Console.Write($"rectangle list: size {Module1.xc(&list)}, capacity {Module1.wb(&list)}:");
+		Module1.Insert(&list, &inserted, *(ᜁ.ᜬ*)Module1.Begin(&list, &first), &front);
+		Console.Write($"rectangle list: size {Module1.Size(&list)}, capacity {Module1.Capacity(&list)}:");
 		ᜁ.ᝅ at, end;
-		for (Module1.ᜁ(&list, &at), Module1.ᜀ(&list, &end); Module1.ᜀ((ᜁ.ᜬ*)&at, (ᜁ.ᜬ*)&end); Module1.ᜀ(&at))
+		for (Module1.Begin(&list, &at), Module1.End(&list, &end); Module1.IteratorNotEquals((ᜁ.ᜬ*)&at, (ᜁ.ᜬ*)&end); Module1.Increment(&at))
 		{
-			m* item = Module1.vs(&at);
+			m* item = Module1.Dereference(&at);
 			Console.Write($" ({item->left},{item->top},{item->right},{item->bottom})");
 		}
 		Console.WriteLine();
-		Module1.ᜁ(&list);
+		Module1.Destroy(&list);
 
 		// A right-to-left window makes the window it is given to mirrored.
 		ᜎ* source = Module1.CreateWindow(0, 0, 100, 100);

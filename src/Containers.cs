@@ -33,15 +33,15 @@ internal partial class Module1
 
 	internal static unsafe ulong MaxSize(ᜁ.ᝆ* vector)
 	{
-		ulong limit = xn(wy((ᜁ.ᝋ*)vector));
-		ulong distance = (ulong)qh();
-		ulong result = *ᜀ(&limit, &distance);
+		ulong limit = MaxSize(GetAllocatorConst((ᜁ.ᝋ*)vector));
+		ulong distance = (ulong)MaxDistance();
+		ulong result = *Min(&limit, &distance);
 		return result;
 	}
 
 	internal static unsafe void Construct(ᜁ.ᝍ* allocator, m* at, m* item)
 	{
-		*(m*)ᜀ(16ul, (void*)at) = *item;
+		*(m*)PlacementNew(16ul, (void*)at) = *item;
 	}
 
 	/// <summary>
@@ -52,37 +52,37 @@ internal partial class Module1
 		m value = *item;
 		m* where = position.item;
 		m* inserted;
-		if (wc(vector))
+		if (HasUnusedCapacity(vector))
 		{
 			m* last = (m*)*(long*)GetLastMutable((ᜁ.ᝋ*)vector);
 			CopyMemmove(where, last, where + 1);
 			*(long*)GetLastMutable((ᜁ.ᝋ*)vector) = (long)(last + 1);
-			Construct(wu((ᜁ.ᝋ*)vector), where, &value);
+			Construct(GetAllocator((ᜁ.ᝋ*)vector), where, &value);
 			inserted = where;
 		}
 		else
 		{
 			inserted = EmplaceReallocate(vector, where, &value);
 		}
-		ᜀ((ᜁ.ᝋ*)vector, result, inserted);
+		MakeIterator((ᜁ.ᝋ*)vector, result, inserted);
 	}
 
 	internal static unsafe m* EmplaceReallocate(ᜁ.ᝆ* vector, m* where, m* item)
 	{
-		m* first = (m*)*(long*)wz((ᜁ.ᝋ*)vector);
+		m* first = (m*)*(long*)GetFirstMutable((ᜁ.ᝋ*)vector);
 		m* last = (m*)*(long*)GetLastMutable((ᜁ.ᝋ*)vector);
-		ulong newSize = xc(vector) + 1ul;
-		ulong newCapacity = ᜀ(vector, newSize);
-		m* storage = ᜀ(wu((ᜁ.ᝋ*)vector), newCapacity);
+		ulong newSize = Size(vector) + 1ul;
+		ulong newCapacity = CalculateGrowth(vector, newSize);
+		m* storage = Allocate(GetAllocator((ᜁ.ᝋ*)vector), newCapacity);
 		m* constructed = storage + (where - first);
-		Construct(wu((ᜁ.ᝋ*)vector), constructed, item);
-		xm(vector, first, where, storage);
-		xm(vector, where, last, constructed + 1);
+		Construct(GetAllocator((ᜁ.ᝋ*)vector), constructed, item);
+		UninitializedMove(vector, first, where, storage);
+		UninitializedMove(vector, where, last, constructed + 1);
 		if (first != null)
 		{
-			ᜀ(wu((ᜁ.ᝋ*)vector), first, wb(vector));
+			Deallocate(GetAllocator((ᜁ.ᝋ*)vector), first, Capacity(vector));
 		}
-		*(long*)wz((ᜁ.ᝋ*)vector) = (long)storage;
+		*(long*)GetFirstMutable((ᜁ.ᝋ*)vector) = (long)storage;
 		*(long*)GetLastMutable((ᜁ.ᝋ*)vector) = (long)(storage + newSize);
 		*(long*)GetEndMutable((ᜁ.ᝋ*)vector) = (long)(storage + newCapacity);
 		return constructed;
@@ -91,7 +91,7 @@ internal partial class Module1
 	internal static unsafe m* UninitializedMove(m* first, m* last, m* destination, ᜁ.ᝍ* allocator)
 	{
 		ᜁ.ᜮ tag;
-		m* result = ᜀ(first, last, destination, tag);
+		m* result = UninitializedMove(first, last, destination, tag);
 		return result;
 	}
 
@@ -130,8 +130,8 @@ internal partial class Module1
 	internal static unsafe ulong MaxSize(ᜁ.ឡ* vector)
 	{
 		ulong limit = MaxSize(GetAllocatorConst((ᜁ.ឤ*)vector));
-		ulong distance = (ulong)qh();
-		ulong result = *ᜀ(&limit, &distance);
+		ulong distance = (ulong)MaxDistance();
+		ulong result = *Min(&limit, &distance);
 		return result;
 	}
 

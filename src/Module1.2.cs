@@ -16,7 +16,7 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Runs ᜃ on the instance, then hands back the same address so the call can be chained.
+    /// Runs Clear on the instance, then hands back the same address so the call can be chained.
     /// </summary>
     internal static unsafe void** InitializeObject(ᜃ.ᜊ* instance)
     {
@@ -473,7 +473,7 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Compares the result of zw, taken as an int, against zero.
+    /// Compares the result of GetItemCount, taken as an int, against zero.
     /// </summary>
     internal static unsafe bool IsEmpty(ᜈ.ᝡ* source)
     {
@@ -565,7 +565,7 @@ internal partial class Module1
 
     internal static unsafe void ForwardWithSettings(ᜈ.ᝡ* source, ᜍ* target, m* context)
     {
-        // C# evaluates arguments left to right, so zx is queried for 6, 7 and then 8 before ᜀ
+        // C# evaluates arguments left to right, so GetColor is queried for 6, 7 and then 8 before Paint
         // runs.
         Paint((ᜅ.ᝃ*)source, target, context, GetColor(source, 6U), GetColor(source, 7U), GetColor(source, 8U), false, 256U, 50U);
     }
@@ -603,12 +603,12 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Releases through sx first and only then zeroes the holder, because the release needs the
+    /// Releases through SafeDeleteObject first and only then zeroes the holder, because the release needs the
     /// address that the clearing step overwrites. Afterwards the holder reads as unassigned.
     /// </summary>
     internal static unsafe void ReleaseAndClear(ᝉ** holder)
     {
-        sx(*holder);
+        SafeDeleteObject(*holder);
         *(long*)holder = 0L;
     }
 
@@ -620,7 +620,7 @@ internal partial class Module1
     {
         if (*(long*)holder != 0L)
         {
-            ᜃ(*holder);
+            ReleaseObject(*holder);
             *(long*)holder = 0L;
         }
     }
@@ -1044,7 +1044,7 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Runs the cleanup through abr every time, but frees the 3408-byte block only when bit 1 of
+    /// Runs the cleanup through Destruct every time, but frees the 3408-byte block only when bit 1 of
     /// options is set. The returned address is the same pointer either way, so after a freeing call
     /// the caller must not dereference it.
     /// </summary>
@@ -1090,7 +1090,7 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Both ᜄ and ᜃ are always called, in that order, with no short-circuit. If either has side
+    /// Both HasFlag and HasCount are always called, in that order, with no short-circuit. If either has side
     /// effects, reordering them or rewriting this with || changes behaviour. The result is true
     /// when either call returns true.
     /// </summary>

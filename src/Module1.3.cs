@@ -921,7 +921,7 @@ internal partial class Module1
 
 	internal static unsafe void Release(ᜍ* buffer)
 	{
-		rg(buffer);
+		SafeDeleteDC(buffer);
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
@@ -990,11 +990,11 @@ internal partial class Module1
 	}
 
 	/// <summary>
-	/// The caller's pointer is set to null after rg, so it does not keep the released address.
+	/// The caller's pointer is set to null after SafeDeleteDC, so it does not keep the released address.
 	/// </summary>
 	internal static unsafe void ReleaseAndClear(ᜍ** buffer)
 	{
-		rg(*buffer);
+		SafeDeleteDC(*buffer);
 		*buffer = null;
 	}
 

@@ -73,11 +73,11 @@ internal partial class Module1 {
     }
 
     /// <summary>
-    /// The slot is zeroed after sx runs, so it keeps no stale address and a later read of it sees
+    /// The slot is zeroed after SafeDeleteObject runs, so it keeps no stale address and a later read of it sees
     /// zero.
     /// </summary>
     internal static unsafe void ReleasePointer(af** pointer) {
-        sx((void*)*(long*)pointer);
+        SafeDeleteObject((void*)*(long*)pointer);
         *(long*)pointer = 0L;
     }
 
@@ -181,7 +181,7 @@ internal partial class Module1 {
     }
 
     /// <summary>
-    /// The copy is done by asr with true as the third argument; target is returned so assignments
+    /// The copy is done by AssignCopy with true as the third argument; target is returned so assignments
     /// can chain.
     /// </summary>
     internal static unsafe ᜉ.ឍ* Assign(ᜉ.ឍ* target, ᜉ.ឍ* source) {
@@ -209,7 +209,7 @@ internal partial class Module1 {
     }
 
     /// <summary>
-    /// The copy is done by afe; target is returned for chaining.
+    /// The copy is done by AssignCopy; target is returned for chaining.
     /// </summary>
     internal static unsafe ᜉ.ថ* Assign(ᜉ.ថ* target, ᜉ.ថ* source) {
         AssignCopy(target, source);
@@ -264,7 +264,7 @@ internal partial class Module1 {
     }
 
     internal static unsafe ᜁ.ហ* End(ᜁ.ឡ* vector, ᜁ.ហ* result) {
-        // End wraps the agu slot, the same pointer ConstructAtEnd advances after each append.
+        // End wraps the GetLastMutable slot, the same pointer ConstructAtEnd advances after each append.
         InitIterator(result, (ᜉ.ធ*)*(long*)GetLastMutable((ᜁ.ឤ*)vector), (ᜁ.c*)AsValue(GetValuePair((ᜁ.ឤ*)vector)));
         ᜁ.ហ* iterator = result;
         return iterator;
@@ -282,7 +282,7 @@ internal partial class Module1 {
     }
 
     /// <summary>
-    /// Appends in place when a free slot exists. Otherwise ahd is handed the current last position
+    /// Appends in place when a free slot exists. Otherwise EmplaceReallocate is handed the current last position
     /// and the item, and the pointer it returns is not used here.
     /// </summary>
     internal static unsafe void EmplaceBack(ᜁ.ឡ* vector, ᜉ.ធ* item) {
@@ -347,7 +347,7 @@ internal partial class Module1 {
     }
 
     /// <summary>
-    /// The first, last and end pointers are read from this value in the order GetFirst, ᜀ, ᜂ.
+    /// The first, last and end pointers are read from this value in the order GetFirst, GetLast, GetEnd.
     /// </summary>
     internal static unsafe ᜁ.ឥ* GetValuePair(ᜁ.ឤ* vector) {
         ᜁ.ឥ* result = GetPairValue((ᜁ.ឩ*)vector);
@@ -360,7 +360,7 @@ internal partial class Module1 {
     }
 
     internal static unsafe void OrphanAll(ᜁ.ឤ* vector) {
-        ᜀ((ᜁ.c*)GetValuePair(vector));
+        OrphanAll((ᜁ.c*)GetValuePair(vector));
     }
 
     internal static unsafe void OrphanRange(ᜁ.ឡ* vector, ᜉ.ធ* first, ᜉ.ធ* last) { }
@@ -399,12 +399,12 @@ internal partial class Module1 {
     internal static unsafe void VerifyCompatible(ᜁ.ស* left, ᜁ.ស* right) { }
 
     /// <summary>
-    /// The record address goes into the first 8 bytes; the container reference is then passed to ᜀ
+    /// The record address goes into the first 8 bytes; the container reference is then passed to Adopt
     /// through the ᜁ.k view of the same iterator.
     /// </summary>
     internal static unsafe ᜁ.ស* InitIterator(ᜁ.ស* iterator, ᜉ.ធ* pointer, ᜁ.c* container) {
         *(long*)iterator = (long)pointer;
-        ᜀ((ᜁ.k*)iterator, (void*)container);
+        Adopt((ᜁ.k*)iterator, (void*)container);
         return iterator;
     }
 
@@ -414,7 +414,7 @@ internal partial class Module1 {
     }
 
     /// <summary>
-    /// Capacity is the byte span from first to the ᜂ pointer over 20. For example, 100 bytes gives
+    /// Capacity is the byte span from first to the GetEnd pointer over 20. For example, 100 bytes gives
     /// 5 records.
     /// </summary>
     internal static unsafe ulong Capacity(ᜁ.ឡ* vector) {
@@ -451,22 +451,22 @@ internal partial class Module1 {
     }
 
     /// <summary>
-    /// ᜀ is given the record size of 20 and the target slot; its result receives the forwarded
+    /// PlacementNew is given the record size of 20 and the target slot; its result receives the forwarded
     /// source.
     /// </summary>
     internal static unsafe void Construct(ᜁ.ឦ* allocator, ᜉ.ធ* target, ᜉ.ធ* source) {
-        CopyConstruct((ᜉ.ធ*)ᜀ(20ul, (void*)target), Forward(source));
+        CopyConstruct((ᜉ.ធ*)PlacementNew(20ul, (void*)target), Forward(source));
     }
 
     /// <summary>
-    /// Geometric growth by one half, bounded by ahe(vector). Capacity 10 with newSize 11 gives 15;
+    /// Geometric growth by one half, bounded by MaxSize(vector). Capacity 10 with newSize 11 gives 15;
     /// capacity 1 with newSize 2 gives 2, because 1 + 0 is too small; capacity 0 always yields
     /// newSize.
     /// </summary>
     internal static unsafe ulong CalculateGrowth(ᜁ.ឡ* vector, ulong newSize) {
         ulong result;
         ulong oldCapacity = Capacity(vector);
-        // The limit is tested by subtracting half the capacity from ahe(vector), so the sum
+        // The limit is tested by subtracting half the capacity from MaxSize(vector), so the sum
         // oldCapacity + oldCapacity / 2 is never formed when it would pass that value. In that
         // case exactly newSize is returned.
         if (oldCapacity > MaxSize(vector) - oldCapacity / 2ul) {
@@ -488,7 +488,7 @@ internal partial class Module1 {
     }
 
     /// <summary>
-    /// Size is the byte span from first to the ᜀ pointer over 20. For example, 60 bytes gives 3;
+    /// Size is the byte span from first to the GetLast pointer over 20. For example, 60 bytes gives 3;
     /// equal pointers give 0.
     /// </summary>
     internal static unsafe ulong Size(ᜁ.ឡ* vector) {
@@ -497,11 +497,11 @@ internal partial class Module1 {
     }
 
     /// <summary>
-    /// The byte count goes through GetByteCount, so an oversized count asks sn for ulong.MaxValue
+    /// The byte count goes through GetByteCount, so an oversized count asks AllocateBytes for ulong.MaxValue
     /// bytes instead of a wrapped small size.
     /// </summary>
     internal static unsafe ᜉ.ធ* Allocate(ᜁ.ឦ* allocator, ulong count) {
-        ᜉ.ធ* result = (ᜉ.ធ*)sn(GetByteCount(count));
+        ᜉ.ធ* result = (ᜉ.ធ*)AllocateBytes(GetByteCount(count));
         return result;
     }
 
@@ -588,11 +588,11 @@ internal partial class Module1 {
     }
 
     /// <summary>
-    /// Same shape as Construct, but the source goes through ForwardValue and ahn does the
+    /// Same shape as Construct, but the source goes through ForwardValue and MoveConstruct does the
     /// construction.
     /// </summary>
     internal static unsafe void ConstructMoved(ᜁ.ឦ* allocator, ᜉ.ធ* target, ᜉ.ធ* source) {
-        MoveConstruct((ᜉ.ធ*)ᜀ(20ul, (void*)target), ForwardValue(source));
+        MoveConstruct((ᜉ.ធ*)PlacementNew(20ul, (void*)target), ForwardValue(source));
     }
 
     internal static unsafe ᜉ.ធ* ForwardCopy(ᜉ.ធ* pointer) {
@@ -601,7 +601,7 @@ internal partial class Module1 {
     }
 
     internal static unsafe void ConstructCopy(ᜁ.ឦ* allocator, ᜉ.ធ* target, ᜉ.ធ* source) {
-        CopyConstruct((ᜉ.ធ*)ᜀ(20ul, (void*)target), ForwardCopy(source));
+        CopyConstruct((ᜉ.ធ*)PlacementNew(20ul, (void*)target), ForwardCopy(source));
     }
 
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]

@@ -618,7 +618,7 @@ internal partial class Module1
 
 	internal static unsafe ᜉ.ណ* GetInner(ᜉ.ទ* instance)
 	{
-		// The cast reinterprets the pointer as ឍ without changing the address and forwards to that
+		// The cast reinterprets the pointer as TextBuffer without changing the address and forwards to that
 		// overload.
 		ᜉ.ណ* result = GetInner((ᜉ.ឍ*)instance);
 		return result;
@@ -650,7 +650,7 @@ internal partial class Module1
 	}
 
 	/// <summary>
-	/// The conditional aaq call runs before ᜁ(instance), which runs whether or not the test passed.
+	/// The conditional ResetPointer call runs before DestroyRest(instance), which runs whether or not the test passed.
 	/// </summary>
 	internal static unsafe void Destroy(ᜉ.ផ* instance)
 	{

@@ -161,10 +161,10 @@ internal partial class Module1
 	internal static unsafe uint ProcessString(ᜉ.រ* context, ᜉ.ទ* text, int first, int second, ᜉ.ត* target, ᜉ.ព* status)
 	{
 		uint result = 0u;
-		// When are(text) is zero, ᜀ is not called, 0 is returned and status is left untouched.
+		// When GetLength(text) is zero, Analyze is not called, 0 is returned and status is left untouched.
 		if (GetLength(text) != 0u)
 		{
-			// The count passed is one more than are(text).
+			// The count passed is one more than GetLength(text).
 			result = Analyze(context, GetChars(text), GetLength(text) + 1u, first, second, target, status);
 			// A nonzero result overwrites status with 7, but only when a status pointer was given.
 			if (result != 0u && status != null)
@@ -411,12 +411,12 @@ internal partial class Module1
 
 	internal static unsafe void DeleteWith(ᜁ.ៗ* deleter, ᜉ.ត* value)
 	{
-		ᜁ((void*)value);
+		Delete((void*)value);
 	}
 
 	internal static unsafe void DeleteWith(ᜁ.cq* deleter, ᜉ.ណ* value)
 	{
-		ᜁ((void*)value);
+		Delete((void*)value);
 	}
 
 	internal static unsafe ᜁ.ឣ* InitWith(ᜁ.ឣ* owner, ᜉ.ណ* value)
@@ -526,7 +526,7 @@ internal partial class Module1
 
 	internal static unsafe void DeleteWith(ᜁ.de* deleter, char* value)
 	{
-		ᜁ((void*)value);
+		Delete((void*)value);
 	}
 
 	internal static unsafe ᜁ.db* InitWith(ᜁ.db* owner, char* value)
@@ -617,7 +617,7 @@ internal partial class Module1
 
 	internal static unsafe void DeleteWith(ᜁ.dt* deleter, byte* value)
 	{
-		ᜁ((void*)value);
+		Delete((void*)value);
 	}
 
 	internal static unsafe ᜁ.dq* InitWith(ᜁ.dq* owner, byte* value)
@@ -628,7 +628,7 @@ internal partial class Module1
 
 	internal static unsafe ᜁ.ds* ConstructPair(ᜁ.ds* pair, ᜁ.ᜭ tag, byte** value)
 	{
-		*(byte**)pair = *ᜀ(value);
+		*(byte**)pair = *Forward(value);
 		return pair;
 	}
 
@@ -769,7 +769,7 @@ internal partial class Module1
 	internal static unsafe bool TryControl(ᜅ.z* handle, uint value)
 	{
 		bool succeeded = true;
-		// A zero handle fails without any call, and ᜉ is not run in that case.
+		// A zero handle fails without any call, and ForgetWindow is not run in that case.
 		if (*(long*)handle == 0L)
 		{
 			succeeded = false;
@@ -808,8 +808,8 @@ internal partial class Module1
 		}
 		else
 		{
-			// tn(0u) runs before the call, and failure needs both a zero result and a nonzero
-			// qf(), so a zero result with qf() at zero counts as success.
+			// SetLastError(0u) runs before the call, and failure needs both a zero result and a nonzero
+			// GetLastError(), so a zero result with GetLastError() at zero counts as success.
 			SetLastError(0u);
 			int result = MapWindowPoints(*(long*)handle, window, data, value);
 			if (result == 0 && GetLastError() != 0u)
@@ -852,12 +852,12 @@ internal partial class Module1
 
 	internal static unsafe void ApplyWithState(ᜍ* target, m* source, uint state)
 	{
-		// 0x60000000 means no state is applied and tv is not called either.
+		// 0x60000000 means no state is applied and FillOpaque is not called either.
 		if (state != 1610612736u)
 		{
 			uint previous = SetBkColor(target, state);
-			tv(target, source);
-			// The value returned by the first call is passed back after tv unless it is
+			FillOpaque(target, source);
+			// The value returned by the first call is passed back after FillOpaque unless it is
 			// uint.MaxValue.
 			if (previous != uint.MaxValue)
 			{
@@ -882,7 +882,7 @@ internal partial class Module1
 	[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
 	internal static unsafe bool IsCurrent(ᜎ* window)
 	{
-		// A null window is never current, even if tc() returns null.
+		// A null window is never current, even if GetFocus() returns null.
 		return window != null && (nint)window == (nint)GetFocus();
 	}
 
@@ -902,7 +902,7 @@ internal partial class Module1
 	internal static unsafe bool IsCurrentAndFree(ᜎ* window)
 	{
 		bool current = IsCurrent(window);
-		// True only when the window is current and sd() returns zero.
+		// True only when the window is current and InSendMessage() returns zero.
 		if (current && InSendMessage() != 0)
 		{
 			current = false;
@@ -918,7 +918,7 @@ internal partial class Module1
 		{
 			// Only the low 24 bits are kept, so 0x80070005 becomes 0x070005.
 			code = (int)error & 16777215;
-			// ᜀ(0u, 0L) runs only when a nonzero code was read, and no error returns 0.
+			// SetLastErrorEx(0u, 0L) runs only when a nonzero code was read, and no error returns 0.
 			SetLastErrorEx(0u, 0L);
 		}
 		return code;

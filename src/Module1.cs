@@ -3,7 +3,7 @@ using System.Runtime.InteropServices;
 
 internal partial class Module1
 {
-	internal static uint ᜀ(uint high, uint low)
+	internal static uint MakeLong(uint high, uint low)
 	{
 		// Low 16 bits come from low and high 16 bits from high; excess bits of either argument are
 		// dropped. Example: high 0x12345, low 0x1 gives 0x23450001.
@@ -12,7 +12,7 @@ internal partial class Module1
 	}
 
 	[System.Runtime.CompilerServices.SpecialName]
-	internal static unsafe ᜃ.ᜊ.ᜀ* ᜀ(ᜃ.ᜊ.ᜀ* target, ᜃ.ᜊ.ᜀ* source)
+	internal static unsafe ᜃ.ᜊ.ᜀ* Assign(ᜃ.ᜊ.ᜀ* target, ᜃ.ᜊ.ᜀ* source)
 	{
 		*(int*)target = *(int*)source;
 		return target;
@@ -22,7 +22,7 @@ internal partial class Module1
 	/// Colour layout is red in bits 0-7, green in bits 8-15, blue in bits 16-23; the top byte is
 	/// ignored. All three outputs fall in 0..1.
 	/// </summary>
-	internal static unsafe void ᜀ(uint color, double* hue, double* saturation, double* lightness)
+	internal static unsafe void RgbToHsl(uint color, double* hue, double* saturation, double* lightness)
 	{
 		uint green;
 		uint blue;
@@ -139,7 +139,7 @@ internal partial class Module1
 	/// t may lie up to one unit outside 0..1 and is wrapped once. Callers pass hue +/- 1/3, so hue
 	/// must itself be in 0..1.
 	/// </summary>
-	internal static double ᜀ(double p, double q, double t)
+	internal static double HueToRgb(double p, double q, double t)
 	{
 		if (t < 0d)
 		{
@@ -174,7 +174,7 @@ internal partial class Module1
 	/// Channels are truncated, not rounded, so a round trip can lose one step. Example: lightness
 	/// 0.5, saturation 0 gives 127 per channel.
 	/// </summary>
-	internal static uint ru(double hue, double saturation, double lightness)
+	internal static uint HslToRgb(double hue, double saturation, double lightness)
 	{
 		double upper;
 		double q;
@@ -196,9 +196,9 @@ internal partial class Module1
 			upper = q;
 			p = 2d * lightness - upper;
 			// Red samples a third of the circle ahead of hue and blue a third behind.
-			red = ᜀ(p, upper, hue + 1d / 3d);
-			green = ᜀ(p, upper, hue);
-			blue = ᜀ(p, upper, hue - 1d / 3d);
+			red = HueToRgb(p, upper, hue + 1d / 3d);
+			green = HueToRgb(p, upper, hue);
+			blue = HueToRgb(p, upper, hue - 1d / 3d);
 		}
 		uint result = (uint)(red * 255d) & 255u | ((uint)(green * 255d) & 255u) << 8 | ((uint)(blue * 255d) & 255u) << 16;
 		return result;
@@ -209,7 +209,7 @@ internal partial class Module1
 	/// and weight must not exceed total or rest wraps. half makes the division round to nearest.
 	/// Example: reds 200 and 100, weight 1, total 4 give (200 + 300 + 2) / 4 = 125.
 	/// </summary>
-	internal static uint ᜀ(uint first, uint second, uint weight, uint total)
+	internal static uint BlendColors(uint first, uint second, uint weight, uint total)
 	{
 		uint rest;
 		uint half;
@@ -230,26 +230,26 @@ internal partial class Module1
 		result = (byte)((firstRed * weight + secondRed * rest + half) / total) | (uint)(byte)((firstGreen * weight + secondGreen * rest + half) / total) << 8 | (uint)(byte)((firstBlue * weight + secondBlue * rest + half) / total) << 16;
 		return result;
 	}
-internal static unsafe void rv(@ᜁ.@ᜈ* ptr)
+internal static unsafe void DestroyDerived(@ᜁ.@ᜈ* ptr)
 {
 DestroyBase((ᜁ.ᜇ*)ptr);
 }
 
-internal static unsafe @ᜂ.@ᜉ* ᜀ(@ᜂ.@ᜉ* ptr)
+internal static unsafe @ᜂ.@ᜉ* Construct(@ᜂ.@ᜉ* ptr)
 {
 return ptr;
 }
 
-internal static unsafe void rw(@ᜂ.@ᜉ* ptr)
+internal static unsafe void Destroy(@ᜂ.@ᜉ* ptr)
 {
 }
 
-internal static void ᜁ()
+internal static void NoOp()
 {
 }
 
 [return: MarshalAs(UnmanagedType.U1)]
-internal static unsafe bool ᜀ(@ᜃ.@ᜊ.ᜀ* flags)
+internal static unsafe bool HasFlag1(@ᜃ.@ᜊ.ᜀ* flags)
 {
 int flag;
 if ((*(int*)flags & 1) != 0)
@@ -264,26 +264,26 @@ bool result = flag != 0;
 return result;
 }
 
-internal static unsafe @ᜃ.@ᜊ.ᜀ* ᜀ(@ᜃ.@ᜊ.ᜀ* target, uint value)
+internal static unsafe @ᜃ.@ᜊ.ᜀ* AssignValue(@ᜃ.@ᜊ.ᜀ* target, uint value)
 {
 *(int*)target = (int)value;
 return target;
 }
 
-internal static unsafe @ᜃ.@ᜊ.ᜀ* ᜀ(@ᜃ.@ᜊ.ᜀ* target, uint* source)
+internal static unsafe @ᜃ.@ᜊ.ᜀ* AssignFrom(@ᜃ.@ᜊ.ᜀ* target, uint* source)
 {
 *(int*)target = *(int*)source;
 @ᜃ.@ᜊ.ᜀ* result = target;
 return result;
 }
 
-internal static unsafe ulong sf(@ᜃ.@ᜊ* handle)
+internal static unsafe ulong GetSize(@ᜃ.@ᜊ* handle)
 {
 ulong size;
 // A zero handle reports size 0 without querying.
 if (*(long*)handle != 0L)
 {
-size = sw((void*)*(long*)handle);
+size = BlockSize((void*)*(long*)handle);
 }
 else
 {
@@ -293,7 +293,7 @@ ulong result = size;
 return result;
 }
 [return: MarshalAs(UnmanagedType.U1)]
-internal static unsafe bool sg(@ᜃ.@ᜊ* handle)
+internal static unsafe bool IsEmpty(@ᜃ.@ᜊ* handle)
 {
 int flag;
 if (*(long*)handle == 0L)
@@ -308,33 +308,33 @@ bool result = flag != 0;
 return result;
 }
 
-internal static unsafe void* ᜀ(ulong size)
+internal static unsafe void* OperatorNew(ulong size)
 {
 // Allocations default to 8-byte alignment.
-void* result = ᜁ(size, 8u);
+void* result = AlignedAllocate(size, 8u);
 return result;
 }
 
-internal static unsafe void* ᜁ(ulong size)
+internal static unsafe void* New(ulong size)
 {
-void* result = ᜀ(size);
+void* result = OperatorNew(size);
 return result;
 }
 
-internal static unsafe void ᜀ(void* ptr)
+internal static unsafe void OperatorDelete(void* ptr)
 {
 free(ptr);
 }
 
-internal static unsafe void ᜁ(void* ptr)
+internal static unsafe void Delete(void* ptr)
 {
-ᜀ(ptr);
+OperatorDelete(ptr);
 }
 
-internal static unsafe void* ᜁ(ulong size, uint alignment)
+internal static unsafe void* AlignedAllocate(ulong size, uint alignment)
 {
 void* memory = _aligned_malloc(size, alignment);
-// A null result is handed to ᜃ before being returned.
+// A null result is handed to ThrowBadAlloc before being returned.
 if (memory == null)
 {
 ThrowBadAlloc();
@@ -343,7 +343,7 @@ void* result = memory;
 return result;
 }
 [return: MarshalAs(UnmanagedType.U1)]
-internal static unsafe bool ᜂ(void* ptr, ulong size)
+internal static unsafe bool LockMemory(void* ptr, ulong size)
 {
 bool result;
 bool succeeded = VirtualLock(ptr, size);
@@ -351,7 +351,7 @@ result = succeeded;
 return result;
 }
 
-internal static unsafe void* sr(void* ptr)
+internal static unsafe void* LockBlock(void* ptr)
 {
 void* result;
 void* value = GlobalLock(ptr);
@@ -359,7 +359,7 @@ result = value;
 return result;
 }
 
-internal static unsafe void* sv(void* ptr)
+internal static unsafe void* FreeBlock(void* ptr)
 {
 void* result;
 void* value = GlobalFree(ptr);
@@ -367,25 +367,25 @@ result = value;
 return result;
 }
 
-internal static unsafe int ss(void* ptr)
+internal static unsafe int UnlockBlock(void* ptr)
 {
 int result = GlobalUnlock(ptr);
 return result;
 }
 
-internal static unsafe ulong sw(void* ptr)
+internal static unsafe ulong BlockSize(void* ptr)
 {
 ulong result = GlobalSize(ptr);
 return result;
 }
 
-internal static unsafe byte** ᜀ(byte** ptr)
+internal static unsafe byte** Forward(byte** ptr)
 {
 byte** result = ptr;
 return result;
 }
 
-internal static unsafe int rg(@ᜍ* ptr)
+internal static unsafe int SafeDeleteDC(@ᜍ* ptr)
 {
 int count = 0;
 // Null input yields 0 without calling through.
@@ -397,7 +397,7 @@ int result = count;
 return result;
 }
 
-internal static unsafe int sx(void* ptr)
+internal static unsafe int SafeDeleteObject(void* ptr)
 {
 int count = 0;
 if (ptr != null)
@@ -408,7 +408,7 @@ int result = count;
 return result;
 }
 
-internal static unsafe int qd(@ᜋ* ptr)
+internal static unsafe int SafeDestroyHandle(@ᜋ* ptr)
 {
 int count = 0;
 if (ptr != null)
@@ -419,41 +419,41 @@ int result = count;
 return result;
 }
 
-internal static unsafe @ᜍ* qg()
+internal static unsafe @ᜍ* NullDc()
 {
 ᜍ* result = null;
 return result;
 }
 
-internal static unsafe void* ᜀ(ulong size, void* place)
+internal static unsafe void* PlacementNew(ulong size, void* place)
 {
 void* result = place;
 return result;
 }
 
-internal static long qh()
+internal static long MaxDistance()
 {
 long result = long.MaxValue;
 return result;
 }
 
-internal static unsafe void ᜀ(@ᜁ.@c* ptr)
+internal static unsafe void OrphanAll(@ᜁ.@c* ptr)
 {
 
 }
 
-internal static unsafe void ᜀ(@ᜁ.@k* ptr, void* container)
+internal static unsafe void Adopt(@ᜁ.@k* ptr, void* container)
 {
 
 }
 
-internal static unsafe void* sl(ulong size)
+internal static unsafe void* DefaultAllocate(ulong size)
 {
-void* result = ᜀ(size);
+void* result = OperatorNew(size);
 return result;
 }
 [return: MarshalAs(UnmanagedType.U1)]
-internal static bool ᜀ(uint value)
+internal static bool HasHighByte(uint value)
 {
 int flag;
 // True when any bit of the top byte (bits 24-31) is set.
@@ -469,17 +469,17 @@ bool result = flag != 0;
 return result;
 }
 
-internal static unsafe void ᜃ(void* ptr)
+internal static unsafe void ReleaseObject(void* ptr)
 {
-sx(ptr);
+SafeDeleteObject(ptr);
 }
 
-internal static unsafe void qe(@ᜋ* ptr)
+internal static unsafe void ReleaseHandle(@ᜋ* ptr)
 {
-qd(ptr);
+SafeDestroyHandle(ptr);
 }
 
-internal static unsafe @ᜅ.ᜫ ᜀ(@ᜅ.ᜫ* value)
+internal static unsafe @ᜅ.ᜫ Increment(@ᜅ.ᜫ* value)
 {
 *(int*)value = *(int*)value + 1;
 @ᜅ.ᜫ result = (@ᜅ.ᜫ)(*(int*)value);
@@ -487,18 +487,18 @@ return result;
 }
 
 [System.Runtime.CompilerServices.SpecialName]
-internal static unsafe @ᜅ.@o* ᜀ(@ᜅ.@o* target, @ᜅ.@o* source)
+internal static unsafe @ᜅ.@o* Assign(@ᜅ.@o* target, @ᜅ.@o* source)
 {
 *(int*)target = *(int*)source;
 return target;
 }
 
-internal static unsafe void ᜀ(@ᜍ* target, m* item)
+internal static unsafe void DeviceToLogical(@ᜍ* target, m* item)
 {
 DPtoLP(target, (@ᜌ*)item, 2);
 }
 [return: MarshalAs(UnmanagedType.U1)]
-internal static unsafe bool ᜀ(@ᜅ.z.ᜀ* flags)
+internal static unsafe bool HasBit2(@ᜅ.z.ᜀ* flags)
 {
 int flag;
 if ((*(int*)flags & 2) != 0)
@@ -513,13 +513,13 @@ bool result = flag != 0;
 return result;
 }
 
-internal static unsafe ᜎ* ᜀ(@ᜅ.@z* ptr)
+internal static unsafe ᜎ* GetHandle(@ᜅ.@z* ptr)
 {
 ᜎ* result = (ᜎ*)*(long*)ptr;
 return result;
 }
 [return: MarshalAs(UnmanagedType.U1)]
-internal static unsafe bool ᜀ(@ᜅ.aa.ᜀ* flags)
+internal static unsafe bool HasBit1(@ᜅ.aa.ᜀ* flags)
 {
 int flag;
 if ((*(int*)flags & 1) != 0)
@@ -537,7 +537,7 @@ return result;
 /// <summary>
 /// Same address means nothing to copy; otherwise all 56 bytes are copied.
 /// </summary>
-internal static unsafe void ᜀ(@ᜅ.@ᝀ* target, @ᜅ.@ᝀ* source)
+internal static unsafe void Copy(@ᜅ.@ᝀ* target, @ᜅ.@ᝀ* source)
 {
 if ((IntPtr)target == (IntPtr)source)
 {
@@ -549,19 +549,19 @@ memmove((void*)target, (void*)source, 56ul);
 }
 }
 
-internal static unsafe void ᜀ(@ᜅ.@ᝀ* target)
+internal static unsafe void ZeroFill(@ᜅ.@ᝀ* target)
 {
 memset((void*)target, 0, 56ul);
 }
 
-internal static unsafe @ᜅ.@ᝀ* uo(@ᜅ.@ᝀ* target, @ᜅ.@ᝀ* source)
+internal static unsafe @ᜅ.@ᝀ* Assign(@ᜅ.@ᝀ* target, @ᜅ.@ᝀ* source)
 {
-ᜀ(target, source);
+Copy(target, source);
 @ᜅ.@ᝀ* result = target;
 return result;
 }
 [return: MarshalAs(UnmanagedType.U1)]
-internal static unsafe bool up(@ᜅ.@ᝀ* left, @ᜅ.@ᝀ* right)
+internal static unsafe bool AreEqual(@ᜅ.@ᝀ* left, @ᜅ.@ᝀ* right)
 {
 int flag;
 // Equal only when the 56-byte comparison returns zero.
@@ -577,10 +577,10 @@ bool result = flag != 0;
 return result;
 }
 [return: MarshalAs(UnmanagedType.U1)]
-internal static unsafe bool ᜁ(@ᜅ.@ᝀ* left, @ᜅ.@ᝀ* right)
+internal static unsafe bool AreNotEqual(@ᜅ.@ᝀ* left, @ᜅ.@ᝀ* right)
 {
 int flag;
-if (!up(left, right))
+if (!AreEqual(left, right))
 {
 flag = 1;
 }
@@ -592,17 +592,17 @@ bool result = flag != 0;
 return result;
 }
 
-internal static unsafe @ᜅ.@ᝀ* uq(@ᜅ.@ᝀ* target)
+internal static unsafe @ᜅ.@ᝀ* Construct(@ᜅ.@ᝀ* target)
 {
-ᜀ(target);
+ZeroFill(target);
 return target;
 }
 
-internal static unsafe void ᜁ(@ᜅ.@ᝀ* target)
+internal static unsafe void Destroy(@ᜅ.@ᝀ* target)
 {
 }
 [return: MarshalAs(UnmanagedType.U1)]
-internal static unsafe bool ᜀ(@ᜅ.@ᝁ* flags)
+internal static unsafe bool HasFlag1(@ᜅ.@ᝁ* flags)
 {
 int flag;
 if ((*(int*)flags & 1) != 0)
@@ -617,22 +617,22 @@ bool result = flag != 0;
 return result;
 }
 
-internal static unsafe void ur(@ᜅ.@ᝁ* flags)
+internal static unsafe void SetFlag2(@ᜅ.@ᝁ* flags)
 {
 *(int*)flags = *(int*)flags | 2;
 }
 
-internal static unsafe void ᜁ(@ᜅ.@ᝁ* flags)
+internal static unsafe void ClearFlag2(@ᜅ.@ᝁ* flags)
 {
 *(int*)flags = *(int*)flags & -3;
 }
 
-internal static unsafe void ᜂ(@ᜅ.@ᝁ* flags)
+internal static unsafe void ClearFlag8(@ᜅ.@ᝁ* flags)
 {
 *(int*)flags = *(int*)flags & -9;
 }
 [return: MarshalAs(UnmanagedType.U1)]
-internal static unsafe bool uv(@ᜅ.@ᝁ* flags)
+internal static unsafe bool HasFlag8(@ᜅ.@ᝁ* flags)
 {
 int flag;
 if ((*(int*)flags & 8) != 0)
@@ -647,38 +647,38 @@ bool result = flag != 0;
 return result;
 }
 
-internal static unsafe void ᜃ(@ᜅ.@ᝁ* flags)
+internal static unsafe void SetFlag16(@ᜅ.@ᝁ* flags)
 {
 *(int*)flags = *(int*)flags | 16;
 }
 
-internal static unsafe void ᜄ(@ᜅ.@ᝁ* flags)
+internal static unsafe void ClearFlag16(@ᜅ.@ᝁ* flags)
 {
 *(int*)flags = *(int*)flags & -17;
 }
 
-internal static unsafe uint us(@ᜅ.@ᝁ* flags)
+internal static unsafe uint MaskOf22(@ᜅ.@ᝁ* flags)
 {
 // 22 keeps bit values 2, 4 and 16 only.
 uint result = (uint)(*(int*)flags & 22);
 return result;
 }
 
-internal static unsafe void ᜅ(@ᜅ.@ᝁ* flags)
+internal static unsafe void SetFlags24(@ᜅ.@ᝁ* flags)
 {
 *(int*)flags = *(int*)flags | 24;
 }
 
-internal static unsafe void ᜆ(@ᜅ.@ᝁ* flags)
+internal static unsafe void ClearFlags24(@ᜅ.@ᝁ* flags)
 {
 *(int*)flags = *(int*)flags & -25;
 }
 [return: MarshalAs(UnmanagedType.U1)]
-internal static unsafe bool ut(@ᜅ.@ᝁ* flags)
+internal static unsafe bool IsOnly16Of22(@ᜅ.@ᝁ* flags)
 {
 int flag;
 // True only when, of bit values 2, 4 and 16, exactly 16 is set.
-if (us(flags) == 16u)
+if (MaskOf22(flags) == 16u)
 {
 flag = 1;
 }
@@ -690,35 +690,35 @@ bool result = flag != 0;
 return result;
 }
 
-internal static unsafe @ᜅ.@ᝁ* uu(@ᜅ.@ᝁ* flags)
+internal static unsafe @ᜅ.@ᝁ* Reset(@ᜅ.@ᝁ* flags)
 {
 *(int*)flags = 0;
 return flags;
 }
 
-internal static unsafe @ᜅ.@ᝁ* ᜀ(@ᜅ.@ᝁ* flags, uint* source)
+internal static unsafe @ᜅ.@ᝁ* AssignFrom(@ᜅ.@ᝁ* flags, uint* source)
 {
 *(int*)flags = *(int*)source;
 @ᜅ.@ᝁ* result = flags;
 return result;
 }
 
-internal static unsafe void ᜀ(@ᜅ.@ᝃ* owner, m* item, uint mode)
+internal static unsafe void RedrawRect(@ᜅ.@ᝃ* owner, m* item, uint mode)
 {
 Redraw(owner, item, mode);
 }
 
-internal static unsafe void ᜀ(@ᜅ.@ᝃ* owner, uint mode)
+internal static unsafe void RedrawAll(@ᜅ.@ᝃ* owner, uint mode)
 {
 Redraw(owner, null, mode);
 }
 
-internal static unsafe void tv(@ᜍ* target, m* item)
+internal static unsafe void FillOpaque(@ᜍ* target, m* item)
 {
 ExtTextOut(target, 0, 0, 2u, item, 0L, 0u, 0L);
 }
 
-internal static unsafe void ᜀ(@ᜅ.@ᝃ* owner, ulong flags)
+internal static unsafe void InvalidateOnFlag1(@ᜅ.@ᝃ* owner, ulong flags)
 {
 // Only the exact value 1 triggers the call; other values, combined bits included, do nothing.
 if (flags == 1ul)
@@ -727,7 +727,7 @@ Invalidate(owner, false);
 }
 }
 
-internal static unsafe @ᜍ* vi(@ᜅ.@ᝃ* owner)
+internal static unsafe @ᜍ* GetReadyDc(@ᜅ.@ᝃ* owner)
 {
 @ᜍ* item = GetWindowDc(owner);
 // Null is returned unchanged.
@@ -739,10 +739,10 @@ item = SetupDc(owner, item);
 return result;
 }
 [return: MarshalAs(UnmanagedType.U1)]
-internal static unsafe bool ᜀ(@ᜁ.@ᜬ* left, @ᜁ.@ᜬ* right)
+internal static unsafe bool IteratorNotEquals(@ᜁ.@ᜬ* left, @ᜁ.@ᜬ* right)
 {
 int flag;
-if (!ᜁ(left, right))
+if (!IteratorEquals(left, right))
 {
 flag = 1;
 }
@@ -754,41 +754,41 @@ bool result = flag != 0;
 return result;
 }
 
-internal static unsafe long ᜀ(@ᜁ.@ᝅ* left, @ᜁ.@ᜬ* right)
+internal static unsafe long Difference(@ᜁ.@ᝅ* left, @ᜁ.@ᜬ* right)
 {
-long result = vq((ᜁ.ᜬ*)left, right);
+long result = Difference((ᜁ.ᜬ*)left, right);
 return result;
 }
 
-internal static unsafe @ᜁ.@ᝅ* ᜀ(@ᜁ.@ᝅ* iterator)
+internal static unsafe @ᜁ.@ᝅ* Increment(@ᜁ.@ᝅ* iterator)
 {
-ᜀ((ᜁ.ᜬ*)iterator);
+Increment((ᜁ.ᜬ*)iterator);
 @ᜁ.@ᝅ* result = iterator;
 return result;
 }
 
-internal static unsafe m* vs(@ᜁ.@ᝅ* iterator)
+internal static unsafe m* Dereference(@ᜁ.@ᝅ* iterator)
 {
-m* result = ᜀ(wq((ᜁ.@ᜬ*)iterator));
+m* result = AddressOf(Dereference((ᜁ.@ᜬ*)iterator));
 return result;
 }
-internal static unsafe m* ᜀ(m* item)
+internal static unsafe m* AddressOf(m* item)
 {
 m* result = item;
 return result;
 }
 
-internal static unsafe m* vt(@ᜁ.@ᝅ* iterator)
+internal static unsafe m* ToPointer(@ᜁ.@ᝅ* iterator)
 {
-m* result = wr((ᜁ.@ᜬ*)iterator);
+m* result = ToPointer((ᜁ.@ᜬ*)iterator);
 return result;
 }
 [return: MarshalAs(UnmanagedType.U1)]
-internal static unsafe bool ᜀ(@ᜁ.@ᝆ* vector)
+internal static unsafe bool IsEmpty(@ᜁ.@ᝆ* vector)
 {
 int flag;
 // The vector is empty when first and last hold the same address.
-if (*(long*)ᜁ((ᜁ.@ᝋ*)vector) == *(long*)GetLast((ᜁ.@ᝋ*)vector))
+if (*(long*)GetFirst((ᜁ.@ᝋ*)vector) == *(long*)GetLast((ᜁ.@ᝋ*)vector))
 {
 flag = 1;
 }
@@ -800,101 +800,101 @@ bool result = flag != 0;
 return result;
 }
 
-internal static unsafe @ᜁ.@ᝅ* ᜀ(@ᜁ.@ᝆ* vector, @ᜁ.@ᝅ* iterator)
+internal static unsafe @ᜁ.@ᝅ* End(@ᜁ.@ᝆ* vector, @ᜁ.@ᝅ* iterator)
 {
-ᜀ(iterator, (m*)*(long*)GetLastMutable((ᜁ.@ᝋ*)vector), (@ᜁ.c*)ᜀ(wt((ᜁ.@ᝋ*)vector)));
+InitIterator(iterator, (m*)*(long*)GetLastMutable((ᜁ.@ᝋ*)vector), (@ᜁ.c*)AsValue(GetValuePair((ᜁ.@ᝋ*)vector)));
 @ᜁ.@ᝅ* result = iterator;
 return result;
 }
 
-internal static unsafe @ᜁ.@ᝅ* ᜁ(@ᜁ.@ᝆ* vector, @ᜁ.@ᝅ* iterator)
+internal static unsafe @ᜁ.@ᝅ* Begin(@ᜁ.@ᝆ* vector, @ᜁ.@ᝅ* iterator)
 {
-ᜀ(iterator, (m*)*(long*)wz((ᜁ.@ᝋ*)vector), (@ᜁ.c*)ᜀ(wt((ᜁ.@ᝋ*)vector)));
+InitIterator(iterator, (m*)*(long*)GetFirstMutable((ᜁ.@ᝋ*)vector), (@ᜁ.c*)AsValue(GetValuePair((ᜁ.@ᝋ*)vector)));
 @ᜁ.@ᝅ* result = iterator;
 return result;
 }
 
-internal static unsafe void vz(@ᜁ.@ᝆ* vector)
+internal static unsafe void Clear(@ᜁ.@ᝆ* vector)
 {
-wv((ᜁ.@ᝋ*)vector);
+OrphanAll((ᜁ.@ᝋ*)vector);
 // Items are destroyed before last is reset to first; capacity is kept.
-xa(vector, (m*)*(long*)wz((ᜁ.@ᝋ*)vector), (m*)*(long*)GetLastMutable((ᜁ.@ᝋ*)vector));
-*(long*)GetLastMutable((ᜁ.@ᝋ*)vector) = *(long*)wz((ᜁ.@ᝋ*)vector);
+DestroyRange(vector, (m*)*(long*)GetFirstMutable((ᜁ.@ᝋ*)vector), (m*)*(long*)GetLastMutable((ᜁ.@ᝋ*)vector));
+*(long*)GetLastMutable((ᜁ.@ᝋ*)vector) = *(long*)GetFirstMutable((ᜁ.@ᝋ*)vector);
 }
 
-internal static unsafe @ᜁ.@ᝅ* ᜀ(@ᜁ.@ᝆ* vector, @ᜁ.@ᝅ* iterator, ᜁ.@ᜬ position, m* item)
+internal static unsafe @ᜁ.@ᝅ* Insert(@ᜁ.@ᝆ* vector, @ᜁ.@ᝅ* iterator, ᜁ.@ᜬ position, m* item)
 {
 Emplace(vector, iterator, position, item);
 @ᜁ.@ᝅ* result = iterator;
 return result;
 }
 
-internal static unsafe void ᜀ(@ᜁ.@ᝆ* vector, m* item)
+internal static unsafe void PushBack(@ᜁ.@ᝆ* vector, m* item)
 {
-ᜁ(vector, item);
+EmplaceBack(vector, item);
 }
 
-internal static unsafe void ᜁ(@ᜁ.@ᝆ* vector, m* item)
+internal static unsafe void EmplaceBack(@ᜁ.@ᝆ* vector, m* item)
 {
 // With spare capacity the item is built at the end in place. Otherwise the insert path handles
 // growth.
-if (wc(vector))
+if (HasUnusedCapacity(vector))
 {
-ᜂ(vector, vv(item));
+EmplaceBackWithUnusedCapacity(vector, Forward(item));
 }
 else
 {
-m* inserted = EmplaceReallocate(vector, (m*)*(long*)GetLastMutable((ᜁ.@ᝋ*)vector), vv(item));
+m* inserted = EmplaceReallocate(vector, (m*)*(long*)GetLastMutable((ᜁ.@ᝋ*)vector), Forward(item));
 }
 }
 
-internal static unsafe void ᜂ(@ᜁ.@ᝆ* vector, m* item)
+internal static unsafe void EmplaceBackWithUnusedCapacity(@ᜁ.@ᝆ* vector, m* item)
 {
-Construct(wu((ᜁ.@ᝋ*)vector), vu((m*)*(long*)GetLastMutable((ᜁ.@ᝋ*)vector)), vv(item));
+Construct(GetAllocator((ᜁ.@ᝋ*)vector), Unfancy((m*)*(long*)GetLastMutable((ᜁ.@ᝋ*)vector)), Forward(item));
 // last advances by one 16-byte item only after the item is in place.
-ᜀ(vector, (m*)*(long*)GetLastMutable((ᜁ.@ᝋ*)vector), (m*)*(long*)GetLastMutable((ᜁ.@ᝋ*)vector));
+OrphanRange(vector, (m*)*(long*)GetLastMutable((ᜁ.@ᝋ*)vector), (m*)*(long*)GetLastMutable((ᜁ.@ᝋ*)vector));
 m** last = GetLastMutable((ᜁ.@ᝋ*)vector);
 *(long*)last = *(long*)last + 16L;
 }
 
-internal static unsafe void ᜁ(@ᜁ.@ᝆ* vector)
+internal static unsafe void Destroy(@ᜁ.@ᝆ* vector)
 {
-ᜂ(vector);
+Tidy(vector);
 }
 
-internal static unsafe @ᜁ.@ᝆ* wa(@ᜁ.@ᝆ* vector)
+internal static unsafe @ᜁ.@ᝆ* Construct(@ᜁ.@ᝆ* vector)
 {
-ww((ᜁ.@ᝋ*)vector);
+Construct((ᜁ.@ᝋ*)vector);
 return vector;
 }
 
-internal static unsafe @ᜋ* qi()
+internal static unsafe @ᜋ* NullHandle()
 {
 ᜋ* result = null;
 return result;
 }
 
-internal static unsafe @ᝉ* qj()
+internal static unsafe @ᝉ* NullReleasable()
 {
 ᝉ* result = null;
 return result;
 }
 
-internal static unsafe y* ᜀ(@ᜇ.@ᝊ* ptr)
+internal static unsafe y* GetPointer(@ᜇ.@ᝊ* ptr)
 {
 y* result = (y*)*(long*)ptr;
 return result;
 }
 
-internal static unsafe y* qk()
+internal static unsafe y* NullYPointer()
 {
 y* result = null;
 return result;
 }
 [return: MarshalAs(UnmanagedType.U1)]
-internal static unsafe bool ᜁ(@ᜁ.@ᜬ* left, @ᜁ.@ᜬ* right)
+internal static unsafe bool IteratorEquals(@ᜁ.@ᜬ* left, @ᜁ.@ᜬ* right)
 {
-vr(left, right);
+VerifyCompatible(left, right);
 int flag;
 // Compares stored addresses only.
 if (*(long*)left == *(long*)right)
@@ -909,109 +909,109 @@ bool result = flag != 0;
 return result;
 }
 
-internal static unsafe long vq(@ᜁ.@ᜬ* left, @ᜁ.@ᜬ* right)
+internal static unsafe long Difference(@ᜁ.@ᜬ* left, @ᜁ.@ᜬ* right)
 {
-vr(left, right);
+VerifyCompatible(left, right);
 // Byte distance over 16 gives items. Example: 48 bytes apart gives 3.
 long result = *(long*)left - *(long*)right >> 4;
 return result;
 }
 
-internal static unsafe @ᜁ.@ᜬ* ᜀ(@ᜁ.@ᜬ* iterator)
+internal static unsafe @ᜁ.@ᜬ* Increment(@ᜁ.@ᜬ* iterator)
 {
 *(long*)iterator = *(long*)iterator + 16L;
 @ᜁ.@ᜬ* result = iterator;
 return result;
 }
 
-internal static unsafe m* wq(@ᜁ.@ᜬ* iterator)
+internal static unsafe m* Dereference(@ᜁ.@ᜬ* iterator)
 {
 m* result = (m*)*(long*)iterator;
 return result;
 }
 
-internal static unsafe m* wr(@ᜁ.@ᜬ* iterator)
+internal static unsafe m* ToPointer(@ᜁ.@ᜬ* iterator)
 {
 m* result = (m*)*(long*)iterator;
 return result;
 }
 
-internal static unsafe @ᜁ.@ᝅ* ᜀ(@ᜁ.@ᝅ* iterator, long offset)
+internal static unsafe @ᜁ.@ᝅ* AddAssign(@ᜁ.@ᝅ* iterator, long offset)
 {
-ᜀ((@ᜁ.@ᜬ*)iterator, offset);
+AddAssign((@ᜁ.@ᜬ*)iterator, offset);
 @ᜁ.@ᝅ* result = iterator;
 return result;
 }
 
-internal static unsafe @ᜁ.@ᝅ* ᜀ(@ᜁ.@ᝅ* iterator, m* item, @ᜁ.@c* container)
+internal static unsafe @ᜁ.@ᝅ* InitIterator(@ᜁ.@ᝅ* iterator, m* item, @ᜁ.@c* container)
 {
-ᜀ((@ᜁ.ᜬ*)iterator, item, container);
+InitIterator((@ᜁ.ᜬ*)iterator, item, container);
 return iterator;
 }
 
-internal static unsafe m** ᜁ(@ᜁ.@ᝋ* storage)
+internal static unsafe m** GetFirst(@ᜁ.@ᝋ* storage)
 {
-m** result = (m**)wx(storage);
+m** result = (m**)GetValuePairConst(storage);
 return result;
 }
 
-internal static unsafe m** wz(@ᜁ.@ᝋ* storage)
+internal static unsafe m** GetFirstMutable(@ᜁ.@ᝋ* storage)
 {
-m** result = (m**)wt(storage);
+m** result = (m**)GetValuePair(storage);
 return result;
 }
 
-internal static unsafe @ᜁ.@ᝌ* wt(@ᜁ.@ᝋ* storage)
+internal static unsafe @ᜁ.@ᝌ* GetValuePair(@ᜁ.@ᝋ* storage)
 {
-@ᜁ.@ᝌ* result = ᜀ((@ᜁ.@ᝎ*)storage);
+@ᜁ.@ᝌ* result = GetPairValue((@ᜁ.@ᝎ*)storage);
 return result;
 }
 
-internal static unsafe @ᜁ.ᝍ* wu(@ᜁ.@ᝋ* storage)
+internal static unsafe @ᜁ.ᝍ* GetAllocator(@ᜁ.@ᝋ* storage)
 {
-@ᜁ.ᝍ* result = xd((ᜁ.@ᝎ*)storage);
+@ᜁ.ᝍ* result = GetPairAllocator((ᜁ.@ᝎ*)storage);
 return result;
 }
 
-internal static unsafe void wv(@ᜁ.@ᝋ* storage)
+internal static unsafe void OrphanAll(@ᜁ.@ᝋ* storage)
 {
-ᜀ((ᜁ.c*)wt(storage));
+OrphanAll((ᜁ.c*)GetValuePair(storage));
 }
 
-internal static unsafe @ᜁ.@ᝋ* ww(@ᜁ.@ᝋ* storage)
+internal static unsafe @ᜁ.@ᝋ* Construct(@ᜁ.@ᝋ* storage)
 {
 @ᜁ.ᜭ tag = default(@ᜁ.ᜭ);
-ᜀ((@ᜁ.@ᝎ*)storage, tag);
+ConstructPair((@ᜁ.@ᝎ*)storage, tag);
 return storage;
 }
 
-internal static unsafe void ᜀ(@ᜁ.@ᝆ* vector, m* first, m* last)
+internal static unsafe void OrphanRange(@ᜁ.@ᝆ* vector, m* first, m* last)
 {
 
 }
 
-internal static unsafe void ᜂ(@ᜁ.@ᝆ* vector)
+internal static unsafe void Tidy(@ᜁ.@ᝆ* vector)
 {
-wv((ᜁ.@ᝋ*)vector);
+OrphanAll((ᜁ.@ᝋ*)vector);
 // A null first means no storage is held, so nothing is released.
-if (*(long*)wz((ᜁ.@ᝋ*)vector) != 0L)
+if (*(long*)GetFirstMutable((ᜁ.@ᝋ*)vector) != 0L)
 {
-xa(vector, (m*)*(long*)wz((ᜁ.@ᝋ*)vector), (m*)*(long*)GetLastMutable((ᜁ.@ᝋ*)vector));
+DestroyRange(vector, (m*)*(long*)GetFirstMutable((ᜁ.@ᝋ*)vector), (m*)*(long*)GetLastMutable((ᜁ.@ᝋ*)vector));
 // Capacity is measured before any pointer is cleared, because the release needs that count.
-ᜀ(wu((ᜁ.@ᝋ*)vector), (m*)*(long*)wz((ᜁ.@ᝋ*)vector), wb(vector));
-*(long*)wz((ᜁ.@ᝋ*)vector) = 0L;
+Deallocate(GetAllocator((ᜁ.@ᝋ*)vector), (m*)*(long*)GetFirstMutable((ᜁ.@ᝋ*)vector), Capacity(vector));
+*(long*)GetFirstMutable((ᜁ.@ᝋ*)vector) = 0L;
 *(long*)GetLastMutable((ᜁ.@ᝋ*)vector) = 0L;
 *(long*)GetEndMutable((ᜁ.@ᝋ*)vector) = 0L;
 }
 }
 
-internal static unsafe void xa(@ᜁ.@ᝆ* vector, m* first, m* last)
+internal static unsafe void DestroyRange(@ᜁ.@ᝆ* vector, m* first, m* last)
 {
 @ᜁ.ᜯ tag = default(@ᜁ.ᜯ);
-ᜀ(first, last, wu((ᜁ.@ᝋ*)vector), tag);
+DestroyRange(first, last, GetAllocator((ᜁ.@ᝋ*)vector), tag);
 }
 [return: MarshalAs(UnmanagedType.U1)]
-internal static unsafe bool wc(@ᜁ.@ᝆ* vector)
+internal static unsafe bool HasUnusedCapacity(@ᜁ.@ᝆ* vector)
 {
 int flag;
 if (*(long*)GetEnd((ᜁ.@ᝋ*)vector) != *(long*)GetLast((ᜁ.@ᝋ*)vector))
@@ -1026,109 +1026,109 @@ bool result = flag != 0;
 return result;
 }
 
-internal static unsafe @ᜁ.@ᝌ* ᜀ(@ᜁ.@ᝎ* storage)
+internal static unsafe @ᜁ.@ᝌ* GetPairValue(@ᜁ.@ᝎ* storage)
 {
 @ᜁ.@ᝌ* result = (@ᜁ.@ᝌ*)storage;
 return result;
 }
 
-internal static unsafe @ᜁ.ᝍ* xd(@ᜁ.@ᝎ* storage)
+internal static unsafe @ᜁ.ᝍ* GetPairAllocator(@ᜁ.@ᝎ* storage)
 {
 @ᜁ.ᝍ* result = (@ᜁ.ᝍ*)storage;
 return result;
 }
 
-internal static unsafe void vr(@ᜁ.@ᜬ* left, @ᜁ.@ᜬ* right)
+internal static unsafe void VerifyCompatible(@ᜁ.@ᜬ* left, @ᜁ.@ᜬ* right)
 {
 
 }
 
-internal static unsafe @ᜁ.@ᜬ* ᜀ(@ᜁ.@ᜬ* iterator, long offset)
+internal static unsafe @ᜁ.@ᜬ* AddAssign(@ᜁ.@ᜬ* iterator, long offset)
 {
-xg(iterator, offset);
+VerifyOffset(iterator, offset);
 *(long*)iterator = *(long*)iterator + offset * 16L;
 @ᜁ.@ᜬ* result = iterator;
 return result;
 }
 
-internal static unsafe @ᜁ.@ᜬ* ᜀ(@ᜁ.@ᜬ* iterator, m* item, @ᜁ.@c* container)
+internal static unsafe @ᜁ.@ᜬ* InitIterator(@ᜁ.@ᜬ* iterator, m* item, @ᜁ.@c* container)
 {
 *(long*)iterator = (long)item;
-ᜀ((@ᜁ.@k*)iterator, (void*)container);
+Adopt((@ᜁ.@k*)iterator, (void*)container);
 return iterator;
 }
 
-internal static unsafe @ᜁ.@ᝌ* wx(@ᜁ.@ᝋ* storage)
+internal static unsafe @ᜁ.@ᝌ* GetValuePairConst(@ᜁ.@ᝋ* storage)
 {
-@ᜁ.@ᝌ* result = xe((ᜁ.@ᝎ*)storage);
+@ᜁ.@ᝌ* result = GetPairValueConst((ᜁ.@ᝎ*)storage);
 return result;
 }
 
-internal static unsafe ulong wb(@ᜁ.@ᝆ* vector)
+internal static unsafe ulong Capacity(@ᜁ.@ᝆ* vector)
 {
 // End of capacity minus first, in 16-byte items.
-ulong result = (ulong)(*(long*)GetEnd((ᜁ.@ᝋ*)vector) - *(long*)ᜁ((ᜁ.@ᝋ*)vector) >> 4);
+ulong result = (ulong)(*(long*)GetEnd((ᜁ.@ᝋ*)vector) - *(long*)GetFirst((ᜁ.@ᝋ*)vector) >> 4);
 return result;
 }
 
-internal static unsafe void ᜀ(@ᜁ.ᝍ* allocator, m* memory, ulong count)
+internal static unsafe void Deallocate(@ᜁ.ᝍ* allocator, m* memory, ulong count)
 {
 // count is in items; the byte size passed is count * 16.
 OperatorDeleteSized((void*)memory, count * 16ul);
 }
 
-internal static unsafe @ᜁ.@ᝌ* xe(@ᜁ.@ᝎ* storage)
+internal static unsafe @ᜁ.@ᝌ* GetPairValueConst(@ᜁ.@ᝎ* storage)
 {
 @ᜁ.@ᝌ* result = (@ᜁ.@ᝌ*)storage;
 return result;
 }
 
-internal static unsafe void xg(@ᜁ.@ᜬ* iterator, long offset)
+internal static unsafe void VerifyOffset(@ᜁ.@ᜬ* iterator, long offset)
 {
 
 }
 
-internal static unsafe @ᜁ.@ᝌ* ᜀ(@ᜁ.@ᝌ* ptr)
+internal static unsafe @ᜁ.@ᝌ* AsValue(@ᜁ.@ᝌ* ptr)
 {
 @ᜁ.@ᝌ* result = ptr;
 return result;
 }
 
-internal static unsafe m* vu(m* item)
+internal static unsafe m* Unfancy(m* item)
 {
 m* result = item;
 return result;
 }
 
-internal static unsafe void ᜀ(@ᜁ.ᝍ* allocator, m* item)
+internal static unsafe void Destroy(@ᜁ.ᝍ* allocator, m* item)
 {
 
 }
 
-internal static unsafe m* vv(m* item)
+internal static unsafe m* Forward(m* item)
 {
 m* result = item;
 return result;
 }
 
-internal static unsafe @ᜁ.@ᝎ* ᜀ(@ᜁ.@ᝎ* storage, @ᜁ.ᜭ tag)
+internal static unsafe @ᜁ.@ᝎ* ConstructPair(@ᜁ.@ᝎ* storage, @ᜁ.ᜭ tag)
 {
-ᜀ((@ᜁ.ᝍ*)storage);
+Construct((@ᜁ.ᝍ*)storage);
 Construct((ᜁ.@ᝌ*)storage);
 return storage;
 }
 
-internal static unsafe @ᜁ.@ᝅ* ᜀ(@ᜁ.@ᝋ* storage, @ᜁ.@ᝅ* iterator, m* item)
+internal static unsafe @ᜁ.@ᝅ* MakeIterator(@ᜁ.@ᝋ* storage, @ᜁ.@ᝅ* iterator, m* item)
 {
-ᜀ(iterator, item, (@ᜁ.@c*)ᜀ(ᜀ((ᜁ.@ᝎ*)storage)));
+InitIterator(iterator, item, (@ᜁ.@c*)AsValue(GetPairValue((ᜁ.@ᝎ*)storage)));
 @ᜁ.@ᝅ* result = iterator;
 return result;
 }
 
-internal static unsafe ulong ᜀ(@ᜁ.@ᝆ* vector, ulong requested)
+internal static unsafe ulong CalculateGrowth(@ᜁ.@ᝆ* vector, ulong requested)
 {
 ulong result;
-ulong capacity = wb(vector);
+ulong capacity = Capacity(vector);
 // Written as a subtraction so that capacity + capacity / 2 cannot overflow. If growing by half
 // would pass the limit, exactly the requested count is used.
 if (capacity > MaxSize(vector) - capacity / 2ul)
@@ -1151,86 +1151,86 @@ result = grown;
 return result;
 }
 
-internal static unsafe m* xm(@ᜁ.@ᝆ* vector, m* first, m* last, m* destination)
+internal static unsafe m* UninitializedMove(@ᜁ.@ᝆ* vector, m* first, m* last, m* destination)
 {
-m* result = UninitializedMove(first, last, destination, wu((ᜁ.@ᝋ*)vector));
+m* result = UninitializedMove(first, last, destination, GetAllocator((ᜁ.@ᝋ*)vector));
 return result;
 }
 
-internal static unsafe ulong xc(@ᜁ.@ᝆ* vector)
+internal static unsafe ulong Size(@ᜁ.@ᝆ* vector)
 {
 // last minus first, in 16-byte items.
-ulong result = (ulong)(*(long*)GetLast((ᜁ.@ᝋ*)vector) - *(long*)ᜁ((ᜁ.@ᝋ*)vector) >> 4);
+ulong result = (ulong)(*(long*)GetLast((ᜁ.@ᝋ*)vector) - *(long*)GetFirst((ᜁ.@ᝋ*)vector) >> 4);
 return result;
 }
 
-internal static unsafe m* ᜀ(@ᜁ.ᝍ* allocator, ulong count)
+internal static unsafe m* Allocate(@ᜁ.ᝍ* allocator, ulong count)
 {
-m* result = (m*)sn(sm(count));
+m* result = (m*)AllocateBytes(SizeOfItems(count));
 return result;
 }
 
-internal static unsafe @ᜁ.ᝍ* ᜀ(@ᜁ.ᝍ* allocator)
+internal static unsafe @ᜁ.ᝍ* Construct(@ᜁ.ᝍ* allocator)
 {
 return allocator;
 }
 
-internal static unsafe ulong xn(@ᜁ.ᝍ* allocator)
+internal static unsafe ulong MaxSize(@ᜁ.ᝍ* allocator)
 {
 // The largest count whose size in 16-byte items still fits in a ulong.
 ulong result = 1152921504606846975ul;
 return result;
 }
 
-internal static unsafe @ᜁ.ᝍ* wy(@ᜁ.@ᝋ* storage)
+internal static unsafe @ᜁ.ᝍ* GetAllocatorConst(@ᜁ.@ᝋ* storage)
 {
-@ᜁ.ᝍ* result = xf((ᜁ.@ᝎ*)storage);
+@ᜁ.ᝍ* result = GetPairAllocatorConst((ᜁ.@ᝎ*)storage);
 return result;
 }
 
-internal static unsafe void ᜀ(@ᜁ.@ᝆ* vector, m* first, m* last, m* destination, ᜁ.@ᜯ tag)
+internal static unsafe void UninitializedMove(@ᜁ.@ᝆ* vector, m* first, m* last, m* destination, ᜁ.@ᜯ tag)
 {
-UninitializedMove(first, last, destination, wu((ᜁ.@ᝋ*)vector));
+UninitializedMove(first, last, destination, GetAllocator((ᜁ.@ᝋ*)vector));
 }
 
-internal static unsafe @ᜁ.ᝍ* xf(@ᜁ.@ᝎ* storage)
+internal static unsafe @ᜁ.ᝍ* GetPairAllocatorConst(@ᜁ.@ᝎ* storage)
 {
 @ᜁ.ᝍ* result = (@ᜁ.ᝍ*)storage;
 return result;
 }
 
-internal static unsafe @ᜁ.@n* ᜀ(@ᜁ.@n* ptr, m** first, m** last)
+internal static unsafe @ᜁ.@n* Construct(@ᜁ.@n* ptr, m** first, m** last)
 {
 @ᜁ.@n* result = ptr;
 return result;
 }
 
-internal static unsafe m* ᜀ(m* first, m* last, m* destination, @ᜁ.ᜮ tag)
+internal static unsafe m* UninitializedMove(m* first, m* last, m* destination, @ᜁ.ᜮ tag)
 {
 m* result = CopyMemmove(first, last, destination);
 return result;
 }
 
-internal static unsafe m* vw(m* item)
+internal static unsafe m* Rewrap(m* item)
 {
 m* result = item;
 return result;
 }
 
-internal static unsafe void ᜀ(m* first, m* last, @ᜁ.ᝍ* allocator, @ᜁ.ᜯ tag)
+internal static unsafe void DestroyRange(m* first, m* last, @ᜁ.ᝍ* allocator, @ᜁ.ᜯ tag)
 {
 
 }
 
-internal static unsafe long ᜀ(m** first, m** last)
+internal static unsafe long Distance(m** first, m** last)
 {
 long result;
 @ᜁ.ᜱ tag = default(@ᜁ.ᜱ);
-result = ᜀ(first, last, tag);
+result = Distance(first, last, tag);
 return result;
 }
 
-internal static unsafe ulong* ᜀ(ulong* left, ulong* right)
+internal static unsafe ulong* Min(ulong* left, ulong* right)
 {
 ulong* smaller;
 // On a tie the left pointer is returned.
@@ -1246,7 +1246,7 @@ ulong* result = smaller;
 return result;
 }
 
-internal static ulong sm(ulong count)
+internal static ulong SizeOfItems(ulong count)
 {
 ulong size;
 ulong result;
@@ -1260,7 +1260,7 @@ result = size;
 return result;
 }
 
-internal static unsafe void* sn(ulong size)
+internal static unsafe void* AllocateBytes(ulong size)
 {
 void* result;
 // Sizes of 4096 bytes and up go through a separate allocation path. Zero allocates nothing and
@@ -1271,7 +1271,7 @@ result = AllocateManuallyVectorAligned(size);
 }
 else if (size != 0ul)
 {
-result = sl(size);
+result = DefaultAllocate(size);
 }
 else
 {
@@ -1280,32 +1280,32 @@ result = null;
 return result;
 }
 
-internal static unsafe m* ᜁ(m* item)
+internal static unsafe m* Move(m* item)
 {
 m* result = item;
 return result;
 }
 
-internal static unsafe m* ᜁ(m* first, m* last, m* destination, @ᜁ.ᜮ tag)
+internal static unsafe m* UninitializedCopy(m* first, m* last, m* destination, @ᜁ.ᜮ tag)
 {
 m* result = CopyUnchecked(first, last, destination);
 return result;
 }
 
-internal static unsafe m* vx(m* item)
+internal static unsafe m* GetUnwrapped(m* item)
 {
 m* result = item;
 return result;
 }
 
-internal static unsafe long ᜀ(m** first, m** last, @ᜁ.ᜱ tag)
+internal static unsafe long Distance(m** first, m** last, @ᜁ.ᜱ tag)
 {
 // Distance between the two pointed-to addresses, in 16-byte items.
 long result = *(long*)last - *(long*)first >> 4;
 return result;
 }
 
-internal static unsafe m* ᜀ(m* item, long count)
+internal static unsafe m* SeekWrapped(m* item, long count)
 {
 m* result = item;
 return result;

@@ -89,7 +89,7 @@ internal partial class Module1
 	// HasEither: flag bit 1.
 	internal static unsafe bool HasFlag(ᜅ.aa* value)
 	{
-		return ᜀ(&value->flags);
+		return HasBit1(&value->flags);
 	}
 
 	// HasEither: the counter is non-zero.
@@ -177,7 +177,7 @@ internal partial class Module1
 		ᜉ.ត* copy = null;
 		if (held != null)
 		{
-			copy = (ᜉ.ត*)ᜁ((ulong)sizeof(ᜉ.ត));
+			copy = (ᜉ.ត*)New((ulong)sizeof(ᜉ.ត));
 			*copy = *held;
 		}
 		Reset(&target->owner, copy);

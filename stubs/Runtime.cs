@@ -46,7 +46,7 @@ internal partial class Module1
 	/// <summary>The allocation path of 4096 bytes and more, aligned to 32.</summary>
 	internal static unsafe void* AllocateManuallyVectorAligned(ulong size)
 	{
-		return ᜁ(size, 32u);
+		return AlignedAllocate(size, 32u);
 	}
 
 	internal static unsafe void OperatorDeleteSized(void* ptr, ulong size)

@@ -202,7 +202,7 @@ internal partial class Module1
 			points[i].x += dx;
 			points[i].y += dy;
 		}
-		return (int)ᜀ((uint)dy, (uint)dx);
+		return (int)MakeLong((uint)dy, (uint)dx);
 	}
 
 	// Device contexts.

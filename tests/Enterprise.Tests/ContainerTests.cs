@@ -11,9 +11,9 @@ public unsafe class ContainerTests
 	{
 		var lefts = new System.Collections.Generic.List<int>();
 		ᜁ.ᝅ at, end;
-		for (Module1.ᜁ(list, &at), Module1.ᜀ(list, &end); Module1.ᜀ((ᜁ.ᜬ*)&at, (ᜁ.ᜬ*)&end); Module1.ᜀ(&at))
+		for (Module1.Begin(list, &at), Module1.End(list, &end); Module1.IteratorNotEquals((ᜁ.ᜬ*)&at, (ᜁ.ᜬ*)&end); Module1.Increment(&at))
 		{
-			lefts.Add(Module1.vs(&at)->left);
+			lefts.Add(Module1.Dereference(&at)->left);
 		}
 		return lefts.ToArray();
 	}
@@ -22,51 +22,51 @@ public unsafe class ContainerTests
 	public void RectangleListGrowsInsertsClearsAndDestroys()
 	{
 		ᜁ.ᝆ list;
-		Module1.wa(&list);
-		Assert.True(Module1.ᜀ(&list));
+		Module1.Construct(&list);
+		Assert.True(Module1.IsEmpty(&list));
 		var capacities = new System.Collections.Generic.List<ulong>();
 		for (int i = 1; i <= 5; i++)
 		{
 			m rect = Rect(i * 10);
-			Module1.ᜀ(&list, &rect);
-			capacities.Add(Module1.wb(&list));
+			Module1.PushBack(&list, &rect);
+			capacities.Add(Module1.Capacity(&list));
 		}
 		Assert.Equal(new ulong[] { 1, 2, 3, 4, 6 }, capacities);
-		Assert.Equal(5ul, Module1.xc(&list));
+		Assert.Equal(5ul, Module1.Size(&list));
 		Assert.Equal(new[] { 10, 20, 30, 40, 50 }, Lefts(&list));
 
 		ᜁ.ᝅ position, inserted;
-		Module1.ᜁ(&list, &position);
-		Module1.ᜀ(&position, 2L);
+		Module1.Begin(&list, &position);
+		Module1.AddAssign(&position, 2L);
 		m middle = Rect(25);
-		Module1.ᜀ(&list, &inserted, *(ᜁ.ᜬ*)&position, &middle);
-		Assert.Equal(25, Module1.vs(&inserted)->left);
-		Module1.ᜀ(&list, &position);
+		Module1.Insert(&list, &inserted, *(ᜁ.ᜬ*)&position, &middle);
+		Assert.Equal(25, Module1.Dereference(&inserted)->left);
+		Module1.End(&list, &position);
 		m last = Rect(60);
-		Module1.ᜀ(&list, &inserted, *(ᜁ.ᜬ*)&position, &last);
+		Module1.Insert(&list, &inserted, *(ᜁ.ᜬ*)&position, &last);
 		Assert.Equal(new[] { 10, 20, 25, 30, 40, 50, 60 }, Lefts(&list));
-		Assert.Equal(9ul, Module1.wb(&list));
-		Assert.Equal(6L, Module1.ᜀ(&inserted, (ᜁ.ᜬ*)&list));
+		Assert.Equal(9ul, Module1.Capacity(&list));
+		Assert.Equal(6L, Module1.Difference(&inserted, (ᜁ.ᜬ*)&list));
 
-		Module1.vz(&list);
-		Assert.True(Module1.ᜀ(&list));
-		Assert.Equal(9ul, Module1.wb(&list));
-		Module1.ᜁ(&list);
+		Module1.Clear(&list);
+		Assert.True(Module1.IsEmpty(&list));
+		Assert.Equal(9ul, Module1.Capacity(&list));
+		Module1.Destroy(&list);
 		Assert.Equal(0L, *(long*)&list);
-		Assert.Equal(0ul, Module1.wb(&list));
+		Assert.Equal(0ul, Module1.Capacity(&list));
 	}
 
 	[Fact]
 	public void GrowthIsByHalfUntilTheLimit()
 	{
 		ᜁ.ᝆ list;
-		Module1.wa(&list);
+		Module1.Construct(&list);
 		ulong limit = Module1.MaxSize(&list);
 		Assert.Equal(1152921504606846975ul, limit);
 		// Only the three pointers are read: a capacity is set without storage behind it.
 		*(long*)Module1.GetEndMutable((ᜁ.ᝋ*)&list) = 10L * 16L;
-		Assert.Equal(15ul, Module1.ᜀ(&list, 11ul));
-		Assert.Equal(20ul, Module1.ᜀ(&list, 20ul));
+		Assert.Equal(15ul, Module1.CalculateGrowth(&list, 11ul));
+		Assert.Equal(20ul, Module1.CalculateGrowth(&list, 20ul));
 
 		ᜁ.ឡ records = default;
 		Assert.Equal(922337203685477580ul, Module1.MaxSize(&records));
@@ -109,8 +109,8 @@ public unsafe class ContainerTests
 	{
 		ᜁ.អ owner, other;
 		Module1.InitEmpty(&owner);
-		Module1.InitWith(&other, (ᜉ.ត*)Module1.ᜁ(16ul));
-		ᜉ.ត* fresh = (ᜉ.ត*)Module1.ᜁ(16ul);
+		Module1.InitWith(&other, (ᜉ.ត*)Module1.New(16ul));
+		ᜉ.ត* fresh = (ᜉ.ត*)Module1.New(16ul);
 		Module1.Reset(&owner, fresh);
 		Assert.True(Module1.Get(&owner) == fresh);
 
@@ -120,11 +120,11 @@ public unsafe class ContainerTests
 		Assert.True(Module1.Get(&owner) == null);
 		Module1.DestroyUnique(&owner);
 		moved->length = 3;
-		Module1.ᜁ((void*)moved);
+		Module1.Delete((void*)moved);
 
 		ᜁ.dq bytes;
 		Module1.InitEmpty(&bytes);
-		Module1.Reset(&bytes, (byte*)Module1.ᜁ(8ul));
+		Module1.Reset(&bytes, (byte*)Module1.New(8ul));
 		Assert.True(Module1.Get(&bytes) != null);
 		Module1.DestroyUnique(&bytes);
 	}

@@ -24,7 +24,7 @@ public unsafe class HostTests
 	public void WindowObjectsAttachRedrawAndDestroy()
 	{
 		ᜎ* window = Module1.CreateWindow(5, 5, 50, 50);
-		ᜈ.ᝡ* item = (ᜈ.ᝡ*)Module1.ᜁ(3408ul);
+		ᜈ.ᝡ* item = (ᜈ.ᝡ*)Module1.New(3408ul);
 		Module1.memset((void*)item, 0, 3408ul);
 		item->window.window = window;
 		Module1.Attach(window, item);
@@ -35,8 +35,8 @@ public unsafe class HostTests
 		int before = Module1.Redraws.Count;
 		Module1.Forward(item, &rect, 0x85u);
 		Module1.ApplyValue(item, 0x81u);
-		Module1.ᜀ((ᜅ.ᝃ*)item, 1ul);
-		Module1.ᜀ((ᜅ.ᝃ*)item, 3ul);
+		Module1.InvalidateOnFlag1((ᜅ.ᝃ*)item, 1ul);
+		Module1.InvalidateOnFlag1((ᜅ.ᝃ*)item, 3ul);
 		Assert.Equal(before + 3, Module1.Redraws.Count);
 		Assert.Equal(((long)window, (m?)rect, 0x85u), Module1.Redraws[before]);
 		Assert.Equal(((long)window, (m?)null, 0x81u), Module1.Redraws[before + 1]);
@@ -125,18 +125,18 @@ public unsafe class HostTests
 
 		ᜎ* window = Module1.CreateWindow(0, 0, 10, 10);
 		ᜅ.ᝃ owner = new ᜅ.ᝃ { window = window };
-		ᜍ* ready = Module1.vi(&owner);
+		ᜍ* ready = Module1.GetReadyDc(&owner);
 		Assert.Equal(8, Module1.SetMapMode(ready, 1));
 		Module1.Setup(dc, true);
 		Module1.Register(dc, &rect);
 		Assert.Equal(new m { left = 0, top = 1, right = 2, bottom = 3 }, rect);
-		Module1.ᜀ(dc, &rect);
+		Module1.DeviceToLogical(dc, &rect);
 		Assert.Equal(new m { left = 1, top = 2, right = 3, bottom = 4 }, rect);
 		Module1.Release(dc);
-		Assert.Equal(0, Module1.rg(dc));
-		Module1.ᜀ(&owner, (ulong)1);
+		Assert.Equal(0, Module1.SafeDeleteDC(dc));
+		Module1.InvalidateOnFlag1(&owner, (ulong)1);
 		Module1.DestroyWindow(window);
-		Assert.True(Module1.vi(&owner) == null);
+		Assert.True(Module1.GetReadyDc(&owner) == null);
 	}
 
 	[Fact]
@@ -144,20 +144,20 @@ public unsafe class HostTests
 	{
 		ᜃ.ᜊ holder;
 		*(void**)&holder = Module1.GlobalAlloc(32ul);
-		Assert.False(Module1.sg(&holder));
-		Assert.Equal(32ul, Module1.sf(&holder));
-		byte* data = (byte*)Module1.sr(*(void**)&holder);
+		Assert.False(Module1.IsEmpty(&holder));
+		Assert.Equal(32ul, Module1.GetSize(&holder));
+		byte* data = (byte*)Module1.LockBlock(*(void**)&holder);
 		data[31] = 9;
-		Assert.True(data == Module1.sr(*(void**)&holder));
-		Assert.Equal(1, Module1.ss(*(void**)&holder));
-		Assert.Equal(0, Module1.ss(*(void**)&holder));
-		Assert.True(Module1.sv(*(void**)&holder) == null);
-		Assert.Equal(0ul, Module1.sf(&holder));
+		Assert.True(data == Module1.LockBlock(*(void**)&holder));
+		Assert.Equal(1, Module1.UnlockBlock(*(void**)&holder));
+		Assert.Equal(0, Module1.UnlockBlock(*(void**)&holder));
+		Assert.True(Module1.FreeBlock(*(void**)&holder) == null);
+		Assert.Equal(0ul, Module1.GetSize(&holder));
 
 		*(long*)&holder = 12345L;
 		Assert.True(Module1.InitializeObject(&holder) == (void**)&holder);
-		Assert.True(Module1.sg(&holder));
-		Assert.Equal(0ul, Module1.sf(&holder));
+		Assert.True(Module1.IsEmpty(&holder));
+		Assert.Equal(0ul, Module1.GetSize(&holder));
 	}
 
 	[Fact]

@@ -9,29 +9,29 @@ public unsafe class ValueTests
 	public void ColourMathsRoundTripsBlendsAndPacks()
 	{
 		double hue, saturation, lightness;
-		Module1.ᜀ(0x3366CCu, &hue, &saturation, &lightness);
+		Module1.RgbToHsl(0x3366CCu, &hue, &saturation, &lightness);
 		Assert.Equal(20d / 360d, hue, 6);
 		Assert.Equal(0.6d, saturation, 6);
 		Assert.Equal(0.5d, lightness, 6);
-		uint back = Module1.ru(hue, saturation, lightness);
+		uint back = Module1.HslToRgb(hue, saturation, lightness);
 		for (int shift = 0; shift < 24; shift += 8)
 		{
 			Assert.InRange((int)(0x3366CCu >> shift & 255u) - (int)(back >> shift & 255u), 0, 1);
 		}
-		Assert.Equal(125u, Module1.ᜀ(200u, 100u, 1u, 4u));
-		Assert.Equal(0x23450001u, Module1.ᜀ(0x12345u, 0x1u));
+		Assert.Equal(125u, Module1.BlendColors(200u, 100u, 1u, 4u));
+		Assert.Equal(0x23450001u, Module1.MakeLong(0x12345u, 0x1u));
 	}
 
 	[Fact]
 	public void HueWrapsBelowZeroAndGreyHasNone()
 	{
 		double hue, saturation, lightness;
-		Module1.ᜀ(0xFF00FFu, &hue, &saturation, &lightness);
+		Module1.RgbToHsl(0xFF00FFu, &hue, &saturation, &lightness);
 		Assert.Equal(5d / 6d, hue, 9);
-		Module1.ᜀ(0x808080u, &hue, &saturation, &lightness);
+		Module1.RgbToHsl(0x808080u, &hue, &saturation, &lightness);
 		Assert.Equal(0d, hue);
 		Assert.Equal(0d, saturation);
-		Assert.Equal(0x7F7F7Fu, Module1.ru(0.3d, 0d, 0.5d));
+		Assert.Equal(0x7F7F7Fu, Module1.HslToRgb(0.3d, 0d, 0.5d));
 	}
 
 	[Fact]
@@ -85,29 +85,29 @@ public unsafe class ValueTests
 	[Fact]
 	public void MemoryAllocatesDuplicatesAndComparesRecords()
 	{
-		Assert.True(Module1.sn(0ul) == null);
-		byte* small = (byte*)Module1.sn(16ul);
-		byte* large = (byte*)Module1.sn(4096ul);
+		Assert.True(Module1.AllocateBytes(0ul) == null);
+		byte* small = (byte*)Module1.AllocateBytes(16ul);
+		byte* large = (byte*)Module1.AllocateBytes(4096ul);
 		Assert.True(small != null && large != null);
 		Assert.Equal(0ul, (ulong)large % 32ul);
 		large[4095] = 1;
-		Module1.ᜀ((void*)small);
-		Module1.ᜀ((void*)large);
+		Module1.OperatorDelete((void*)small);
+		Module1.OperatorDelete((void*)large);
 
 		fixed (char* text = "hello")
 		{
 			char* copy = Module1.DuplicateChars(text, 5u);
 			Assert.Equal("hello", new string(copy, 0, 5));
-			Module1.ᜁ((void*)copy);
+			Module1.Delete((void*)copy);
 		}
 
 		ᜅ.ᝀ first, second;
-		Module1.uq(&first);
+		Module1.Construct(&first);
 		((byte*)&first)[55] = 7;
-		Module1.uq(&second);
-		Assert.True(Module1.ᜁ(&first, &second));
-		Module1.uo(&second, &first);
-		Assert.True(Module1.up(&first, &second));
+		Module1.Construct(&second);
+		Assert.True(Module1.AreNotEqual(&first, &second));
+		Module1.Assign(&second, &first);
+		Assert.True(Module1.AreEqual(&first, &second));
 		Assert.Equal(7, ((byte*)&second)[55]);
 
 		ᜅ.w sized;
@@ -121,11 +121,11 @@ public unsafe class ValueTests
 	[Fact]
 	public void ByteCountsSaturateSoAnOversizedAllocationFails()
 	{
-		Assert.Equal(ulong.MaxValue, Module1.sm(1ul << 60));
-		Assert.Equal(16ul << 20, Module1.sm(1ul << 20));
+		Assert.Equal(ulong.MaxValue, Module1.SizeOfItems(1ul << 60));
+		Assert.Equal(16ul << 20, Module1.SizeOfItems(1ul << 20));
 		Assert.Equal(ulong.MaxValue, Module1.GetByteCount(922337203685477581ul));
 		Assert.Equal(18446744073709551600ul, Module1.GetByteCount(922337203685477580ul));
-		Assert.Throws<OutOfMemoryException>(() => { Module1.sn(Module1.sm(1ul << 60)); });
+		Assert.Throws<OutOfMemoryException>(() => { Module1.AllocateBytes(Module1.SizeOfItems(1ul << 60)); });
 	}
 
 	[Fact]

@@ -12,29 +12,29 @@ internal static unsafe class Program
 		Console.WriteLine($"colour 0x3366CC: hue {hue:F3}, saturation {saturation:F3}, lightness {lightness:F3}, back 0x{back:X6}");
 
 		// A rectangle list: five appends, then one insert at the front.
-		ᜁ.ᝆ list;
+		std.RectVector list;
 		Module1.Construct(&list);
 		for (int i = 1; i <= 5; i++)
 		{
-			m rect = new m { left = i, top = i, right = i * 10, bottom = i * 10 };
+			RECT rect = new RECT { left = i, top = i, right = i * 10, bottom = i * 10 };
 			Module1.PushBack(&list, &rect);
 		}
-		ᜁ.ᝅ first, inserted;
-		m front = new m { right = 1, bottom = 1 };
-		Module1.Insert(&list, &inserted, *(ᜁ.ᜬ*)Module1.Begin(&list, &first), &front);
+		std.RectIterator first, inserted;
+		RECT front = new RECT { right = 1, bottom = 1 };
+		Module1.Insert(&list, &inserted, *(std.RectConstIterator*)Module1.Begin(&list, &first), &front);
 		Console.Write($"rectangle list: size {Module1.Size(&list)}, capacity {Module1.Capacity(&list)}:");
-		ᜁ.ᝅ at, end;
-		for (Module1.Begin(&list, &at), Module1.End(&list, &end); Module1.IteratorNotEquals((ᜁ.ᜬ*)&at, (ᜁ.ᜬ*)&end); Module1.Increment(&at))
+		std.RectIterator at, end;
+		for (Module1.Begin(&list, &at), Module1.End(&list, &end); Module1.IteratorNotEquals((std.RectConstIterator*)&at, (std.RectConstIterator*)&end); Module1.Increment(&at))
 		{
-			m* item = Module1.Dereference(&at);
+			RECT* item = Module1.Dereference(&at);
 			Console.Write($" ({item->left},{item->top},{item->right},{item->bottom})");
 		}
 		Console.WriteLine();
 		Module1.Destroy(&list);
 
 		// A right-to-left window makes the window it is given to mirrored.
-		ᜎ* source = Module1.CreateWindow(0, 0, 100, 100);
-		ᜎ* target = Module1.CreateWindow(10, 10, 50, 50);
+		HWND__* source = Module1.CreateWindow(0, 0, 100, 100);
+		HWND__* target = Module1.CreateWindow(10, 10, 50, 50);
 		Module1.SetWindowLongPtr(source, -20, 4096L);
 		Module1.InheritRightToLeft(target, source);
 		Console.WriteLine($"right-to-left: target style 0x{Module1.GetWindowLongPtr(target, -20):X}");

@@ -1,235 +1,236 @@
-// The rectangle list (ᜁ.ᝆ), the record list (ᜁ.ឡ), the owners and the holders: the members their
-// other parts call. A list keeps first, last and end pointers at offsets 0, 8 and 16.
+// The rectangle list (std.RectVector), the record list (std.RecordVector), the owners and the
+// holders: the members their other parts call. A list keeps first, last and end pointers at
+// offsets 0, 8 and 16.
 internal partial class Module1
 {
-	internal static unsafe m** GetLast(ᜁ.ᝋ* storage)
+	internal static unsafe RECT** GetLast(std.RectVectorBase* storage)
 	{
-		m** result = (m**)((byte*)storage + 8);
+		RECT** result = (RECT**)((byte*)storage + 8);
 		return result;
 	}
 
-	internal static unsafe m** GetLastMutable(ᜁ.ᝋ* storage)
+	internal static unsafe RECT** GetLastMutable(std.RectVectorBase* storage)
 	{
-		m** result = GetLast(storage);
+		RECT** result = GetLast(storage);
 		return result;
 	}
 
-	internal static unsafe m** GetEnd(ᜁ.ᝋ* storage)
+	internal static unsafe RECT** GetEnd(std.RectVectorBase* storage)
 	{
-		m** result = (m**)((byte*)storage + 16);
+		RECT** result = (RECT**)((byte*)storage + 16);
 		return result;
 	}
 
-	internal static unsafe m** GetEndMutable(ᜁ.ᝋ* storage)
+	internal static unsafe RECT** GetEndMutable(std.RectVectorBase* storage)
 	{
-		m** result = GetEnd(storage);
+		RECT** result = GetEnd(storage);
 		return result;
 	}
 
-	internal static unsafe void Construct(ᜁ.ᝌ* storage)
+	internal static unsafe void Construct(std.RectVectorValues* storage)
 	{
 		memset((void*)storage, 0, 24ul);
 	}
 
-	internal static unsafe ulong MaxSize(ᜁ.ᝆ* vector)
+	internal static unsafe ulong MaxSize(std.RectVector* vector)
 	{
-		ulong limit = MaxSize(GetAllocatorConst((ᜁ.ᝋ*)vector));
+		ulong limit = MaxSize(GetAllocatorConst((std.RectVectorBase*)vector));
 		ulong distance = (ulong)MaxDistance();
 		ulong result = *Min(&limit, &distance);
 		return result;
 	}
 
-	internal static unsafe void Construct(ᜁ.ᝍ* allocator, m* at, m* item)
+	internal static unsafe void Construct(std.RectAllocator* allocator, RECT* at, RECT* item)
 	{
-		*(m*)PlacementNew(16ul, (void*)at) = *item;
+		*(RECT*)PlacementNew(16ul, (void*)at) = *item;
 	}
 
 	/// <summary>
 	/// The item is copied first, because it may stand in the list itself; the tail moves up by one.
 	/// </summary>
-	internal static unsafe void Emplace(ᜁ.ᝆ* vector, ᜁ.ᝅ* result, ᜁ.ᜬ position, m* item)
+	internal static unsafe void Emplace(std.RectVector* vector, std.RectIterator* result, std.RectConstIterator position, RECT* item)
 	{
-		m value = *item;
-		m* where = position.item;
-		m* inserted;
+		RECT value = *item;
+		RECT* where = position.item;
+		RECT* inserted;
 		if (HasUnusedCapacity(vector))
 		{
-			m* last = (m*)*(long*)GetLastMutable((ᜁ.ᝋ*)vector);
+			RECT* last = (RECT*)*(long*)GetLastMutable((std.RectVectorBase*)vector);
 			CopyMemmove(where, last, where + 1);
-			*(long*)GetLastMutable((ᜁ.ᝋ*)vector) = (long)(last + 1);
-			Construct(GetAllocator((ᜁ.ᝋ*)vector), where, &value);
+			*(long*)GetLastMutable((std.RectVectorBase*)vector) = (long)(last + 1);
+			Construct(GetAllocator((std.RectVectorBase*)vector), where, &value);
 			inserted = where;
 		}
 		else
 		{
 			inserted = EmplaceReallocate(vector, where, &value);
 		}
-		MakeIterator((ᜁ.ᝋ*)vector, result, inserted);
+		MakeIterator((std.RectVectorBase*)vector, result, inserted);
 	}
 
-	internal static unsafe m* EmplaceReallocate(ᜁ.ᝆ* vector, m* where, m* item)
+	internal static unsafe RECT* EmplaceReallocate(std.RectVector* vector, RECT* where, RECT* item)
 	{
-		m* first = (m*)*(long*)GetFirstMutable((ᜁ.ᝋ*)vector);
-		m* last = (m*)*(long*)GetLastMutable((ᜁ.ᝋ*)vector);
+		RECT* first = (RECT*)*(long*)GetFirstMutable((std.RectVectorBase*)vector);
+		RECT* last = (RECT*)*(long*)GetLastMutable((std.RectVectorBase*)vector);
 		ulong newSize = Size(vector) + 1ul;
 		ulong newCapacity = CalculateGrowth(vector, newSize);
-		m* storage = Allocate(GetAllocator((ᜁ.ᝋ*)vector), newCapacity);
-		m* constructed = storage + (where - first);
-		Construct(GetAllocator((ᜁ.ᝋ*)vector), constructed, item);
+		RECT* storage = Allocate(GetAllocator((std.RectVectorBase*)vector), newCapacity);
+		RECT* constructed = storage + (where - first);
+		Construct(GetAllocator((std.RectVectorBase*)vector), constructed, item);
 		UninitializedMove(vector, first, where, storage);
 		UninitializedMove(vector, where, last, constructed + 1);
 		if (first != null)
 		{
-			Deallocate(GetAllocator((ᜁ.ᝋ*)vector), first, Capacity(vector));
+			Deallocate(GetAllocator((std.RectVectorBase*)vector), first, Capacity(vector));
 		}
-		*(long*)GetFirstMutable((ᜁ.ᝋ*)vector) = (long)storage;
-		*(long*)GetLastMutable((ᜁ.ᝋ*)vector) = (long)(storage + newSize);
-		*(long*)GetEndMutable((ᜁ.ᝋ*)vector) = (long)(storage + newCapacity);
+		*(long*)GetFirstMutable((std.RectVectorBase*)vector) = (long)storage;
+		*(long*)GetLastMutable((std.RectVectorBase*)vector) = (long)(storage + newSize);
+		*(long*)GetEndMutable((std.RectVectorBase*)vector) = (long)(storage + newCapacity);
 		return constructed;
 	}
 
-	internal static unsafe m* UninitializedMove(m* first, m* last, m* destination, ᜁ.ᝍ* allocator)
+	internal static unsafe RECT* UninitializedMove(RECT* first, RECT* last, RECT* destination, std.RectAllocator* allocator)
 	{
-		ᜁ.ᜮ tag;
-		m* result = UninitializedMove(first, last, destination, tag);
+		std.ReallyTrivialTag tag;
+		RECT* result = UninitializedMove(first, last, destination, tag);
 		return result;
 	}
 
-	internal static unsafe m* CopyMemmove(m* first, m* last, m* destination)
+	internal static unsafe RECT* CopyMemmove(RECT* first, RECT* last, RECT* destination)
 	{
 		ulong size = (ulong)((byte*)last - (byte*)first);
 		memmove((void*)destination, (void*)first, size);
-		m* result = destination + (last - first);
+		RECT* result = destination + (last - first);
 		return result;
 	}
 
-	internal static unsafe m* CopyUnchecked(m* first, m* last, m* destination)
+	internal static unsafe RECT* CopyUnchecked(RECT* first, RECT* last, RECT* destination)
 	{
-		m* result = CopyMemmove(first, last, destination);
+		RECT* result = CopyMemmove(first, last, destination);
 		return result;
 	}
 
-	internal static unsafe ᜉ.ធ** GetLast(ᜁ.ឤ* storage)
+	internal static unsafe ᜉ.Record** GetLast(std.RecordVectorBase* storage)
 	{
-		ᜉ.ធ** result = (ᜉ.ធ**)((byte*)storage + 8);
+		ᜉ.Record** result = (ᜉ.Record**)((byte*)storage + 8);
 		return result;
 	}
 
-	internal static unsafe ᜉ.ធ** GetLastMutable(ᜁ.ឤ* storage)
+	internal static unsafe ᜉ.Record** GetLastMutable(std.RecordVectorBase* storage)
 	{
-		ᜉ.ធ** result = GetLast(storage);
+		ᜉ.Record** result = GetLast(storage);
 		return result;
 	}
 
-	internal static unsafe ᜉ.ធ** GetEnd(ᜁ.ឤ* storage)
+	internal static unsafe ᜉ.Record** GetEnd(std.RecordVectorBase* storage)
 	{
-		ᜉ.ធ** result = (ᜉ.ធ**)((byte*)storage + 16);
+		ᜉ.Record** result = (ᜉ.Record**)((byte*)storage + 16);
 		return result;
 	}
 
-	internal static unsafe ulong MaxSize(ᜁ.ឡ* vector)
+	internal static unsafe ulong MaxSize(std.RecordVector* vector)
 	{
-		ulong limit = MaxSize(GetAllocatorConst((ᜁ.ឤ*)vector));
+		ulong limit = MaxSize(GetAllocatorConst((std.RecordVectorBase*)vector));
 		ulong distance = (ulong)MaxDistance();
 		ulong result = *Min(&limit, &distance);
 		return result;
 	}
 
-	internal static unsafe ᜉ.ធ* EmplaceReallocate(ᜁ.ឡ* vector, ᜉ.ធ* where, ᜉ.ធ* item)
+	internal static unsafe ᜉ.Record* EmplaceReallocate(std.RecordVector* vector, ᜉ.Record* where, ᜉ.Record* item)
 	{
-		ᜉ.ធ* first = *GetFirstMutable((ᜁ.ឤ*)vector);
-		ᜉ.ធ* last = *GetLastMutable((ᜁ.ឤ*)vector);
+		ᜉ.Record* first = *GetFirstMutable((std.RecordVectorBase*)vector);
+		ᜉ.Record* last = *GetLastMutable((std.RecordVectorBase*)vector);
 		ulong newSize = Size(vector) + 1ul;
 		ulong newCapacity = CalculateGrowth(vector, newSize);
-		ᜉ.ធ* storage = Allocate(GetAllocator((ᜁ.ឤ*)vector), newCapacity);
-		ᜉ.ធ* constructed = storage + (where - first);
-		Construct(GetAllocator((ᜁ.ឤ*)vector), constructed, item);
+		ᜉ.Record* storage = Allocate(GetAllocator((std.RecordVectorBase*)vector), newCapacity);
+		ᜉ.Record* constructed = storage + (where - first);
+		Construct(GetAllocator((std.RecordVectorBase*)vector), constructed, item);
 		UninitializedMove(vector, first, where, storage);
 		UninitializedMove(vector, where, last, constructed + 1);
 		if (first != null)
 		{
-			Deallocate(GetAllocator((ᜁ.ឤ*)vector), first, Capacity(vector));
+			Deallocate(GetAllocator((std.RecordVectorBase*)vector), first, Capacity(vector));
 		}
-		*GetFirstMutable((ᜁ.ឤ*)vector) = storage;
-		*GetLastMutable((ᜁ.ឤ*)vector) = storage + newSize;
-		*GetEnd((ᜁ.ឤ*)vector) = storage + newCapacity;
+		*GetFirstMutable((std.RecordVectorBase*)vector) = storage;
+		*GetLastMutable((std.RecordVectorBase*)vector) = storage + newSize;
+		*GetEnd((std.RecordVectorBase*)vector) = storage + newCapacity;
 		return constructed;
 	}
 
-	internal static unsafe void CopyConstruct(ᜉ.ធ* target, ᜉ.ធ* source)
+	internal static unsafe void CopyConstruct(ᜉ.Record* target, ᜉ.Record* source)
 	{
 		*target = *source;
 	}
 
-	internal static unsafe void MoveConstruct(ᜉ.ធ* target, ᜉ.ធ* source)
+	internal static unsafe void MoveConstruct(ᜉ.Record* target, ᜉ.Record* source)
 	{
 		CopyConstruct(target, source);
 	}
 
-	internal static unsafe ᜉ.ធ* UninitializedMove(ᜉ.ធ* first, ᜉ.ធ* last, ᜉ.ធ* destination, ᜁ.ឦ* allocator)
+	internal static unsafe ᜉ.Record* UninitializedMove(ᜉ.Record* first, ᜉ.Record* last, ᜉ.Record* destination, std.RecordAllocator* allocator)
 	{
 		memmove((void*)destination, (void*)first, (ulong)((byte*)last - (byte*)first));
-		ᜉ.ធ* result = destination + (last - first);
+		ᜉ.Record* result = destination + (last - first);
 		return result;
 	}
 
-	internal static unsafe ᜉ.ធ* UninitializedCopy(ᜉ.ធ* first, ᜉ.ធ* last, ᜉ.ធ* destination, ᜁ.ឦ* allocator)
+	internal static unsafe ᜉ.Record* UninitializedCopy(ᜉ.Record* first, ᜉ.Record* last, ᜉ.Record* destination, std.RecordAllocator* allocator)
 	{
-		ᜉ.ធ* result = UninitializedMove(first, last, destination, allocator);
+		ᜉ.Record* result = UninitializedMove(first, last, destination, allocator);
 		return result;
 	}
 
-	internal static unsafe ᜉ.ត* Get(ᜁ.អ* owner)
+	internal static unsafe ᜉ.Analysis* Get(std.AnalysisPtr* owner)
 	{
-		return *(ᜉ.ត**)owner;
+		return *(ᜉ.Analysis**)owner;
 	}
 
-	internal static unsafe ᜉ.ណ* Get(ᜁ.ឣ* owner)
+	internal static unsafe ᜉ.TextChar* Get(std.TextCharArrayPtr* owner)
 	{
-		return *(ᜉ.ណ**)owner;
+		return *(ᜉ.TextChar**)owner;
 	}
 
-	internal static unsafe void InitPair(ᜁ.ឧ* pair, ᜉ.ត* value)
+	internal static unsafe void InitPair(std.ឧ* pair, ᜉ.Analysis* value)
 	{
-		ConstructPair((ᜁ.ឪ*)pair, default(ᜁ.ᜭ), &value);
+		ConstructPair((std.ឪ*)pair, default(std.ZeroThenVariadicArgs), &value);
 	}
 
-	internal static unsafe void InitPair(ᜁ.ឧ* pair, long value)
+	internal static unsafe void InitPair(std.ឧ* pair, long value)
 	{
-		InitPair(pair, (ᜉ.ត*)value);
+		InitPair(pair, (ᜉ.Analysis*)value);
 	}
 
-	internal static unsafe void InitPair(ᜁ.ឨ* pair, ᜉ.ណ* value)
+	internal static unsafe void InitPair(std.ឨ* pair, ᜉ.TextChar* value)
 	{
-		ConstructPair((ᜁ.ឫ*)pair, default(ᜁ.ᜭ), &value);
+		ConstructPair((std.ឫ*)pair, default(std.ZeroThenVariadicArgs), &value);
 	}
 
-	internal static unsafe void InitPair(ᜁ.ឨ* pair, long value)
+	internal static unsafe void InitPair(std.ឨ* pair, long value)
 	{
-		InitPair(pair, (ᜉ.ណ*)value);
+		InitPair(pair, (ᜉ.TextChar*)value);
 	}
 
-	internal static unsafe void InitPair(ᜁ.dc* pair, char* value)
+	internal static unsafe void InitPair(std.dc* pair, char* value)
 	{
-		ConstructPair((ᜁ.dd*)pair, default(ᜁ.ᜭ), &value);
+		ConstructPair((std.dd*)pair, default(std.ZeroThenVariadicArgs), &value);
 	}
 
-	internal static unsafe void InitPair(ᜁ.dr* pair, byte* value)
+	internal static unsafe void InitPair(std.dr* pair, byte* value)
 	{
-		ConstructPair((ᜁ.ds*)pair, default(ᜁ.ᜭ), &value);
+		ConstructPair((std.ds*)pair, default(std.ZeroThenVariadicArgs), &value);
 	}
 
-	internal static unsafe void InitPair(ᜁ.dr* pair, long value)
+	internal static unsafe void InitPair(std.dr* pair, long value)
 	{
 		InitPair(pair, (byte*)value);
 	}
 
-	internal static unsafe bool HasPointer(ᜇ.ᝬ* holder)
+	internal static unsafe bool HasPointer(ᜇ.GdiObjectHolder* holder)
 	{
 		return GetPointer(holder) != null;
 	}
 
-	internal static unsafe void ResetPointer(ᜇ.ᝬ* holder, af* value)
+	internal static unsafe void ResetPointer(ᜇ.GdiObjectHolder* holder, af* value)
 	{
 		ReleasePointer((af**)holder);
 		*(af**)holder = value;

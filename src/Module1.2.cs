@@ -1,8 +1,8 @@
 internal partial class Module1
 {
-    internal static unsafe m* CallIgnoringOptions(m* first, m* second, m* third, ᜁ.ᝍ* context, ᜁ.n option, ᜁ.ᜯ mode)
+    internal static unsafe RECT* CallIgnoringOptions(RECT* first, RECT* second, RECT* third, std.RectAllocator* context, std.n option, std.ᜯ mode)
     {
-        m* result;
+        RECT* result;
         result = CopyMemmove(first, second, third);
         return result;
     }
@@ -10,7 +10,7 @@ internal partial class Module1
     /// <summary>
     /// Writes the address as a 64-bit value into the slot.
     /// </summary>
-    internal static unsafe void StorePointer(m** target, m* value)
+    internal static unsafe void StorePointer(RECT** target, RECT* value)
     {
         *(long*)target = (long)value;
     }
@@ -18,7 +18,7 @@ internal partial class Module1
     /// <summary>
     /// Runs Clear on the instance, then hands back the same address so the call can be chained.
     /// </summary>
-    internal static unsafe void** InitializeObject(ᜃ.ᜊ* instance)
+    internal static unsafe void** InitializeObject(ᜃ.MovableBlock* instance)
     {
         Clear(instance);
         void** result;
@@ -26,13 +26,13 @@ internal partial class Module1
         return result;
     }
 
-    internal static unsafe ᜅ.x* Construct(ᜅ.x* target, ᜍ* source, char* text, int length)
+    internal static unsafe ᜅ.DcText* Construct(ᜅ.DcText* target, HDC__* source, char* text, int length)
     {
         Init(target, source, text, length);
         return target;
     }
 
-    internal static unsafe void Destruct(ᜅ.x* target)
+    internal static unsafe void Destruct(ᜅ.DcText* target)
     {
     }
 
@@ -40,7 +40,7 @@ internal partial class Module1
     /// Reads the record as a 32-bit int, so only its first 4 bytes take part in any flag test or
     /// assignment in this class.
     /// </summary>
-    internal static unsafe bool HasFlag4(ᜅ.z.ᜀ* flags)
+    internal static unsafe bool HasFlag4(ᜅ.WindowRef.Flags* flags)
     {
         bool result;
         if ((*(int*)flags & (int)4U) != 0)
@@ -56,7 +56,7 @@ internal partial class Module1
     /// <summary>
     /// Tests the first 8 bytes as one 64-bit value. Any non-zero bit pattern counts as assigned.
     /// </summary>
-    internal static unsafe bool IsAssigned(ᜅ.z* value)
+    internal static unsafe bool IsAssigned(ᜅ.WindowRef* value)
     {
         bool result;
         if (*(long*)value != 0L)
@@ -256,7 +256,7 @@ internal partial class Module1
         return result;
     }
 
-    internal static unsafe bool HasFlag4(ᜈ.ᝡ.ᜀ* flags)
+    internal static unsafe bool HasFlag4(ᜈ.ItemsWindow.ᜀ* flags)
     {
         bool result;
         if ((*(int*)flags & (int)4U) != 0)
@@ -269,7 +269,7 @@ internal partial class Module1
         return result;
     }
 
-    internal static unsafe bool HasFlag64(ᜈ.ᝡ.ᜀ* flags)
+    internal static unsafe bool HasFlag64(ᜈ.ItemsWindow.ᜀ* flags)
     {
         bool result;
         if ((*(int*)flags & (int)64U) != 0)
@@ -282,7 +282,7 @@ internal partial class Module1
         return result;
     }
 
-    internal static unsafe void SetFlag1024(ᜈ.ᝡ.ᜀ* flags)
+    internal static unsafe void SetFlag1024(ᜈ.ItemsWindow.ᜀ* flags)
     {
         *(int*)flags |= (int)1024U;
     }
@@ -290,12 +290,12 @@ internal partial class Module1
     /// <summary>
     /// 4294966271 is ~1024.
     /// </summary>
-    internal static unsafe void ClearFlag1024(ᜈ.ᝡ.ᜀ* flags)
+    internal static unsafe void ClearFlag1024(ᜈ.ItemsWindow.ᜀ* flags)
     {
         *(int*)flags &= unchecked((int)4294966271U);
     }
 
-    internal static unsafe bool HasFlag1024(ᜈ.ᝡ.ᜀ* flags)
+    internal static unsafe bool HasFlag1024(ᜈ.ItemsWindow.ᜀ* flags)
     {
         bool result;
         if ((*(int*)flags & (int)1024U) != 0)
@@ -311,12 +311,12 @@ internal partial class Module1
     /// <summary>
     /// 4294934527 is ~32768, which clears bit 15.
     /// </summary>
-    internal static unsafe void ClearFlag32768(ᜈ.ᝡ.ᜀ* flags)
+    internal static unsafe void ClearFlag32768(ᜈ.ItemsWindow.ᜀ* flags)
     {
         *(int*)flags &= unchecked((int)4294934527U);
     }
 
-    internal static unsafe bool HasFlag32768(ᜈ.ᝡ.ᜀ* flags)
+    internal static unsafe bool HasFlag32768(ᜈ.ItemsWindow.ᜀ* flags)
     {
         bool result;
         if ((*(int*)flags & (int)32768U) != 0)
@@ -332,12 +332,12 @@ internal partial class Module1
     /// <summary>
     /// 4294961151 is ~6144, which clears 2048 and 4096 in one step.
     /// </summary>
-    internal static unsafe void ClearFlags6144(ᜈ.ᝡ.ᜀ* flags)
+    internal static unsafe void ClearFlags6144(ᜈ.ItemsWindow.ᜀ* flags)
     {
         *(int*)flags &= unchecked((int)4294961151U);
     }
 
-    internal static unsafe bool HasFlag128(ᜈ.ᝡ.ᜁ* flags)
+    internal static unsafe bool HasFlag128(ᜈ.ItemsWindow.ᜁ* flags)
     {
         bool result;
         if ((*(int*)flags & (int)128U) != 0)
@@ -350,7 +350,7 @@ internal partial class Module1
         return result;
     }
 
-    internal static unsafe bool HasFlag256(ᜈ.ᝡ.ᜁ* flags)
+    internal static unsafe bool HasFlag256(ᜈ.ItemsWindow.ᜁ* flags)
     {
         bool result;
         if ((*(int*)flags & (int)256U) != 0)
@@ -363,7 +363,7 @@ internal partial class Module1
         return result;
     }
 
-    internal static unsafe bool HasFlag512(ᜈ.ᝡ.ᜁ* flags)
+    internal static unsafe bool HasFlag512(ᜈ.ItemsWindow.ᜁ* flags)
     {
         bool result;
         if ((*(int*)flags & (int)512U) != 0)
@@ -376,7 +376,7 @@ internal partial class Module1
         return result;
     }
 
-    internal static unsafe bool HasFlag1024(ᜈ.ᝡ.ᜁ* flags)
+    internal static unsafe bool HasFlag1024(ᜈ.ItemsWindow.ᜁ* flags)
     {
         bool result;
         if ((*(int*)flags & (int)1024U) != 0)
@@ -389,7 +389,7 @@ internal partial class Module1
         return result;
     }
 
-    internal static unsafe bool HasFlag8192(ᜈ.ᝡ.ᜁ* flags)
+    internal static unsafe bool HasFlag8192(ᜈ.ItemsWindow.ᜁ* flags)
     {
         bool result;
         if ((*(int*)flags & (int)8192U) != 0)
@@ -405,7 +405,7 @@ internal partial class Module1
     /// <summary>
     /// 384 = 256 + 128. True when either bit is set.
     /// </summary>
-    internal static unsafe bool HasFlags384(ᜈ.ᝡ.ᜁ* flags)
+    internal static unsafe bool HasFlags384(ᜈ.ItemsWindow.ᜁ* flags)
     {
         bool result;
         result = HasAnyFlag(flags, 384U);
@@ -415,7 +415,7 @@ internal partial class Module1
     /// <summary>
     /// 8064 covers bits 7 through 12 (128 to 4096). True when any one of them is set.
     /// </summary>
-    internal static unsafe bool HasFlags8064(ᜈ.ᝡ.ᜁ* flags)
+    internal static unsafe bool HasFlags8064(ᜈ.ItemsWindow.ᜁ* flags)
     {
         bool result;
         result = HasAnyFlag(flags, 8064U);
@@ -425,24 +425,24 @@ internal partial class Module1
     /// <summary>
     /// 8191 sets bits 0 through 12 at once and leaves higher bits as they were.
     /// </summary>
-    internal static unsafe void SetFlags8191(ᜈ.ᝡ.ᜁ* flags)
+    internal static unsafe void SetFlags8191(ᜈ.ItemsWindow.ᜁ* flags)
     {
         *(int*)flags |= (int)8191U;
     }
 
-    internal static unsafe ᜈ.ᝡ.ᜁ* Assign(ᜈ.ᝡ.ᜁ* target, ᜈ.ᝡ.ᜁ* source)
+    internal static unsafe ᜈ.ItemsWindow.ᜁ* Assign(ᜈ.ItemsWindow.ᜁ* target, ᜈ.ItemsWindow.ᜁ* source)
     {
         *(int*)target = *(int*)source;
         return target;
     }
 
-    internal static unsafe ᜈ.ᝡ.ᜁ* AssignFrom(ᜈ.ᝡ.ᜁ* target, uint* source)
+    internal static unsafe ᜈ.ItemsWindow.ᜁ* AssignFrom(ᜈ.ItemsWindow.ᜁ* target, uint* source)
     {
         *(int*)target = *(int*)source;
         return target;
     }
 
-    internal static unsafe bool HasAnyFlag(ᜈ.ᝡ.ᜁ* flags, uint mask)
+    internal static unsafe bool HasAnyFlag(ᜈ.ItemsWindow.ᜁ* flags, uint mask)
     {
         bool result;
         if ((*(int*)flags & (int)mask) != 0)
@@ -459,14 +459,14 @@ internal partial class Module1
     /// Passes index as both bounds, so the range covers a single position. QueryAt does the same
     /// with kind 0.
     /// </summary>
-    internal static unsafe uint Query(ᜈ.ᝡ* source, uint kind, int index)
+    internal static unsafe uint Query(ᜈ.ItemsWindow* source, uint kind, int index)
     {
         uint result;
         result = GetItemState(source, kind, index, index);
         return result;
     }
 
-    internal static unsafe ᜈ.ᝡ.ᜃ* Assign(ᜈ.ᝡ.ᜃ* target, ᜈ.ᝡ.ᜃ* source)
+    internal static unsafe ᜈ.ItemsWindow.ᜃ* Assign(ᜈ.ItemsWindow.ᜃ* target, ᜈ.ItemsWindow.ᜃ* source)
     {
         *(int*)target = *(int*)source;
         return target;
@@ -475,7 +475,7 @@ internal partial class Module1
     /// <summary>
     /// Compares the result of GetItemCount, taken as an int, against zero.
     /// </summary>
-    internal static unsafe bool IsEmpty(ᜈ.ᝡ* source)
+    internal static unsafe bool IsEmpty(ᜈ.ItemsWindow* source)
     {
         bool result;
         if ((int)GetItemCount(source) == 0)
@@ -491,7 +491,7 @@ internal partial class Module1
     /// <summary>
     /// Passes zero for both 64-bit arguments and forwards options unchanged.
     /// </summary>
-    internal static unsafe void InitializeTarget(ᜈ.ᝡ* source, ᜎ* target, uint options)
+    internal static unsafe void InitializeTarget(ᜈ.ItemsWindow* source, HWND__* target, uint options)
     {
         RedrawWindow(target, 0L, 0L, options);
     }
@@ -563,11 +563,11 @@ internal partial class Module1
         *(int*)flags &= unchecked((int)4294967231U);
     }
 
-    internal static unsafe void ForwardWithSettings(ᜈ.ᝡ* source, ᜍ* target, m* context)
+    internal static unsafe void ForwardWithSettings(ᜈ.ItemsWindow* source, HDC__* target, RECT* context)
     {
         // C# evaluates arguments left to right, so GetColor is queried for 6, 7 and then 8 before Paint
         // runs.
-        Paint((ᜅ.ᝃ*)source, target, context, GetColor(source, 6U), GetColor(source, 7U), GetColor(source, 8U), false, 256U, 50U);
+        Paint((ᜅ.WindowObject*)source, target, context, GetColor(source, 6U), GetColor(source, 7U), GetColor(source, 8U), false, 256U, 50U);
     }
 
     /// <summary>
@@ -581,7 +581,7 @@ internal partial class Module1
         return result;
     }
 
-    internal static unsafe af* GetPointer(ᜇ.ᝬ* holder)
+    internal static unsafe af* GetPointer(ᜇ.GdiObjectHolder* holder)
     {
         af* result;
         result = (af*)*(long*)holder;
@@ -616,7 +616,7 @@ internal partial class Module1
     /// A zero holder is skipped, and the holder is zeroed after release, so a second call does
     /// nothing.
     /// </summary>
-    internal static unsafe void ReleaseIfSet(ᜎ** holder)
+    internal static unsafe void ReleaseIfSet(HWND__** holder)
     {
         if (*(long*)holder != 0L)
         {
@@ -721,11 +721,11 @@ internal partial class Module1
     /// Pre-increment that returns the new value, not the old one. In an unchecked context
     /// int.MaxValue wraps to int.MinValue.
     /// </summary>
-    internal static unsafe ᜈ.ᝤ.ᜀ Increment(ᜈ.ᝤ.ᜀ* value)
+    internal static unsafe ᜈ.ᝤ.Counter Increment(ᜈ.ᝤ.Counter* value)
     {
-        ᜈ.ᝤ.ᜀ result;
+        ᜈ.ᝤ.Counter result;
         *(int*)value += 1;
-        result = (ᜈ.ᝤ.ᜀ)(*(int*)value);
+        result = (ᜈ.ᝤ.Counter)(*(int*)value);
         return result;
     }
 
@@ -833,12 +833,12 @@ internal partial class Module1
     {
     }
 
-    internal static unsafe void SetToFour(ᜈ.ᝡ.ᜀ* flags)
+    internal static unsafe void SetToFour(ᜈ.ItemsWindow.ᜀ* flags)
     {
         *(int*)flags = (int)4U;
     }
 
-    internal static unsafe void SetFlag64(ᜈ.ᝡ.ᜀ* flags)
+    internal static unsafe void SetFlag64(ᜈ.ItemsWindow.ᜀ* flags)
     {
         *(int*)flags |= (int)64U;
     }
@@ -847,13 +847,13 @@ internal partial class Module1
     /// Overwrites the whole value, leaving only bit 15 set, rather than adding it to the existing
     /// bits.
     /// </summary>
-    internal static unsafe ᜈ.ᝡ.ᜀ* ResetTo32768(ᜈ.ᝡ.ᜀ* flags)
+    internal static unsafe ᜈ.ItemsWindow.ᜀ* ResetTo32768(ᜈ.ItemsWindow.ᜀ* flags)
     {
         *(int*)flags = 32768;
         return flags;
     }
 
-    internal static unsafe void SetFlag1(ᜈ.ᝡ.ᜁ* flags)
+    internal static unsafe void SetFlag1(ᜈ.ItemsWindow.ᜁ* flags)
     {
         *(int*)flags |= (int)1U;
     }
@@ -862,122 +862,122 @@ internal partial class Module1
     /// 4294967294 is ~1. The other Clear helpers below use the complement of their own bit the same
     /// way, for example 4294967291 = ~4 and 4294963199 = ~4096.
     /// </summary>
-    internal static unsafe void ClearFlag1(ᜈ.ᝡ.ᜁ* flags)
+    internal static unsafe void ClearFlag1(ᜈ.ItemsWindow.ᜁ* flags)
     {
         *(int*)flags &= unchecked((int)4294967294U);
     }
 
-    internal static unsafe void SetFlag2(ᜈ.ᝡ.ᜁ* flags)
+    internal static unsafe void SetFlag2(ᜈ.ItemsWindow.ᜁ* flags)
     {
         *(int*)flags |= (int)2U;
     }
 
-    internal static unsafe void SetFlag4(ᜈ.ᝡ.ᜁ* flags)
+    internal static unsafe void SetFlag4(ᜈ.ItemsWindow.ᜁ* flags)
     {
         *(int*)flags |= (int)4U;
     }
 
-    internal static unsafe void ClearFlag4(ᜈ.ᝡ.ᜁ* flags)
+    internal static unsafe void ClearFlag4(ᜈ.ItemsWindow.ᜁ* flags)
     {
         *(int*)flags &= unchecked((int)4294967291U);
     }
 
-    internal static unsafe void SetFlag8(ᜈ.ᝡ.ᜁ* flags)
+    internal static unsafe void SetFlag8(ᜈ.ItemsWindow.ᜁ* flags)
     {
         *(int*)flags |= (int)8U;
     }
 
-    internal static unsafe void ClearFlag8(ᜈ.ᝡ.ᜁ* flags)
+    internal static unsafe void ClearFlag8(ᜈ.ItemsWindow.ᜁ* flags)
     {
         *(int*)flags &= unchecked((int)4294967287U);
     }
 
-    internal static unsafe void SetFlag16(ᜈ.ᝡ.ᜁ* flags)
+    internal static unsafe void SetFlag16(ᜈ.ItemsWindow.ᜁ* flags)
     {
         *(int*)flags |= (int)16U;
     }
 
-    internal static unsafe void ClearFlag16(ᜈ.ᝡ.ᜁ* flags)
+    internal static unsafe void ClearFlag16(ᜈ.ItemsWindow.ᜁ* flags)
     {
         *(int*)flags &= unchecked((int)4294967279U);
     }
 
-    internal static unsafe void SetFlag32(ᜈ.ᝡ.ᜁ* flags)
+    internal static unsafe void SetFlag32(ᜈ.ItemsWindow.ᜁ* flags)
     {
         *(int*)flags |= (int)32U;
     }
 
-    internal static unsafe void ClearFlag32(ᜈ.ᝡ.ᜁ* flags)
+    internal static unsafe void ClearFlag32(ᜈ.ItemsWindow.ᜁ* flags)
     {
         *(int*)flags &= unchecked((int)4294967263U);
     }
 
-    internal static unsafe void SetFlag64(ᜈ.ᝡ.ᜁ* flags)
+    internal static unsafe void SetFlag64(ᜈ.ItemsWindow.ᜁ* flags)
     {
         *(int*)flags |= (int)64U;
     }
 
-    internal static unsafe void ClearFlag64(ᜈ.ᝡ.ᜁ* flags)
+    internal static unsafe void ClearFlag64(ᜈ.ItemsWindow.ᜁ* flags)
     {
         *(int*)flags &= unchecked((int)4294967231U);
     }
 
-    internal static unsafe void SetFlag128(ᜈ.ᝡ.ᜁ* flags)
+    internal static unsafe void SetFlag128(ᜈ.ItemsWindow.ᜁ* flags)
     {
         *(int*)flags |= (int)128U;
     }
 
-    internal static unsafe void ClearFlag128(ᜈ.ᝡ.ᜁ* flags)
+    internal static unsafe void ClearFlag128(ᜈ.ItemsWindow.ᜁ* flags)
     {
         *(int*)flags &= unchecked((int)4294967167U);
     }
 
-    internal static unsafe void SetFlag256(ᜈ.ᝡ.ᜁ* flags)
+    internal static unsafe void SetFlag256(ᜈ.ItemsWindow.ᜁ* flags)
     {
         *(int*)flags |= (int)256U;
     }
 
-    internal static unsafe void ClearFlag256(ᜈ.ᝡ.ᜁ* flags)
+    internal static unsafe void ClearFlag256(ᜈ.ItemsWindow.ᜁ* flags)
     {
         *(int*)flags &= unchecked((int)4294967039U);
     }
 
-    internal static unsafe void SetFlag512(ᜈ.ᝡ.ᜁ* flags)
+    internal static unsafe void SetFlag512(ᜈ.ItemsWindow.ᜁ* flags)
     {
         *(int*)flags |= (int)512U;
     }
 
-    internal static unsafe void ClearFlag512(ᜈ.ᝡ.ᜁ* flags)
+    internal static unsafe void ClearFlag512(ᜈ.ItemsWindow.ᜁ* flags)
     {
         *(int*)flags &= unchecked((int)4294966783U);
     }
 
-    internal static unsafe void SetFlag1024(ᜈ.ᝡ.ᜁ* flags)
+    internal static unsafe void SetFlag1024(ᜈ.ItemsWindow.ᜁ* flags)
     {
         *(int*)flags |= (int)1024U;
     }
 
-    internal static unsafe void ClearFlag1024(ᜈ.ᝡ.ᜁ* flags)
+    internal static unsafe void ClearFlag1024(ᜈ.ItemsWindow.ᜁ* flags)
     {
         *(int*)flags &= unchecked((int)4294966271U);
     }
 
-    internal static unsafe void SetFlag2048(ᜈ.ᝡ.ᜁ* flags)
+    internal static unsafe void SetFlag2048(ᜈ.ItemsWindow.ᜁ* flags)
     {
         *(int*)flags |= (int)2048U;
     }
 
-    internal static unsafe void ClearFlag2048(ᜈ.ᝡ.ᜁ* flags)
+    internal static unsafe void ClearFlag2048(ᜈ.ItemsWindow.ᜁ* flags)
     {
         *(int*)flags &= unchecked((int)4294965247U);
     }
 
-    internal static unsafe void SetFlag4096(ᜈ.ᝡ.ᜁ* flags)
+    internal static unsafe void SetFlag4096(ᜈ.ItemsWindow.ᜁ* flags)
     {
         *(int*)flags |= (int)4096U;
     }
 
-    internal static unsafe void ClearFlag4096(ᜈ.ᝡ.ᜁ* flags)
+    internal static unsafe void ClearFlag4096(ᜈ.ItemsWindow.ᜁ* flags)
     {
         *(int*)flags &= unchecked((int)4294963199U);
     }
@@ -985,20 +985,20 @@ internal partial class Module1
     /// <summary>
     /// 768 = 512 + 256. True when either bit is set.
     /// </summary>
-    internal static unsafe bool HasFlags768(ᜈ.ᝡ.ᜁ* flags)
+    internal static unsafe bool HasFlags768(ᜈ.ItemsWindow.ᜁ* flags)
     {
         bool result;
         result = HasAnyFlag(flags, 768U);
         return result;
     }
 
-    internal static unsafe ᜈ.ᝡ.ᜁ* Reset(ᜈ.ᝡ.ᜁ* flags)
+    internal static unsafe ᜈ.ItemsWindow.ᜁ* Reset(ᜈ.ItemsWindow.ᜁ* flags)
     {
         *(int*)flags = 0;
         return flags;
     }
 
-    internal static unsafe bool IsModeThree(ᜈ.ᝡ* source, int mode)
+    internal static unsafe bool IsModeThree(ᜈ.ItemsWindow* source, int mode)
     {
         bool result;
         if (mode == (int)3U)
@@ -1011,34 +1011,34 @@ internal partial class Module1
         return result;
     }
 
-    internal static unsafe void ApplyValue(ᜈ.ᝡ* source, uint value)
+    internal static unsafe void ApplyValue(ᜈ.ItemsWindow* source, uint value)
     {
-        Redraw((ᜅ.ᝃ*)source, null, value);
+        Redraw((ᜅ.WindowObject*)source, null, value);
     }
 
     /// <summary>
     /// Kind is fixed at 0 here. Query is the variant that lets the caller choose it.
     /// </summary>
-    internal static unsafe uint QueryRange(ᜈ.ᝡ* source, int first, int last)
+    internal static unsafe uint QueryRange(ᜈ.ItemsWindow* source, int first, int last)
     {
         uint result;
         result = GetItemState(source, 0U, first, last);
         return result;
     }
 
-    internal static unsafe uint QueryAt(ᜈ.ᝡ* source, int index)
+    internal static unsafe uint QueryAt(ᜈ.ItemsWindow* source, int index)
     {
         uint result;
         result = QueryRange(source, index, index);
         return result;
     }
 
-    internal static unsafe void Release(ᜈ.ᝡ* source)
+    internal static unsafe void Release(ᜈ.ItemsWindow* source)
     {
         ReleaseWindow(source);
     }
 
-    internal static unsafe void Attach(ᜎ* target, ᜈ.ᝡ* source)
+    internal static unsafe void Attach(HWND__* target, ᜈ.ItemsWindow* source)
     {
         SetWindowLongPtr(target, 0, (long)source);
     }
@@ -1048,7 +1048,7 @@ internal partial class Module1
     /// options is set. The returned address is the same pointer either way, so after a freeing call
     /// the caller must not dereference it.
     /// </summary>
-    internal static unsafe void* DeletingDestructor(ᜈ.ᝡ* source, uint options)
+    internal static unsafe void* DeletingDestructor(ᜈ.ItemsWindow* source, uint options)
     {
         void* result;
         Destruct(source);
@@ -1066,17 +1066,17 @@ internal partial class Module1
         return target;
     }
 
-    internal static unsafe void SetFlag1(ᜅ.z.ᜀ* flags)
+    internal static unsafe void SetFlag1(ᜅ.WindowRef.Flags* flags)
     {
         *(int*)flags |= (int)1U;
     }
 
-    internal static unsafe void ClearFlag1(ᜅ.z.ᜀ* flags)
+    internal static unsafe void ClearFlag1(ᜅ.WindowRef.Flags* flags)
     {
         *(int*)flags &= unchecked((int)4294967294U);
     }
 
-    internal static unsafe bool HasFlag1(ᜅ.z.ᜀ* flags)
+    internal static unsafe bool HasFlag1(ᜅ.WindowRef.Flags* flags)
     {
         bool result;
         if ((*(int*)flags & (int)1U) != 0)
@@ -1094,7 +1094,7 @@ internal partial class Module1
     /// effects, reordering them or rewriting this with || changes behaviour. The result is true
     /// when either call returns true.
     /// </summary>
-    internal static unsafe bool HasEither(ᜅ.aa* value)
+    internal static unsafe bool HasEither(ᜅ.FlaggedCounter* value)
     {
         bool result;
         result = HasFlag(value);

@@ -406,7 +406,7 @@ internal partial class Module1
 		return *(int*)left != *(int*)right;
 	}
 
-	internal static unsafe void ClearFlag1(ᜈ.ᝡ.ᜀ* entry)
+	internal static unsafe void ClearFlag1(ᜈ.ItemsWindow.ᜀ* entry)
 	{
 		checked
 		{
@@ -415,12 +415,12 @@ internal partial class Module1
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static unsafe bool HasFlag1(ᜈ.ᝡ.ᜀ* entry)
+	internal static unsafe bool HasFlag1(ᜈ.ItemsWindow.ᜀ* entry)
 	{
 		return (*(int*)entry & 1) != 0;
 	}
 
-	internal static unsafe void SetFlag2(ᜈ.ᝡ.ᜀ* entry)
+	internal static unsafe void SetFlag2(ᜈ.ItemsWindow.ᜀ* entry)
 	{
 		checked
 		{
@@ -428,7 +428,7 @@ internal partial class Module1
 		}
 	}
 
-	internal static unsafe void ClearFlag2(ᜈ.ᝡ.ᜀ* entry)
+	internal static unsafe void ClearFlag2(ᜈ.ItemsWindow.ᜀ* entry)
 	{
 		checked
 		{
@@ -436,7 +436,7 @@ internal partial class Module1
 		}
 	}
 
-	internal static unsafe void SetFlag8(ᜈ.ᝡ.ᜀ* entry)
+	internal static unsafe void SetFlag8(ᜈ.ItemsWindow.ᜀ* entry)
 	{
 		checked
 		{
@@ -445,12 +445,12 @@ internal partial class Module1
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static unsafe bool HasFlag8(ᜈ.ᝡ.ᜀ* entry)
+	internal static unsafe bool HasFlag8(ᜈ.ItemsWindow.ᜀ* entry)
 	{
 		return (*(int*)entry & 8) != 0;
 	}
 
-	internal static unsafe void SetFlag32(ᜈ.ᝡ.ᜀ* entry)
+	internal static unsafe void SetFlag32(ᜈ.ItemsWindow.ᜀ* entry)
 	{
 		checked
 		{
@@ -459,12 +459,12 @@ internal partial class Module1
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static unsafe bool HasFlag32(ᜈ.ᝡ.ᜀ* entry)
+	internal static unsafe bool HasFlag32(ᜈ.ItemsWindow.ᜀ* entry)
 	{
 		return (*(int*)entry & 32) != 0;
 	}
 
-	internal static unsafe void ClearFlag64(ᜈ.ᝡ.ᜀ* entry)
+	internal static unsafe void ClearFlag64(ᜈ.ItemsWindow.ᜀ* entry)
 	{
 		checked
 		{
@@ -472,7 +472,7 @@ internal partial class Module1
 		}
 	}
 
-	internal static unsafe void SetFlag512(ᜈ.ᝡ.ᜀ* entry)
+	internal static unsafe void SetFlag512(ᜈ.ItemsWindow.ᜀ* entry)
 	{
 		checked
 		{
@@ -480,7 +480,7 @@ internal partial class Module1
 		}
 	}
 
-	internal static unsafe void ClearFlag512(ᜈ.ᝡ.ᜀ* entry)
+	internal static unsafe void ClearFlag512(ᜈ.ItemsWindow.ᜀ* entry)
 	{
 		checked
 		{
@@ -489,12 +489,12 @@ internal partial class Module1
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static unsafe bool HasFlag512(ᜈ.ᝡ.ᜀ* entry)
+	internal static unsafe bool HasFlag512(ᜈ.ItemsWindow.ᜀ* entry)
 	{
 		return (*(int*)entry & 512) != 0;
 	}
 
-	internal static unsafe void SetFlag2048(ᜈ.ᝡ.ᜀ* entry, [MarshalAs(UnmanagedType.U1)] bool enabled)
+	internal static unsafe void SetFlag2048(ᜈ.ItemsWindow.ᜀ* entry, [MarshalAs(UnmanagedType.U1)] bool enabled)
 	{
 		if (enabled)
 		{
@@ -512,7 +512,7 @@ internal partial class Module1
 		}
 	}
 
-	internal static unsafe void SetFlag2048(ᜈ.ᝡ.ᜀ* entry)
+	internal static unsafe void SetFlag2048(ᜈ.ItemsWindow.ᜀ* entry)
 	{
 		checked
 		{
@@ -521,12 +521,12 @@ internal partial class Module1
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static unsafe bool HasFlag2048(ᜈ.ᝡ.ᜀ* entry)
+	internal static unsafe bool HasFlag2048(ᜈ.ItemsWindow.ᜀ* entry)
 	{
 		return (*(int*)entry & 2048) != 0;
 	}
 
-	internal static unsafe void SetFlag4096(ᜈ.ᝡ.ᜀ* entry)
+	internal static unsafe void SetFlag4096(ᜈ.ItemsWindow.ᜀ* entry)
 	{
 		checked
 		{
@@ -534,7 +534,7 @@ internal partial class Module1
 		}
 	}
 
-	internal static unsafe void ClearFlag4096(ᜈ.ᝡ.ᜀ* entry)
+	internal static unsafe void ClearFlag4096(ᜈ.ItemsWindow.ᜀ* entry)
 	{
 		checked
 		{
@@ -543,12 +543,12 @@ internal partial class Module1
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static unsafe bool HasFlag4096(ᜈ.ᝡ.ᜀ* entry)
+	internal static unsafe bool HasFlag4096(ᜈ.ItemsWindow.ᜀ* entry)
 	{
 		return (*(int*)entry & 4096) != 0;
 	}
 
-	internal static unsafe void SetFlag8192(ᜈ.ᝡ.ᜀ* entry)
+	internal static unsafe void SetFlag8192(ᜈ.ItemsWindow.ᜀ* entry)
 	{
 		checked
 		{
@@ -557,12 +557,12 @@ internal partial class Module1
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static unsafe bool HasFlag8192(ᜈ.ᝡ.ᜀ* entry)
+	internal static unsafe bool HasFlag8192(ᜈ.ItemsWindow.ᜀ* entry)
 	{
 		return (*(int*)entry & 8192) != 0;
 	}
 
-	internal static unsafe void SetFlag16384(ᜈ.ᝡ.ᜀ* entry)
+	internal static unsafe void SetFlag16384(ᜈ.ItemsWindow.ᜀ* entry)
 	{
 		checked
 		{
@@ -570,7 +570,7 @@ internal partial class Module1
 		}
 	}
 
-	internal static unsafe void ClearFlag16384(ᜈ.ᝡ.ᜀ* entry)
+	internal static unsafe void ClearFlag16384(ᜈ.ItemsWindow.ᜀ* entry)
 	{
 		checked
 		{
@@ -579,7 +579,7 @@ internal partial class Module1
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static unsafe bool HasFlag16384(ᜈ.ᝡ.ᜀ* entry)
+	internal static unsafe bool HasFlag16384(ᜈ.ItemsWindow.ᜀ* entry)
 	{
 		return (*(int*)entry & 16384) != 0;
 	}
@@ -587,7 +587,7 @@ internal partial class Module1
 	/// <summary>
 	/// 56 is 32|16|8.
 	/// </summary>
-	internal static unsafe void ClearBits56(ᜈ.ᝡ.ᜀ* entry)
+	internal static unsafe void ClearBits56(ᜈ.ItemsWindow.ᜀ* entry)
 	{
 		checked
 		{
@@ -598,7 +598,7 @@ internal partial class Module1
 	/// <summary>
 	/// 24576 is 16384|8192.
 	/// </summary>
-	internal static unsafe void ClearBits24576(ᜈ.ᝡ.ᜀ* entry)
+	internal static unsafe void ClearBits24576(ᜈ.ItemsWindow.ᜀ* entry)
 	{
 		checked
 		{
@@ -607,7 +607,7 @@ internal partial class Module1
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static unsafe bool HasAnyOf2(ᜈ.ᝡ.ᜀ* entry)
+	internal static unsafe bool HasAnyOf2(ᜈ.ItemsWindow.ᜀ* entry)
 	{
 		return HasAny(entry, 2u);
 	}
@@ -615,7 +615,7 @@ internal partial class Module1
 	/// <summary>
 	/// 3 is 2|1.
 	/// </summary>
-	internal static unsafe void ClearBits3(ᜈ.ᝡ.ᜀ* entry)
+	internal static unsafe void ClearBits3(ᜈ.ItemsWindow.ᜀ* entry)
 	{
 		checked
 		{
@@ -623,7 +623,7 @@ internal partial class Module1
 		}
 	}
 
-	internal static unsafe void ClearLowBits(ᜈ.ᝡ.ᜀ* entry)
+	internal static unsafe void ClearLowBits(ᜈ.ItemsWindow.ᜀ* entry)
 	{
 		ClearBits3(entry);
 	}
@@ -631,18 +631,18 @@ internal partial class Module1
 	/// <summary>
 	/// 6208 is 4096|2048|64. After this call, 64 is the only one of the three left set.
 	/// </summary>
-	internal static unsafe void Select64Of6208(ᜈ.ᝡ.ᜀ* entry)
+	internal static unsafe void Select64Of6208(ᜈ.ItemsWindow.ᜀ* entry)
 	{
 		ReplaceBits(entry, 6208u, 64u);
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static unsafe bool HasAny(ᜈ.ᝡ.ᜀ* entry, uint mask)
+	internal static unsafe bool HasAny(ᜈ.ItemsWindow.ᜀ* entry, uint mask)
 	{
 		return unchecked((*(int*)entry & (int)mask) != 0);
 	}
 
-	internal static unsafe void ReplaceBits(ᜈ.ᝡ.ᜀ* entry, uint mask, uint value)
+	internal static unsafe void ReplaceBits(ᜈ.ItemsWindow.ᜀ* entry, uint mask, uint value)
 	{
 		unchecked
 		{
@@ -651,12 +651,12 @@ internal partial class Module1
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static unsafe bool HasFlag1(ᜈ.ᝡ.ᜁ* entry)
+	internal static unsafe bool HasFlag1(ᜈ.ItemsWindow.ᜁ* entry)
 	{
 		return (*(int*)entry & 1) != 0;
 	}
 
-	internal static unsafe void ClearFlag2(ᜈ.ᝡ.ᜁ* entry)
+	internal static unsafe void ClearFlag2(ᜈ.ItemsWindow.ᜁ* entry)
 	{
 		checked
 		{
@@ -665,31 +665,31 @@ internal partial class Module1
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static unsafe bool HasFlag2(ᜈ.ᝡ.ᜁ* entry)
+	internal static unsafe bool HasFlag2(ᜈ.ItemsWindow.ᜁ* entry)
 	{
 		return (*(int*)entry & 2) != 0;
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static unsafe bool HasFlag4(ᜈ.ᝡ.ᜁ* entry)
+	internal static unsafe bool HasFlag4(ᜈ.ItemsWindow.ᜁ* entry)
 	{
 		return (*(int*)entry & 4) != 0;
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static unsafe bool HasFlag16(ᜈ.ᝡ.ᜁ* entry)
+	internal static unsafe bool HasFlag16(ᜈ.ItemsWindow.ᜁ* entry)
 	{
 		return (*(int*)entry & 16) != 0;
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static unsafe bool HasFlag32(ᜈ.ᝡ.ᜁ* entry)
+	internal static unsafe bool HasFlag32(ᜈ.ItemsWindow.ᜁ* entry)
 	{
 		return (*(int*)entry & 32) != 0;
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static unsafe bool HasFlag64(ᜈ.ᝡ.ᜁ* entry)
+	internal static unsafe bool HasFlag64(ᜈ.ItemsWindow.ᜁ* entry)
 	{
 		return (*(int*)entry & 64) != 0;
 	}
@@ -697,7 +697,7 @@ internal partial class Module1
 	/// <summary>
 	/// 8064 covers bits 128 through 4096, that is bits 7 to 12.
 	/// </summary>
-	internal static unsafe void ClearBits8064(ᜈ.ᝡ.ᜁ* entry)
+	internal static unsafe void ClearBits8064(ᜈ.ItemsWindow.ᜁ* entry)
 	{
 		checked
 		{
@@ -708,7 +708,7 @@ internal partial class Module1
 	/// <summary>
 	/// 16383 sets bits 0 to 13 all at once.
 	/// </summary>
-	internal static unsafe void SetBits16383(ᜈ.ᝡ.ᜁ* entry)
+	internal static unsafe void SetBits16383(ᜈ.ItemsWindow.ᜁ* entry)
 	{
 		checked
 		{
@@ -720,30 +720,30 @@ internal partial class Module1
 	/// The uint is stored as its raw bit pattern, so values above int.MaxValue become negative
 	/// ints.
 	/// </summary>
-	internal static unsafe ᜈ.ᝡ.ᜁ* Assign(ᜈ.ᝡ.ᜁ* target, uint value)
+	internal static unsafe ᜈ.ItemsWindow.ᜁ* Assign(ᜈ.ItemsWindow.ᜁ* target, uint value)
 	{
 		*(int*)target = unchecked((int)value);
 		return target;
 	}
 
-	internal static unsafe uint And(ᜈ.ᝡ.ᜁ* left, ᜈ.ᝡ.ᜁ* right)
+	internal static unsafe uint And(ᜈ.ItemsWindow.ᜁ* left, ᜈ.ItemsWindow.ᜁ* right)
 	{
 		return unchecked((uint)(*(int*)left & *(int*)right));
 	}
 
-	internal static unsafe uint Or(ᜈ.ᝡ.ᜁ* left, uint* right)
+	internal static unsafe uint Or(ᜈ.ItemsWindow.ᜁ* left, uint* right)
 	{
 		return unchecked((uint)(*(int*)left | *(int*)right));
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static unsafe bool EqualsValue(ᜈ.ᝡ.ᜁ* left, uint* right)
+	internal static unsafe bool EqualsValue(ᜈ.ItemsWindow.ᜁ* left, uint* right)
 	{
 		return *(int*)left == *(int*)right;
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static unsafe bool NotEqualsValue(ᜈ.ᝡ.ᜁ* left, uint* right)
+	internal static unsafe bool NotEqualsValue(ᜈ.ItemsWindow.ᜁ* left, uint* right)
 	{
 		return *(int*)left != *(int*)right;
 	}
@@ -751,7 +751,7 @@ internal partial class Module1
 	/// <summary>
 	/// Bits outside mask are cleared. A mask of 0 zeroes the whole word.
 	/// </summary>
-	internal static unsafe void KeepBits(ᜈ.ᝡ.ᜁ* entry, uint mask)
+	internal static unsafe void KeepBits(ᜈ.ItemsWindow.ᜁ* entry, uint mask)
 	{
 		unchecked
 		{
@@ -759,36 +759,36 @@ internal partial class Module1
 		}
 	}
 
-	internal static unsafe void Forward(ᜈ.ᝡ* item, m* data, uint value)
+	internal static unsafe void Forward(ᜈ.ItemsWindow* item, RECT* data, uint value)
 	{
-		Redraw((ᜅ.ᝃ*)item, data, value);
+		Redraw((ᜅ.WindowObject*)item, data, value);
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static unsafe bool HasFlag1(ᜈ.ᝡ.ᜃ* entry)
+	internal static unsafe bool HasFlag1(ᜈ.ItemsWindow.ᜃ* entry)
 	{
 		return (*(int*)entry & 1) != 0;
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static unsafe bool HasFlag2(ᜈ.ᝡ.ᜃ* entry)
+	internal static unsafe bool HasFlag2(ᜈ.ItemsWindow.ᜃ* entry)
 	{
 		return (*(int*)entry & 2) != 0;
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static unsafe bool HasFlag4(ᜈ.ᝡ.ᜃ* entry)
+	internal static unsafe bool HasFlag4(ᜈ.ItemsWindow.ᜃ* entry)
 	{
 		return (*(int*)entry & 4) != 0;
 	}
 
-	internal static unsafe ᜈ.ᝡ.ᜃ* Assign(ᜈ.ᝡ.ᜃ* target, uint value)
+	internal static unsafe ᜈ.ItemsWindow.ᜃ* Assign(ᜈ.ItemsWindow.ᜃ* target, uint value)
 	{
 		*(int*)target = unchecked((int)value);
 		return target;
 	}
 
-	internal static unsafe void Reset(ᜈ.ᝡ* item)
+	internal static unsafe void Reset(ᜈ.ItemsWindow* item)
 	{
 		SetState(item, 0u);
 	}
@@ -797,18 +797,18 @@ internal partial class Module1
 	/// This wraps from int.MaxValue to int.MinValue instead of throwing. It returns the value after
 	/// the increment.
 	/// </summary>
-	internal static unsafe ᜈ.ᝡ.ᜂ Increment(ᜈ.ᝡ.ᜂ* counter)
+	internal static unsafe ᜈ.ItemsWindow.Counter Increment(ᜈ.ItemsWindow.Counter* counter)
 	{
 		unchecked
 		{
 			*(int*)counter += 1;
-			return (ᜈ.ᝡ.ᜂ)(*(int*)counter);
+			return (ᜈ.ItemsWindow.Counter)(*(int*)counter);
 		}
 	}
 
-	internal static unsafe ᜈ.ᝡ* GetFirstEntry(ᜎ* list)
+	internal static unsafe ᜈ.ItemsWindow* GetFirstEntry(HWND__* list)
 	{
-		return (ᜈ.ᝡ*)GetWindowLongPtr(list, 0);
+		return (ᜈ.ItemsWindow*)GetWindowLongPtr(list, 0);
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
@@ -863,9 +863,9 @@ internal partial class Module1
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static unsafe bool Check(ᜈ.ᝡ* item, ᜎ* list)
+	internal static unsafe bool Check(ᜈ.ItemsWindow* item, HWND__* list)
 	{
-		return IsWindowOf((ᜅ.ᝃ*)item, list, false);
+		return IsWindowOf((ᜅ.WindowObject*)item, list, false);
 	}
 
 	/// <summary>
@@ -881,7 +881,7 @@ internal partial class Module1
 		return null;
 	}
 
-	internal static unsafe void ClearFlag128(ᜅ.z.ᜀ* flags)
+	internal static unsafe void ClearFlag128(ᜅ.WindowRef.Flags* flags)
 	{
 		checked
 		{
@@ -892,7 +892,7 @@ internal partial class Module1
 	/// <summary>
 	/// 432 is 256|128|32|16.
 	/// </summary>
-	internal static unsafe void SetBits432(ᜈ.ᝡ.ᜁ* entry)
+	internal static unsafe void SetBits432(ᜈ.ItemsWindow.ᜁ* entry)
 	{
 		checked
 		{
@@ -900,7 +900,7 @@ internal partial class Module1
 		}
 	}
 
-	internal static unsafe void SetBits7(ᜈ.ᝡ.ᜁ* entry)
+	internal static unsafe void SetBits7(ᜈ.ItemsWindow.ᜁ* entry)
 	{
 		checked
 		{
@@ -911,7 +911,7 @@ internal partial class Module1
 	/// <summary>
 	/// 7168 is 4096|2048|1024.
 	/// </summary>
-	internal static unsafe void SetBits7168(ᜈ.ᝡ.ᜁ* entry)
+	internal static unsafe void SetBits7168(ᜈ.ItemsWindow.ᜁ* entry)
 	{
 		checked
 		{
@@ -919,7 +919,7 @@ internal partial class Module1
 		}
 	}
 
-	internal static unsafe void Release(ᜍ* buffer)
+	internal static unsafe void Release(HDC__* buffer)
 	{
 		SafeDeleteDC(buffer);
 	}
@@ -992,7 +992,7 @@ internal partial class Module1
 	/// <summary>
 	/// The caller's pointer is set to null after SafeDeleteDC, so it does not keep the released address.
 	/// </summary>
-	internal static unsafe void ReleaseAndClear(ᜍ** buffer)
+	internal static unsafe void ReleaseAndClear(HDC__** buffer)
 	{
 		SafeDeleteDC(*buffer);
 		*buffer = null;
@@ -1011,7 +1011,7 @@ internal partial class Module1
 		ClearFlag4(flags);
 	}
 
-	internal static unsafe void Lookup(ᜅ.ᝃ* owner, ᜍ* buffer, m* data, uint first, uint second, uint third)
+	internal static unsafe void Lookup(ᜅ.WindowObject* owner, HDC__* buffer, RECT* data, uint first, uint second, uint third)
 	{
 		Paint(owner, buffer, data, first, second, false, third);
 	}

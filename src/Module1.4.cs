@@ -62,8 +62,8 @@ internal partial class Module1 {
     /// The holder's first 8 bytes are read as the target address; a holder that was never set
     /// yields whatever those bytes hold.
     /// </summary>
-    internal static unsafe ᜍ* GetTarget(ᜇ.ង* holder) {
-        ᜍ* result = (ᜍ*)*(long*)holder;
+    internal static unsafe HDC__* GetTarget(ᜇ.DcHolder* holder) {
+        HDC__* result = (HDC__*)*(long*)holder;
         return result;
     }
 
@@ -184,14 +184,14 @@ internal partial class Module1 {
     /// The copy is done by AssignCopy with true as the third argument; target is returned so assignments
     /// can chain.
     /// </summary>
-    internal static unsafe ᜉ.ឍ* Assign(ᜉ.ឍ* target, ᜉ.ឍ* source) {
+    internal static unsafe ᜉ.TextBuffer* Assign(ᜉ.TextBuffer* target, ᜉ.TextBuffer* source) {
         AssignCopy(target, source, true);
-        ᜉ.ឍ* result = target;
+        ᜉ.TextBuffer* result = target;
         return result;
     }
 
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static unsafe bool HasFlag1(ᜉ.ត.ᜀ* flags) {
+    internal static unsafe bool HasFlag1(ᜉ.Analysis.Flags* flags) {
         int bit;
         if ((*(int*)flags & 1) != 0) {
             bit = 1;
@@ -202,29 +202,29 @@ internal partial class Module1 {
         return result;
     }
 
-    internal static unsafe ᜉ.ត.ᜀ* Assign(ᜉ.ត.ᜀ* target, ᜉ.ត.ᜀ* source) {
+    internal static unsafe ᜉ.Analysis.Flags* Assign(ᜉ.Analysis.Flags* target, ᜉ.Analysis.Flags* source) {
         *(int*)target = *(int*)source;
-        ᜉ.ត.ᜀ* result = target;
+        ᜉ.Analysis.Flags* result = target;
         return result;
     }
 
     /// <summary>
     /// The copy is done by AssignCopy; target is returned for chaining.
     /// </summary>
-    internal static unsafe ᜉ.ថ* Assign(ᜉ.ថ* target, ᜉ.ថ* source) {
+    internal static unsafe ᜉ.AnalysisOwner* Assign(ᜉ.AnalysisOwner* target, ᜉ.AnalysisOwner* source) {
         AssignCopy(target, source);
-        ᜉ.ថ* result = target;
+        ᜉ.AnalysisOwner* result = target;
         return result;
     }
 
     [System.Runtime.CompilerServices.SpecialName]
-    internal static unsafe ᜉ.រ.ᜁ* Assign(ᜉ.រ.ᜁ* target, ᜉ.រ.ᜁ* source) {
+    internal static unsafe ᜉ.TextEngine.ᜁ* Assign(ᜉ.TextEngine.ᜁ* target, ᜉ.TextEngine.ᜁ* source) {
         *(int*)target = *(int*)source;
         return target;
     }
 
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static unsafe bool IteratorNotEquals(ᜁ.ស* left, ᜁ.ស* right) {
+    internal static unsafe bool IteratorNotEquals(std.RecordConstIterator* left, std.RecordConstIterator* right) {
         int differs;
         if (!IteratorEquals(left, right)) {
             differs = 1;
@@ -235,26 +235,26 @@ internal partial class Module1 {
         return result;
     }
 
-    internal static unsafe ᜁ.ហ* Increment(ᜁ.ហ* iterator) {
-        Increment((ᜁ.ស*)iterator);
-        ᜁ.ហ* result = iterator;
+    internal static unsafe std.RecordIterator* Increment(std.RecordIterator* iterator) {
+        Increment((std.RecordConstIterator*)iterator);
+        std.RecordIterator* result = iterator;
         return result;
     }
 
-    internal static unsafe ᜉ.ធ* Dereference(ᜁ.ហ* iterator) {
-        ᜉ.ធ* result = ToPointer(GetPointer((ᜁ.ស*)iterator));
+    internal static unsafe ᜉ.Record* Dereference(std.RecordIterator* iterator) {
+        ᜉ.Record* result = ToPointer(GetPointer((std.RecordConstIterator*)iterator));
         return result;
     }
 
-    internal static unsafe ᜉ.ធ* ToPointer(ᜉ.ធ* pointer) {
-        ᜉ.ធ* result = pointer;
+    internal static unsafe ᜉ.Record* ToPointer(ᜉ.Record* pointer) {
+        ᜉ.Record* result = pointer;
         return result;
     }
 
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static unsafe bool IsEmpty(ᜁ.ឡ* vector) {
+    internal static unsafe bool IsEmpty(std.RecordVector* vector) {
         int empty;
-        if (*(long*)GetFirst((ᜁ.ឤ*)vector) == *(long*)GetLast((ᜁ.ឤ*)vector)) {
+        if (*(long*)GetFirst((std.RecordVectorBase*)vector) == *(long*)GetLast((std.RecordVectorBase*)vector)) {
             empty = 1;
         } else {
             empty = 0;
@@ -263,21 +263,21 @@ internal partial class Module1 {
         return result;
     }
 
-    internal static unsafe ᜁ.ហ* End(ᜁ.ឡ* vector, ᜁ.ហ* result) {
+    internal static unsafe std.RecordIterator* End(std.RecordVector* vector, std.RecordIterator* result) {
         // End wraps the GetLastMutable slot, the same pointer ConstructAtEnd advances after each append.
-        InitIterator(result, (ᜉ.ធ*)*(long*)GetLastMutable((ᜁ.ឤ*)vector), (ᜁ.c*)AsValue(GetValuePair((ᜁ.ឤ*)vector)));
-        ᜁ.ហ* iterator = result;
+        InitIterator(result, (ᜉ.Record*)*(long*)GetLastMutable((std.RecordVectorBase*)vector), (std.ContainerBase*)AsValue(GetValuePair((std.RecordVectorBase*)vector)));
+        std.RecordIterator* iterator = result;
         return iterator;
     }
 
-    internal static unsafe ᜁ.ហ* Begin(ᜁ.ឡ* vector, ᜁ.ហ* result) {
+    internal static unsafe std.RecordIterator* Begin(std.RecordVector* vector, std.RecordIterator* result) {
         // Begin wraps the first record address, so Begin equals End for a vector with no records.
-        InitIterator(result, (ᜉ.ធ*)*(long*)GetFirstMutable((ᜁ.ឤ*)vector), (ᜁ.c*)AsValue(GetValuePair((ᜁ.ឤ*)vector)));
-        ᜁ.ហ* iterator = result;
+        InitIterator(result, (ᜉ.Record*)*(long*)GetFirstMutable((std.RecordVectorBase*)vector), (std.ContainerBase*)AsValue(GetValuePair((std.RecordVectorBase*)vector)));
+        std.RecordIterator* iterator = result;
         return iterator;
     }
 
-    internal static unsafe void PushBack(ᜁ.ឡ* vector, ᜉ.ធ* item) {
+    internal static unsafe void PushBack(std.RecordVector* vector, ᜉ.Record* item) {
         EmplaceBack(vector, item);
     }
 
@@ -285,11 +285,11 @@ internal partial class Module1 {
     /// Appends in place when a free slot exists. Otherwise EmplaceReallocate is handed the current last position
     /// and the item, and the pointer it returns is not used here.
     /// </summary>
-    internal static unsafe void EmplaceBack(ᜁ.ឡ* vector, ᜉ.ធ* item) {
+    internal static unsafe void EmplaceBack(std.RecordVector* vector, ᜉ.Record* item) {
         if (HasUnusedCapacity(vector)) {
             ConstructAtEnd(vector, Forward(item));
         } else {
-            ᜉ.ធ* inserted = EmplaceReallocate(vector, (ᜉ.ធ*)*(long*)GetLastMutable((ᜁ.ឤ*)vector), Forward(item));
+            ᜉ.Record* inserted = EmplaceReallocate(vector, (ᜉ.Record*)*(long*)GetLastMutable((std.RecordVectorBase*)vector), Forward(item));
         }
     }
 
@@ -297,15 +297,15 @@ internal partial class Module1 {
     /// The record is built at the current last slot before last moves. If construction fails, the
     /// count is left unchanged.
     /// </summary>
-    internal static unsafe void ConstructAtEnd(ᜁ.ឡ* vector, ᜉ.ធ* item) {
-        Construct(GetAllocator((ᜁ.ឤ*)vector), Unfancy((ᜉ.ធ*)*(long*)GetLastMutable((ᜁ.ឤ*)vector)), Forward(item));
-        OrphanRange(vector, (ᜉ.ធ*)*(long*)GetLastMutable((ᜁ.ឤ*)vector), (ᜉ.ធ*)*(long*)GetLastMutable((ᜁ.ឤ*)vector));
-        ᜉ.ធ** last = GetLastMutable((ᜁ.ឤ*)vector);
+    internal static unsafe void ConstructAtEnd(std.RecordVector* vector, ᜉ.Record* item) {
+        Construct(GetAllocator((std.RecordVectorBase*)vector), Unfancy((ᜉ.Record*)*(long*)GetLastMutable((std.RecordVectorBase*)vector)), Forward(item));
+        OrphanRange(vector, (ᜉ.Record*)*(long*)GetLastMutable((std.RecordVectorBase*)vector), (ᜉ.Record*)*(long*)GetLastMutable((std.RecordVectorBase*)vector));
+        ᜉ.Record** last = GetLastMutable((std.RecordVectorBase*)vector);
         *(long*)last = *(long*)last + 20L;
     }
 
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static unsafe bool IteratorEquals(ᜁ.ស* left, ᜁ.ស* right) {
+    internal static unsafe bool IteratorEquals(std.RecordConstIterator* left, std.RecordConstIterator* right) {
         VerifyCompatible(left, right);
         int equal;
         if (*(long*)left == *(long*)right) {
@@ -320,60 +320,60 @@ internal partial class Module1 {
     /// <summary>
     /// One step moves the stored address by one 20-byte record.
     /// </summary>
-    internal static unsafe ᜁ.ស* Increment(ᜁ.ស* iterator) {
+    internal static unsafe std.RecordConstIterator* Increment(std.RecordConstIterator* iterator) {
         *(long*)iterator = *(long*)iterator + 20L;
-        ᜁ.ស* result = iterator;
+        std.RecordConstIterator* result = iterator;
         return result;
     }
 
-    internal static unsafe ᜉ.ធ* GetPointer(ᜁ.ស* iterator) {
-        ᜉ.ធ* result = (ᜉ.ធ*)*(long*)iterator;
+    internal static unsafe ᜉ.Record* GetPointer(std.RecordConstIterator* iterator) {
+        ᜉ.Record* result = (ᜉ.Record*)*(long*)iterator;
         return result;
     }
 
-    internal static unsafe ᜁ.ហ* InitIterator(ᜁ.ហ* iterator, ᜉ.ធ* pointer, ᜁ.c* container) {
-        InitIterator((ᜁ.ស*)iterator, pointer, container);
+    internal static unsafe std.RecordIterator* InitIterator(std.RecordIterator* iterator, ᜉ.Record* pointer, std.ContainerBase* container) {
+        InitIterator((std.RecordConstIterator*)iterator, pointer, container);
         return iterator;
     }
 
-    internal static unsafe ᜉ.ធ** GetFirst(ᜁ.ឤ* vector) {
-        ᜉ.ធ** result = (ᜉ.ធ**)GetValuePairConst(vector);
+    internal static unsafe ᜉ.Record** GetFirst(std.RecordVectorBase* vector) {
+        ᜉ.Record** result = (ᜉ.Record**)GetValuePairConst(vector);
         return result;
     }
 
-    internal static unsafe ᜉ.ធ** GetFirstMutable(ᜁ.ឤ* vector) {
-        ᜉ.ធ** result = (ᜉ.ធ**)GetValuePair(vector);
+    internal static unsafe ᜉ.Record** GetFirstMutable(std.RecordVectorBase* vector) {
+        ᜉ.Record** result = (ᜉ.Record**)GetValuePair(vector);
         return result;
     }
 
     /// <summary>
     /// The first, last and end pointers are read from this value in the order GetFirst, GetLast, GetEnd.
     /// </summary>
-    internal static unsafe ᜁ.ឥ* GetValuePair(ᜁ.ឤ* vector) {
-        ᜁ.ឥ* result = GetPairValue((ᜁ.ឩ*)vector);
+    internal static unsafe std.RecordVectorValues* GetValuePair(std.RecordVectorBase* vector) {
+        std.RecordVectorValues* result = GetPairValue((std.RecordCompressedPair*)vector);
         return result;
     }
 
-    internal static unsafe ᜁ.ឦ* GetAllocator(ᜁ.ឤ* vector) {
-        ᜁ.ឦ* result = GetPairAllocator((ᜁ.ឩ*)vector);
+    internal static unsafe std.RecordAllocator* GetAllocator(std.RecordVectorBase* vector) {
+        std.RecordAllocator* result = GetPairAllocator((std.RecordCompressedPair*)vector);
         return result;
     }
 
-    internal static unsafe void OrphanAll(ᜁ.ឤ* vector) {
-        OrphanAll((ᜁ.c*)GetValuePair(vector));
+    internal static unsafe void OrphanAll(std.RecordVectorBase* vector) {
+        OrphanAll((std.ContainerBase*)GetValuePair(vector));
     }
 
-    internal static unsafe void OrphanRange(ᜁ.ឡ* vector, ᜉ.ធ* first, ᜉ.ធ* last) { }
+    internal static unsafe void OrphanRange(std.RecordVector* vector, ᜉ.Record* first, ᜉ.Record* last) { }
 
-    internal static unsafe void DestroyRange(ᜁ.ឡ* vector, ᜉ.ធ* first, ᜉ.ធ* last) {
-        ᜁ.ᜯ tag;
-        DestroyRangeTrivial(first, last, GetAllocator((ᜁ.ឤ*)vector), tag);
+    internal static unsafe void DestroyRange(std.RecordVector* vector, ᜉ.Record* first, ᜉ.Record* last) {
+        std.ᜯ tag;
+        DestroyRangeTrivial(first, last, GetAllocator((std.RecordVectorBase*)vector), tag);
     }
 
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static unsafe bool HasUnusedCapacity(ᜁ.ឡ* vector) {
+    internal static unsafe bool HasUnusedCapacity(std.RecordVector* vector) {
         int hasRoom;
-        if (*(long*)GetEnd((ᜁ.ឤ*)vector) != *(long*)GetLast((ᜁ.ឤ*)vector)) {
+        if (*(long*)GetEnd((std.RecordVectorBase*)vector) != *(long*)GetLast((std.RecordVectorBase*)vector)) {
             hasRoom = 1;
         } else {
             hasRoom = 0;
@@ -386,30 +386,30 @@ internal partial class Module1 {
     /// The value and the allocator are both read at the pair's own address, so GetPairValue and
     /// GetPairAllocator return the same pointer.
     /// </summary>
-    internal static unsafe ᜁ.ឥ* GetPairValue(ᜁ.ឩ* pair) {
-        ᜁ.ឥ* result = (ᜁ.ឥ*)pair;
+    internal static unsafe std.RecordVectorValues* GetPairValue(std.RecordCompressedPair* pair) {
+        std.RecordVectorValues* result = (std.RecordVectorValues*)pair;
         return result;
     }
 
-    internal static unsafe ᜁ.ឦ* GetPairAllocator(ᜁ.ឩ* pair) {
-        ᜁ.ឦ* result = (ᜁ.ឦ*)pair;
+    internal static unsafe std.RecordAllocator* GetPairAllocator(std.RecordCompressedPair* pair) {
+        std.RecordAllocator* result = (std.RecordAllocator*)pair;
         return result;
     }
 
-    internal static unsafe void VerifyCompatible(ᜁ.ស* left, ᜁ.ស* right) { }
+    internal static unsafe void VerifyCompatible(std.RecordConstIterator* left, std.RecordConstIterator* right) { }
 
     /// <summary>
     /// The record address goes into the first 8 bytes; the container reference is then passed to Adopt
-    /// through the ᜁ.k view of the same iterator.
+    /// through the std.IteratorBase view of the same iterator.
     /// </summary>
-    internal static unsafe ᜁ.ស* InitIterator(ᜁ.ស* iterator, ᜉ.ធ* pointer, ᜁ.c* container) {
+    internal static unsafe std.RecordConstIterator* InitIterator(std.RecordConstIterator* iterator, ᜉ.Record* pointer, std.ContainerBase* container) {
         *(long*)iterator = (long)pointer;
-        Adopt((ᜁ.k*)iterator, (void*)container);
+        Adopt((std.IteratorBase*)iterator, (void*)container);
         return iterator;
     }
 
-    internal static unsafe ᜁ.ឥ* GetValuePairConst(ᜁ.ឤ* vector) {
-        ᜁ.ឥ* result = GetPairValueConst((ᜁ.ឩ*)vector);
+    internal static unsafe std.RecordVectorValues* GetValuePairConst(std.RecordVectorBase* vector) {
+        std.RecordVectorValues* result = GetPairValueConst((std.RecordCompressedPair*)vector);
         return result;
     }
 
@@ -417,8 +417,8 @@ internal partial class Module1 {
     /// Capacity is the byte span from first to the GetEnd pointer over 20. For example, 100 bytes gives
     /// 5 records.
     /// </summary>
-    internal static unsafe ulong Capacity(ᜁ.ឡ* vector) {
-        ulong result = (ulong)((*(long*)GetEnd((ᜁ.ឤ*)vector) - *(long*)GetFirst((ᜁ.ឤ*)vector)) / 20L);
+    internal static unsafe ulong Capacity(std.RecordVector* vector) {
+        ulong result = (ulong)((*(long*)GetEnd((std.RecordVectorBase*)vector) - *(long*)GetFirst((std.RecordVectorBase*)vector)) / 20L);
         return result;
     }
 
@@ -426,27 +426,27 @@ internal partial class Module1 {
     /// Frees count * 20 bytes, so count must be the one the block was allocated for. The allocator
     /// argument is not read.
     /// </summary>
-    internal static unsafe void Deallocate(ᜁ.ឦ* allocator, ᜉ.ធ* pointer, ulong count) {
+    internal static unsafe void Deallocate(std.RecordAllocator* allocator, ᜉ.Record* pointer, ulong count) {
         OperatorDeleteSized((void*)pointer, count * 20ul);
     }
 
-    internal static unsafe ᜁ.ឥ* GetPairValueConst(ᜁ.ឩ* pair) {
-        ᜁ.ឥ* result = (ᜁ.ឥ*)pair;
+    internal static unsafe std.RecordVectorValues* GetPairValueConst(std.RecordCompressedPair* pair) {
+        std.RecordVectorValues* result = (std.RecordVectorValues*)pair;
         return result;
     }
 
-    internal static unsafe ᜁ.ឥ* AsValue(ᜁ.ឥ* value) {
-        ᜁ.ឥ* result = value;
+    internal static unsafe std.RecordVectorValues* AsValue(std.RecordVectorValues* value) {
+        std.RecordVectorValues* result = value;
         return result;
     }
 
-    internal static unsafe ᜉ.ធ* Forward(ᜉ.ធ* pointer) {
-        ᜉ.ធ* result = pointer;
+    internal static unsafe ᜉ.Record* Forward(ᜉ.Record* pointer) {
+        ᜉ.Record* result = pointer;
         return result;
     }
 
-    internal static unsafe ᜉ.ធ* Unfancy(ᜉ.ធ* pointer) {
-        ᜉ.ធ* result = pointer;
+    internal static unsafe ᜉ.Record* Unfancy(ᜉ.Record* pointer) {
+        ᜉ.Record* result = pointer;
         return result;
     }
 
@@ -454,8 +454,8 @@ internal partial class Module1 {
     /// PlacementNew is given the record size of 20 and the target slot; its result receives the forwarded
     /// source.
     /// </summary>
-    internal static unsafe void Construct(ᜁ.ឦ* allocator, ᜉ.ធ* target, ᜉ.ធ* source) {
-        CopyConstruct((ᜉ.ធ*)PlacementNew(20ul, (void*)target), Forward(source));
+    internal static unsafe void Construct(std.RecordAllocator* allocator, ᜉ.Record* target, ᜉ.Record* source) {
+        CopyConstruct((ᜉ.Record*)PlacementNew(20ul, (void*)target), Forward(source));
     }
 
     /// <summary>
@@ -463,7 +463,7 @@ internal partial class Module1 {
     /// capacity 1 with newSize 2 gives 2, because 1 + 0 is too small; capacity 0 always yields
     /// newSize.
     /// </summary>
-    internal static unsafe ulong CalculateGrowth(ᜁ.ឡ* vector, ulong newSize) {
+    internal static unsafe ulong CalculateGrowth(std.RecordVector* vector, ulong newSize) {
         ulong result;
         ulong oldCapacity = Capacity(vector);
         // The limit is tested by subtracting half the capacity from MaxSize(vector), so the sum
@@ -482,8 +482,8 @@ internal partial class Module1 {
         return result;
     }
 
-    internal static unsafe ᜉ.ធ* UninitializedMove(ᜁ.ឡ* vector, ᜉ.ធ* first, ᜉ.ធ* last, ᜉ.ធ* destination) {
-        ᜉ.ធ* result = UninitializedMove(first, last, destination, GetAllocator((ᜁ.ឤ*)vector));
+    internal static unsafe ᜉ.Record* UninitializedMove(std.RecordVector* vector, ᜉ.Record* first, ᜉ.Record* last, ᜉ.Record* destination) {
+        ᜉ.Record* result = UninitializedMove(first, last, destination, GetAllocator((std.RecordVectorBase*)vector));
         return result;
     }
 
@@ -491,8 +491,8 @@ internal partial class Module1 {
     /// Size is the byte span from first to the GetLast pointer over 20. For example, 60 bytes gives 3;
     /// equal pointers give 0.
     /// </summary>
-    internal static unsafe ulong Size(ᜁ.ឡ* vector) {
-        ulong result = (ulong)((*(long*)GetLast((ᜁ.ឤ*)vector) - *(long*)GetFirst((ᜁ.ឤ*)vector)) / 20L);
+    internal static unsafe ulong Size(std.RecordVector* vector) {
+        ulong result = (ulong)((*(long*)GetLast((std.RecordVectorBase*)vector) - *(long*)GetFirst((std.RecordVectorBase*)vector)) / 20L);
         return result;
     }
 
@@ -500,37 +500,37 @@ internal partial class Module1 {
     /// The byte count goes through GetByteCount, so an oversized count asks AllocateBytes for ulong.MaxValue
     /// bytes instead of a wrapped small size.
     /// </summary>
-    internal static unsafe ᜉ.ធ* Allocate(ᜁ.ឦ* allocator, ulong count) {
-        ᜉ.ធ* result = (ᜉ.ធ*)AllocateBytes(GetByteCount(count));
+    internal static unsafe ᜉ.Record* Allocate(std.RecordAllocator* allocator, ulong count) {
+        ᜉ.Record* result = (ᜉ.Record*)AllocateBytes(GetByteCount(count));
         return result;
     }
 
-    internal static unsafe ulong MaxSize(ᜁ.ឦ* allocator) {
+    internal static unsafe ulong MaxSize(std.RecordAllocator* allocator) {
         // This is the same limit GetByteCount uses, ulong.MaxValue / 20. No count below it can
         // overflow when multiplied by the 20-byte record size.
         ulong result = 922337203685477580ul;
         return result;
     }
 
-    internal static unsafe ᜁ.ឦ* GetAllocatorConst(ᜁ.ឤ* vector) {
-        ᜁ.ឦ* result = GetPairAllocatorConst((ᜁ.ឩ*)vector);
+    internal static unsafe std.RecordAllocator* GetAllocatorConst(std.RecordVectorBase* vector) {
+        std.RecordAllocator* result = GetPairAllocatorConst((std.RecordCompressedPair*)vector);
         return result;
     }
 
-    internal static unsafe void MoveOrCopyRange(ᜁ.ឡ* vector, ᜉ.ធ* first, ᜉ.ធ* last, ᜉ.ធ* destination, ᜁ.ᜥ tag) {
-        UninitializedCopy(first, last, destination, GetAllocator((ᜁ.ឤ*)vector));
+    internal static unsafe void MoveOrCopyRange(std.RecordVector* vector, ᜉ.Record* first, ᜉ.Record* last, ᜉ.Record* destination, std.ᜥ tag) {
+        UninitializedCopy(first, last, destination, GetAllocator((std.RecordVectorBase*)vector));
     }
 
-    internal static unsafe ᜁ.ឦ* GetPairAllocatorConst(ᜁ.ឩ* pair) {
-        ᜁ.ឦ* result = (ᜁ.ឦ*)pair;
+    internal static unsafe std.RecordAllocator* GetPairAllocatorConst(std.RecordCompressedPair* pair) {
+        std.RecordAllocator* result = (std.RecordAllocator*)pair;
         return result;
     }
 
-    internal static unsafe void DestroyRangeTrivial(ᜉ.ធ* first, ᜉ.ធ* last, ᜁ.ឦ* allocator, ᜁ.ᜯ tag) { }
+    internal static unsafe void DestroyRangeTrivial(ᜉ.Record* first, ᜉ.Record* last, std.RecordAllocator* allocator, std.ᜯ tag) { }
 
-    internal static unsafe long Distance(ᜉ.ធ** first, ᜉ.ធ** last) {
+    internal static unsafe long Distance(ᜉ.Record** first, ᜉ.Record** last) {
         long result;
-        ᜁ.ᜱ category;
+        std.RandomAccessIteratorTag category;
         result = Distance(first, last, category);
         return result;
     }
@@ -550,8 +550,8 @@ internal partial class Module1 {
         return result;
     }
 
-    internal static unsafe ᜉ.ធ* AddressOf(ᜉ.ធ* pointer) {
-        ᜉ.ធ* result = pointer;
+    internal static unsafe ᜉ.Record* AddressOf(ᜉ.Record* pointer) {
+        ᜉ.Record* result = pointer;
         return result;
     }
 
@@ -559,31 +559,31 @@ internal partial class Module1 {
     /// Byte difference divided by the record size. Two pointers 40 bytes apart give 2. The category
     /// argument only selects this overload.
     /// </summary>
-    internal static unsafe long Distance(ᜉ.ធ** first, ᜉ.ធ** last, ᜁ.ᜱ category) {
+    internal static unsafe long Distance(ᜉ.Record** first, ᜉ.Record** last, std.RandomAccessIteratorTag category) {
         long result = (*(long*)last - *(long*)first) / 20L;
         return result;
     }
 
-    internal static unsafe ᜉ.ធ* Rewrap(ᜉ.ធ* pointer, long offset) {
-        ᜉ.ធ* result = pointer;
+    internal static unsafe ᜉ.Record* Rewrap(ᜉ.Record* pointer, long offset) {
+        ᜉ.Record* result = pointer;
         return result;
     }
 
-    internal static unsafe ᜁ.ᜢ* ConvertTag(ᜁ.ᜢ* tag, ᜁ.ᜯ* source) {
+    internal static unsafe std.ᜢ* ConvertTag(std.ᜢ* tag, std.ᜯ* source) {
         return tag;
     }
 
-    internal static unsafe void SetPointer(ᜉ.ធ** target, ᜉ.ធ* pointer) {
+    internal static unsafe void SetPointer(ᜉ.Record** target, ᜉ.Record* pointer) {
         *(long*)target = (long)pointer;
     }
 
-    internal static unsafe ᜉ.ធ* MoveValue(ᜉ.ធ* pointer) {
-        ᜉ.ធ* result = pointer;
+    internal static unsafe ᜉ.Record* MoveValue(ᜉ.Record* pointer) {
+        ᜉ.Record* result = pointer;
         return result;
     }
 
-    internal static unsafe ᜉ.ធ* ForwardValue(ᜉ.ធ* pointer) {
-        ᜉ.ធ* result = pointer;
+    internal static unsafe ᜉ.Record* ForwardValue(ᜉ.Record* pointer) {
+        ᜉ.Record* result = pointer;
         return result;
     }
 
@@ -591,17 +591,17 @@ internal partial class Module1 {
     /// Same shape as Construct, but the source goes through ForwardValue and MoveConstruct does the
     /// construction.
     /// </summary>
-    internal static unsafe void ConstructMoved(ᜁ.ឦ* allocator, ᜉ.ធ* target, ᜉ.ធ* source) {
-        MoveConstruct((ᜉ.ធ*)PlacementNew(20ul, (void*)target), ForwardValue(source));
+    internal static unsafe void ConstructMoved(std.RecordAllocator* allocator, ᜉ.Record* target, ᜉ.Record* source) {
+        MoveConstruct((ᜉ.Record*)PlacementNew(20ul, (void*)target), ForwardValue(source));
     }
 
-    internal static unsafe ᜉ.ធ* ForwardCopy(ᜉ.ធ* pointer) {
-        ᜉ.ធ* result = pointer;
+    internal static unsafe ᜉ.Record* ForwardCopy(ᜉ.Record* pointer) {
+        ᜉ.Record* result = pointer;
         return result;
     }
 
-    internal static unsafe void ConstructCopy(ᜁ.ឦ* allocator, ᜉ.ធ* target, ᜉ.ធ* source) {
-        CopyConstruct((ᜉ.ធ*)PlacementNew(20ul, (void*)target), ForwardCopy(source));
+    internal static unsafe void ConstructCopy(std.RecordAllocator* allocator, ᜉ.Record* target, ᜉ.Record* source) {
+        CopyConstruct((ᜉ.Record*)PlacementNew(20ul, (void*)target), ForwardCopy(source));
     }
 
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
@@ -803,22 +803,22 @@ internal partial class Module1 {
     /// Returns the value after the increment; adding 1 to int.MaxValue wraps to int.MinValue under
     /// default unchecked arithmetic.
     /// </summary>
-    internal static unsafe ᜉ.ឋ.ᜀ Increment(ᜉ.ឋ.ᜀ* counter) {
+    internal static unsafe ᜉ.ឋ.Counter Increment(ᜉ.ឋ.Counter* counter) {
         *(int*)counter = *(int*)counter + 1;
-        ᜉ.ឋ.ᜀ result = (ᜉ.ឋ.ᜀ)(*(int*)counter);
+        ᜉ.ឋ.Counter result = (ᜉ.ឋ.Counter)(*(int*)counter);
         return result;
     }
 
-    internal static unsafe void SetFlag2(ᜉ.ន.ᜀ* flags) {
+    internal static unsafe void SetFlag2(ᜉ.ន.Flags* flags) {
         *(int*)flags = *(int*)flags | 2;
     }
 
-    internal static unsafe void ClearFlag2(ᜉ.ន.ᜀ* flags) {
+    internal static unsafe void ClearFlag2(ᜉ.ន.Flags* flags) {
         *(int*)flags = *(int*)flags & -3;
     }
 
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static unsafe bool HasFlag2(ᜉ.ន.ᜀ* flags) {
+    internal static unsafe bool HasFlag2(ᜉ.ន.Flags* flags) {
         int bit;
         if ((*(int*)flags & 2) != 0) {
             bit = 1;
@@ -832,12 +832,12 @@ internal partial class Module1 {
     /// <summary>
     /// -17 is ~0x10, so only bit 0x10 is cleared.
     /// </summary>
-    internal static unsafe void ClearFlag10(ᜉ.ន.ᜀ* flags) {
+    internal static unsafe void ClearFlag10(ᜉ.ន.Flags* flags) {
         *(int*)flags = *(int*)flags & -17;
     }
 
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static unsafe bool HasFlag10(ᜉ.ន.ᜀ* flags) {
+    internal static unsafe bool HasFlag10(ᜉ.ន.Flags* flags) {
         int bit;
         if ((*(int*)flags & 16) != 0) {
             bit = 1;
@@ -849,7 +849,7 @@ internal partial class Module1 {
     }
 
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static unsafe bool HasFlag20(ᜉ.ន.ᜀ* flags) {
+    internal static unsafe bool HasFlag20(ᜉ.ន.Flags* flags) {
         int bit;
         if ((*(int*)flags & 32) != 0) {
             bit = 1;
@@ -861,7 +861,7 @@ internal partial class Module1 {
     }
 
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static unsafe bool HasFlag800000(ᜉ.រ.ᜀ* flags) {
+    internal static unsafe bool HasFlag800000(ᜉ.TextEngine.ᜀ* flags) {
         int bit;
         if ((*(int*)flags & 8388608) != 0) {
             bit = 1;
@@ -872,14 +872,14 @@ internal partial class Module1 {
         return result;
     }
 
-    internal static unsafe void SetFlag2(ᜉ.រ.ᜁ* flags) {
+    internal static unsafe void SetFlag2(ᜉ.TextEngine.ᜁ* flags) {
         *(int*)flags = *(int*)flags | 2;
     }
 
     /// <summary>
     /// Keeps bits 0 to 7 only, so 0x1234 gives 0x34.
     /// </summary>
-    internal static uint LowByte(ᜉ.ឋ.ᜀ value) {
+    internal static uint LowByte(ᜉ.ឋ.Counter value) {
         uint result = (uint)(int)value & 255u;
         return result;
     }
@@ -888,8 +888,8 @@ internal partial class Module1 {
         ZeroInit(item);
     }
 
-    internal static unsafe void Register(ᜍ* owner, m* item) {
-        LPtoDP(owner, (ᜌ*)item, 2);
+    internal static unsafe void Register(HDC__* owner, RECT* item) {
+        LPtoDP(owner, (POINT*)item, 2);
     }
 
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]

@@ -604,27 +604,27 @@ internal partial class Module1
 		return result;
 	}
 
-	internal static unsafe ᜉ.ណ* GetInner(ᜉ.ឍ* instance)
+	internal static unsafe ᜉ.TextChar* GetInner(ᜉ.TextBuffer* instance)
 	{
-		ᜉ.ណ* result = Get((ᜁ.ឣ*)instance);
+		ᜉ.TextChar* result = Get((std.TextCharArrayPtr*)instance);
 		return result;
 	}
 
-	internal static unsafe ᜉ.ត* GetInner(ᜉ.ថ* instance)
+	internal static unsafe ᜉ.Analysis* GetInner(ᜉ.AnalysisOwner* instance)
 	{
-		ᜉ.ត* result = Get((ᜁ.អ*)instance);
+		ᜉ.Analysis* result = Get((std.AnalysisPtr*)instance);
 		return result;
 	}
 
-	internal static unsafe ᜉ.ណ* GetInner(ᜉ.ទ* instance)
+	internal static unsafe ᜉ.TextChar* GetInner(ᜉ.Text* instance)
 	{
 		// The cast reinterprets the pointer as TextBuffer without changing the address and forwards to that
 		// overload.
-		ᜉ.ណ* result = GetInner((ᜉ.ឍ*)instance);
+		ᜉ.TextChar* result = GetInner((ᜉ.TextBuffer*)instance);
 		return result;
 	}
 
-	internal static unsafe void ClearBit0(ᜉ.ន.ᜀ* flags)
+	internal static unsafe void ClearBit0(ᜉ.ន.Flags* flags)
 	{
 		*(int*)flags = *(int*)flags & -2;
 	}
@@ -654,9 +654,9 @@ internal partial class Module1
 	/// </summary>
 	internal static unsafe void Destroy(ᜉ.ផ* instance)
 	{
-		if (HasPointer((ᜇ.ᝬ*)instance))
+		if (HasPointer((ᜇ.GdiObjectHolder*)instance))
 		{
-			ResetPointer((ᜇ.ᝬ*)instance, NullAfPointer());
+			ResetPointer((ᜇ.GdiObjectHolder*)instance, NullAfPointer());
 		}
 		DestroyRest(instance);
 	}
@@ -728,33 +728,33 @@ internal partial class Module1
 	/// Reads the first eight bytes of the record as a 64-bit value and passes that value, not the
 	/// record pointer.
 	/// </summary>
-	internal static unsafe void Dispatch(ᜉ.វ* instance, ᜌ* argument, int value)
+	internal static unsafe void Dispatch(ᜉ.OwnedWindow* instance, POINT* argument, int value)
 	{
 		ClientToScreen(*(long*)instance, argument, value);
 	}
 
-	internal static unsafe void Dispatch(ᜉ.វ* instance, m* argument)
+	internal static unsafe void Dispatch(ᜉ.OwnedWindow* instance, RECT* argument)
 	{
 		GetWindowRect(*(long*)instance, argument);
 	}
 
-	internal static unsafe void DispatchAlternate(ᜉ.វ* instance, ᜌ* argument, int value)
+	internal static unsafe void DispatchAlternate(ᜉ.OwnedWindow* instance, POINT* argument, int value)
 	{
 		ScreenToClient(*(long*)instance, argument, value);
 	}
 
-	internal static unsafe void Release(ᜉ.វ* instance)
+	internal static unsafe void Release(ᜉ.OwnedWindow* instance)
 	{
 		ReleaseWindow(instance);
 	}
 
-	internal static unsafe void ClearBit0(ᜉ.រ.ᜀ* flags)
+	internal static unsafe void ClearBit0(ᜉ.TextEngine.ᜀ* flags)
 	{
 		*(int*)flags = *(int*)flags & -2;
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static unsafe bool HasBit0(ᜉ.រ.ᜀ* flags)
+	internal static unsafe bool HasBit0(ᜉ.TextEngine.ᜀ* flags)
 	{
 		int num;
 		if ((*(int*)flags & 1) != 0)
@@ -769,12 +769,12 @@ internal partial class Module1
 		return result;
 	}
 
-	internal static unsafe void SetBit1(ᜉ.រ.ᜀ* flags)
+	internal static unsafe void SetBit1(ᜉ.TextEngine.ᜀ* flags)
 	{
 		*(int*)flags = *(int*)flags | 2;
 	}
 
-	internal static unsafe void ClearBit1(ᜉ.រ.ᜀ* flags)
+	internal static unsafe void ClearBit1(ᜉ.TextEngine.ᜀ* flags)
 	{
 		*(int*)flags = *(int*)flags & -3;
 	}
@@ -782,18 +782,18 @@ internal partial class Module1
 	/// <summary>
 	/// Assigns rather than ORs: every other bit is cleared and the word is exactly 4.
 	/// </summary>
-	internal static unsafe void ResetToBit2(ᜉ.រ.ᜀ* flags)
+	internal static unsafe void ResetToBit2(ᜉ.TextEngine.ᜀ* flags)
 	{
 		*(int*)flags = 4;
 	}
 
-	internal static unsafe void SetBit3(ᜉ.រ.ᜀ* flags)
+	internal static unsafe void SetBit3(ᜉ.TextEngine.ᜀ* flags)
 	{
 		*(int*)flags = *(int*)flags | 8;
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static unsafe bool HasBit3(ᜉ.រ.ᜀ* flags)
+	internal static unsafe bool HasBit3(ᜉ.TextEngine.ᜀ* flags)
 	{
 		int num;
 		if ((*(int*)flags & 8) != 0)
@@ -808,13 +808,13 @@ internal partial class Module1
 		return result;
 	}
 
-	internal static unsafe void SetBit5(ᜉ.រ.ᜀ* flags)
+	internal static unsafe void SetBit5(ᜉ.TextEngine.ᜀ* flags)
 	{
 		*(int*)flags = *(int*)flags | 32;
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static unsafe bool HasBit5(ᜉ.រ.ᜀ* flags)
+	internal static unsafe bool HasBit5(ᜉ.TextEngine.ᜀ* flags)
 	{
 		int num;
 		if ((*(int*)flags & 32) != 0)
@@ -829,18 +829,18 @@ internal partial class Module1
 		return result;
 	}
 
-	internal static unsafe void SetBit6(ᜉ.រ.ᜀ* flags)
+	internal static unsafe void SetBit6(ᜉ.TextEngine.ᜀ* flags)
 	{
 		*(int*)flags = *(int*)flags | 64;
 	}
 
-	internal static unsafe void ClearBit6(ᜉ.រ.ᜀ* flags)
+	internal static unsafe void ClearBit6(ᜉ.TextEngine.ᜀ* flags)
 	{
 		*(int*)flags = *(int*)flags & -65;
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static unsafe bool HasBit6(ᜉ.រ.ᜀ* flags)
+	internal static unsafe bool HasBit6(ᜉ.TextEngine.ᜀ* flags)
 	{
 		int num;
 		if ((*(int*)flags & 64) != 0)
@@ -855,18 +855,18 @@ internal partial class Module1
 		return result;
 	}
 
-	internal static unsafe void SetBit9(ᜉ.រ.ᜀ* flags)
+	internal static unsafe void SetBit9(ᜉ.TextEngine.ᜀ* flags)
 	{
 		*(int*)flags = *(int*)flags | 512;
 	}
 
-	internal static unsafe void ClearBit9(ᜉ.រ.ᜀ* flags)
+	internal static unsafe void ClearBit9(ᜉ.TextEngine.ᜀ* flags)
 	{
 		*(int*)flags = *(int*)flags & -513;
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static unsafe bool HasBit9(ᜉ.រ.ᜀ* flags)
+	internal static unsafe bool HasBit9(ᜉ.TextEngine.ᜀ* flags)
 	{
 		int num;
 		if ((*(int*)flags & 512) != 0)
@@ -881,13 +881,13 @@ internal partial class Module1
 		return result;
 	}
 
-	internal static unsafe void ClearBit10(ᜉ.រ.ᜀ* flags)
+	internal static unsafe void ClearBit10(ᜉ.TextEngine.ᜀ* flags)
 	{
 		*(int*)flags = *(int*)flags & -1025;
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static unsafe bool HasBit10(ᜉ.រ.ᜀ* flags)
+	internal static unsafe bool HasBit10(ᜉ.TextEngine.ᜀ* flags)
 	{
 		int num;
 		if ((*(int*)flags & 1024) != 0)
@@ -902,12 +902,12 @@ internal partial class Module1
 		return result;
 	}
 
-	internal static unsafe void SetBit11(ᜉ.រ.ᜀ* flags)
+	internal static unsafe void SetBit11(ᜉ.TextEngine.ᜀ* flags)
 	{
 		*(int*)flags = *(int*)flags | 2048;
 	}
 
-	internal static unsafe void ClearBit11(ᜉ.រ.ᜀ* flags)
+	internal static unsafe void ClearBit11(ᜉ.TextEngine.ᜀ* flags)
 	{
 		*(int*)flags = *(int*)flags & -2049;
 	}
@@ -915,7 +915,7 @@ internal partial class Module1
 	/// <summary>
 	/// false clears bit 14 with ~0x4000 (-16385); other bits are left as they are.
 	/// </summary>
-	internal static unsafe void SetBit14(ᜉ.រ.ᜀ* flags, [MarshalAs(UnmanagedType.U1)] bool value)
+	internal static unsafe void SetBit14(ᜉ.TextEngine.ᜀ* flags, [MarshalAs(UnmanagedType.U1)] bool value)
 	{
 		if (value)
 		{
@@ -928,7 +928,7 @@ internal partial class Module1
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static unsafe bool HasBit14(ᜉ.រ.ᜀ* flags)
+	internal static unsafe bool HasBit14(ᜉ.TextEngine.ᜀ* flags)
 	{
 		int num;
 		if ((*(int*)flags & 16384) != 0)
@@ -943,27 +943,27 @@ internal partial class Module1
 		return result;
 	}
 
-	internal static unsafe void ClearBit15(ᜉ.រ.ᜀ* flags)
+	internal static unsafe void ClearBit15(ᜉ.TextEngine.ᜀ* flags)
 	{
 		*(int*)flags = *(int*)flags & -32769;
 	}
 
-	internal static unsafe void SetBit16(ᜉ.រ.ᜀ* flags)
+	internal static unsafe void SetBit16(ᜉ.TextEngine.ᜀ* flags)
 	{
 		*(int*)flags = *(int*)flags | 65536;
 	}
 
-	internal static unsafe void ClearBit16(ᜉ.រ.ᜀ* flags)
+	internal static unsafe void ClearBit16(ᜉ.TextEngine.ᜀ* flags)
 	{
 		*(int*)flags = *(int*)flags & -65537;
 	}
 
-	internal static unsafe void ClearBit17(ᜉ.រ.ᜀ* flags)
+	internal static unsafe void ClearBit17(ᜉ.TextEngine.ᜀ* flags)
 	{
 		*(int*)flags = *(int*)flags & -131073;
 	}
 
-	internal static unsafe void SetBit21(ᜉ.រ.ᜀ* flags)
+	internal static unsafe void SetBit21(ᜉ.TextEngine.ᜀ* flags)
 	{
 		*(int*)flags = *(int*)flags | 2097152;
 	}
@@ -971,7 +971,7 @@ internal partial class Module1
 	/// <summary>
 	/// false clears bit 22 with ~0x400000 (-4194305); other bits are left as they are.
 	/// </summary>
-	internal static unsafe void SetBit22(ᜉ.រ.ᜀ* flags, [MarshalAs(UnmanagedType.U1)] bool value)
+	internal static unsafe void SetBit22(ᜉ.TextEngine.ᜀ* flags, [MarshalAs(UnmanagedType.U1)] bool value)
 	{
 		if (value)
 		{
@@ -983,13 +983,13 @@ internal partial class Module1
 		}
 	}
 
-	internal static unsafe void SetBit22(ᜉ.រ.ᜀ* flags)
+	internal static unsafe void SetBit22(ᜉ.TextEngine.ᜀ* flags)
 	{
 		*(int*)flags = *(int*)flags | 4194304;
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static unsafe bool HasBit22(ᜉ.រ.ᜀ* flags)
+	internal static unsafe bool HasBit22(ᜉ.TextEngine.ᜀ* flags)
 	{
 		int num;
 		if ((*(int*)flags & 4194304) != 0)
@@ -1004,7 +1004,7 @@ internal partial class Module1
 		return result;
 	}
 
-	internal static unsafe void SetBit23(ᜉ.រ.ᜀ* flags)
+	internal static unsafe void SetBit23(ᜉ.TextEngine.ᜀ* flags)
 	{
 		*(int*)flags = *(int*)flags | 8388608;
 	}
@@ -1012,7 +1012,7 @@ internal partial class Module1
 	/// <summary>
 	/// -57 is ~0x38, clearing bits 3, 4 and 5.
 	/// </summary>
-	internal static unsafe void ClearMask0x38(ᜉ.រ.ᜀ* flags)
+	internal static unsafe void ClearMask0x38(ᜉ.TextEngine.ᜀ* flags)
 	{
 		*(int*)flags = *(int*)flags & -57;
 	}
@@ -1020,12 +1020,12 @@ internal partial class Module1
 	/// <summary>
 	/// 98304 is 0x18000, bits 15 and 16 together.
 	/// </summary>
-	internal static unsafe void SetMask0x18000(ᜉ.រ.ᜀ* flags)
+	internal static unsafe void SetMask0x18000(ᜉ.TextEngine.ᜀ* flags)
 	{
 		*(int*)flags = *(int*)flags | 98304;
 	}
 
-	internal static unsafe void ClearMask0x18000(ᜉ.រ.ᜀ* flags)
+	internal static unsafe void ClearMask0x18000(ᜉ.TextEngine.ᜀ* flags)
 	{
 		*(int*)flags = *(int*)flags & -98305;
 	}
@@ -1034,7 +1034,7 @@ internal partial class Module1
 	/// 4098 is 0x1002: true if bit 1 or bit 12 is set.
 	/// </summary>
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static unsafe bool HasAnyMask0x1002(ᜉ.រ.ᜀ* flags)
+	internal static unsafe bool HasAnyMask0x1002(ᜉ.TextEngine.ᜀ* flags)
 	{
 		bool result = HasAnyBits(flags, 4098u);
 		return result;
@@ -1043,7 +1043,7 @@ internal partial class Module1
 	/// <summary>
 	/// -4100 is ~0x1003, clearing bits 0, 1 and 12.
 	/// </summary>
-	internal static unsafe void ClearMask0x1003(ᜉ.រ.ᜀ* flags)
+	internal static unsafe void ClearMask0x1003(ᜉ.TextEngine.ᜀ* flags)
 	{
 		*(int*)flags = *(int*)flags & -4100;
 	}
@@ -1052,17 +1052,17 @@ internal partial class Module1
 	/// Only ORs in bit 6 (64). ClearDefault clears 0x1003, not bit 6, so the two do not reverse
 	/// each other.
 	/// </summary>
-	internal static unsafe void SetDefault(ᜉ.រ.ᜀ* flags)
+	internal static unsafe void SetDefault(ᜉ.TextEngine.ᜀ* flags)
 	{
 		SetBit6(flags);
 	}
 
-	internal static unsafe void ClearDefault(ᜉ.រ.ᜀ* flags)
+	internal static unsafe void ClearDefault(ᜉ.TextEngine.ᜀ* flags)
 	{
 		ClearMask0x1003(flags);
 	}
 
-	internal static unsafe ᜉ.រ.ᜀ* Construct(ᜉ.រ.ᜀ* flags)
+	internal static unsafe ᜉ.TextEngine.ᜀ* Construct(ᜉ.TextEngine.ᜀ* flags)
 	{
 		*(int*)flags = 0;
 		return flags;
@@ -1072,7 +1072,7 @@ internal partial class Module1
 	/// One shared bit is enough; an empty mask always yields false.
 	/// </summary>
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static unsafe bool HasAnyBits(ᜉ.រ.ᜀ* flags, uint mask)
+	internal static unsafe bool HasAnyBits(ᜉ.TextEngine.ᜀ* flags, uint mask)
 	{
 		int num;
 		if ((*(int*)flags & (int)mask) != 0)
@@ -1087,13 +1087,13 @@ internal partial class Module1
 		return result;
 	}
 
-	internal static unsafe void SetBit0(ᜉ.រ.ᜁ* flags)
+	internal static unsafe void SetBit0(ᜉ.TextEngine.ᜁ* flags)
 	{
 		*(int*)flags = *(int*)flags | 1;
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static unsafe bool HasBit0(ᜉ.រ.ᜁ* flags)
+	internal static unsafe bool HasBit0(ᜉ.TextEngine.ᜁ* flags)
 	{
 		int num;
 		if ((*(int*)flags & 1) != 0)
@@ -1111,18 +1111,18 @@ internal partial class Module1
 	/// <summary>
 	/// Assigns rather than ORs: every other bit is cleared and the word is exactly 2.
 	/// </summary>
-	internal static unsafe void ResetToBit1(ᜉ.រ.ᜁ* flags)
+	internal static unsafe void ResetToBit1(ᜉ.TextEngine.ᜁ* flags)
 	{
 		*(int*)flags = 2;
 	}
 
-	internal static unsafe void ClearBit1(ᜉ.រ.ᜁ* flags)
+	internal static unsafe void ClearBit1(ᜉ.TextEngine.ᜁ* flags)
 	{
 		*(int*)flags = *(int*)flags & -3;
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static unsafe bool HasBit1(ᜉ.រ.ᜁ* flags)
+	internal static unsafe bool HasBit1(ᜉ.TextEngine.ᜁ* flags)
 	{
 		int num;
 		if ((*(int*)flags & 2) != 0)
@@ -1137,13 +1137,13 @@ internal partial class Module1
 		return result;
 	}
 
-	internal static unsafe void SetBit2(ᜉ.រ.ᜁ* flags)
+	internal static unsafe void SetBit2(ᜉ.TextEngine.ᜁ* flags)
 	{
 		*(int*)flags = *(int*)flags | 4;
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static unsafe bool HasBit2(ᜉ.រ.ᜁ* flags)
+	internal static unsafe bool HasBit2(ᜉ.TextEngine.ᜁ* flags)
 	{
 		int num;
 		if ((*(int*)flags & 4) != 0)
@@ -1158,13 +1158,13 @@ internal partial class Module1
 		return result;
 	}
 
-	internal static unsafe void SetBit3(ᜉ.រ.ᜁ* flags)
+	internal static unsafe void SetBit3(ᜉ.TextEngine.ᜁ* flags)
 	{
 		*(int*)flags = *(int*)flags | 8;
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static unsafe bool HasBit3(ᜉ.រ.ᜁ* flags)
+	internal static unsafe bool HasBit3(ᜉ.TextEngine.ᜁ* flags)
 	{
 		int num;
 		if ((*(int*)flags & 8) != 0)
@@ -1179,18 +1179,18 @@ internal partial class Module1
 		return result;
 	}
 
-	internal static unsafe void SetBit4(ᜉ.រ.ᜁ* flags)
+	internal static unsafe void SetBit4(ᜉ.TextEngine.ᜁ* flags)
 	{
 		*(int*)flags = *(int*)flags | 16;
 	}
 
-	internal static unsafe void ClearBit4(ᜉ.រ.ᜁ* flags)
+	internal static unsafe void ClearBit4(ᜉ.TextEngine.ᜁ* flags)
 	{
 		*(int*)flags = *(int*)flags & -17;
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static unsafe bool HasBit4(ᜉ.រ.ᜁ* flags)
+	internal static unsafe bool HasBit4(ᜉ.TextEngine.ᜁ* flags)
 	{
 		int num;
 		if ((*(int*)flags & 16) != 0)
@@ -1206,7 +1206,7 @@ internal partial class Module1
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static unsafe bool HasBit5(ᜉ.រ.ᜁ* flags)
+	internal static unsafe bool HasBit5(ᜉ.TextEngine.ᜁ* flags)
 	{
 		int num;
 		if ((*(int*)flags & 32) != 0)
@@ -1222,7 +1222,7 @@ internal partial class Module1
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static unsafe bool HasBit6(ᜉ.រ.ᜁ* flags)
+	internal static unsafe bool HasBit6(ᜉ.TextEngine.ᜁ* flags)
 	{
 		int num;
 		if ((*(int*)flags & 64) != 0)
@@ -1237,18 +1237,18 @@ internal partial class Module1
 		return result;
 	}
 
-	internal static unsafe void SetBit7(ᜉ.រ.ᜁ* flags)
+	internal static unsafe void SetBit7(ᜉ.TextEngine.ᜁ* flags)
 	{
 		*(int*)flags = *(int*)flags | 128;
 	}
 
-	internal static unsafe void ClearBit7(ᜉ.រ.ᜁ* flags)
+	internal static unsafe void ClearBit7(ᜉ.TextEngine.ᜁ* flags)
 	{
 		*(int*)flags = *(int*)flags & -129;
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static unsafe bool HasBit7(ᜉ.រ.ᜁ* flags)
+	internal static unsafe bool HasBit7(ᜉ.TextEngine.ᜁ* flags)
 	{
 		int num;
 		if ((*(int*)flags & 128) != 0)
@@ -1264,7 +1264,7 @@ internal partial class Module1
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static unsafe bool HasBit8(ᜉ.រ.ᜁ* flags)
+	internal static unsafe bool HasBit8(ᜉ.TextEngine.ᜁ* flags)
 	{
 		int num;
 		if ((*(int*)flags & 256) != 0)
@@ -1279,13 +1279,13 @@ internal partial class Module1
 		return result;
 	}
 
-	internal static unsafe void SetMask0xC(ᜉ.រ.ᜁ* flags)
+	internal static unsafe void SetMask0xC(ᜉ.TextEngine.ᜁ* flags)
 	{
 		*(int*)flags = *(int*)flags | 12;
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static unsafe bool TestMask0xC(ᜉ.រ.ᜁ* flags)
+	internal static unsafe bool TestMask0xC(ᜉ.TextEngine.ᜁ* flags)
 	{
 		bool result = HasAnyBits(flags, 12u);
 		return result;
@@ -1294,13 +1294,13 @@ internal partial class Module1
 	/// <summary>
 	/// 60 sets bits 2 to 5.
 	/// </summary>
-	internal static unsafe void SetMask0x3C(ᜉ.រ.ᜁ* flags)
+	internal static unsafe void SetMask0x3C(ᜉ.TextEngine.ᜁ* flags)
 	{
 		*(int*)flags = *(int*)flags | 60;
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static unsafe bool TestMask0x3C(ᜉ.រ.ᜁ* flags)
+	internal static unsafe bool TestMask0x3C(ᜉ.TextEngine.ᜁ* flags)
 	{
 		bool result = HasAnyBits(flags, 60u);
 		return result;
@@ -1309,7 +1309,7 @@ internal partial class Module1
 	/// <summary>
 	/// 34 sets bits 1 and 5.
 	/// </summary>
-	internal static unsafe void SetMask0x22(ᜉ.រ.ᜁ* flags)
+	internal static unsafe void SetMask0x22(ᜉ.TextEngine.ᜁ* flags)
 	{
 		*(int*)flags = *(int*)flags | 34;
 	}
@@ -1317,7 +1317,7 @@ internal partial class Module1
 	/// <summary>
 	/// 38 sets bits 1, 2 and 5.
 	/// </summary>
-	internal static unsafe void SetMask0x26(ᜉ.រ.ᜁ* flags)
+	internal static unsafe void SetMask0x26(ᜉ.TextEngine.ᜁ* flags)
 	{
 		*(int*)flags = *(int*)flags | 38;
 	}
@@ -1325,7 +1325,7 @@ internal partial class Module1
 	/// <summary>
 	/// 42 sets bits 1, 3 and 5.
 	/// </summary>
-	internal static unsafe void SetMask0x2A(ᜉ.រ.ᜁ* flags)
+	internal static unsafe void SetMask0x2A(ᜉ.TextEngine.ᜁ* flags)
 	{
 		*(int*)flags = *(int*)flags | 42;
 	}
@@ -1333,7 +1333,7 @@ internal partial class Module1
 	/// <summary>
 	/// 3 sets bits 0 and 1.
 	/// </summary>
-	internal static unsafe void SetMask0x3(ᜉ.រ.ᜁ* flags)
+	internal static unsafe void SetMask0x3(ᜉ.TextEngine.ᜁ* flags)
 	{
 		*(int*)flags = *(int*)flags | 3;
 	}
@@ -1341,7 +1341,7 @@ internal partial class Module1
 	/// <summary>
 	/// 130 sets bits 1 and 7.
 	/// </summary>
-	internal static unsafe void SetMask0x82(ᜉ.រ.ᜁ* flags)
+	internal static unsafe void SetMask0x82(ᜉ.TextEngine.ᜁ* flags)
 	{
 		*(int*)flags = *(int*)flags | 130;
 	}
@@ -1349,7 +1349,7 @@ internal partial class Module1
 	/// <summary>
 	/// Sets the same bits as SetMask0x22.
 	/// </summary>
-	internal static unsafe void SetMask0x22Alternate(ᜉ.រ.ᜁ* flags)
+	internal static unsafe void SetMask0x22Alternate(ᜉ.TextEngine.ᜁ* flags)
 	{
 		*(int*)flags = *(int*)flags | 34;
 	}

@@ -4,7 +4,7 @@ internal partial class Module1
 	/// True only when every bit of mask is set, so a zero mask always returns true.
 	/// </summary>
 	[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-	internal static unsafe bool HasFlags(ᜉ.រ.ᜀ* flags, uint mask)
+	internal static unsafe bool HasFlags(ᜉ.TextEngine.ᜀ* flags, uint mask)
 	{
 		return (*(int*)flags & (int)mask) == (int)mask;
 	}
@@ -15,13 +15,13 @@ internal partial class Module1
 		return (*(int*)flags & 8) != 0;
 	}
 
-	internal static unsafe void SetBit1(ᜉ.ន.ᜀ* flags)
+	internal static unsafe void SetBit1(ᜉ.ន.Flags* flags)
 	{
 		*(int*)flags = *(int*)flags | 1;
 	}
 
 	[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-	internal static unsafe bool HasBit1(ᜉ.ន.ᜀ* flags)
+	internal static unsafe bool HasBit1(ᜉ.ន.Flags* flags)
 	{
 		return (*(int*)flags & 1) != 0;
 	}
@@ -46,97 +46,97 @@ internal partial class Module1
 		ReplaceBits(flags, 7340032u, 4194304u);
 	}
 
-	internal static unsafe void SetBit2(ᜉ.ត.ᜀ* flags)
+	internal static unsafe void SetBit2(ᜉ.Analysis.Flags* flags)
 	{
 		*(int*)flags = *(int*)flags | 2;
 	}
 
-	internal static unsafe void SetBit8(ᜉ.ត.ᜀ* flags)
+	internal static unsafe void SetBit8(ᜉ.Analysis.Flags* flags)
 	{
 		*(int*)flags = *(int*)flags | 8;
 	}
 
-	internal static unsafe void SetBits5(ᜉ.ត.ᜀ* flags)
+	internal static unsafe void SetBits5(ᜉ.Analysis.Flags* flags)
 	{
 		*(int*)flags = *(int*)flags | 5;
 	}
 
 	/// <summary>
-	/// These casts reinterpret the pointer without conversion, so ᜉ.ទ must begin with the ᜉ.ឍ
+	/// These casts reinterpret the pointer without conversion, so ᜉ.Text must begin with the ᜉ.TextBuffer
 	/// layout.
 	/// </summary>
-	internal static unsafe ᜉ.ឍ* AsBase(ᜉ.ទ* item)
+	internal static unsafe ᜉ.TextBuffer* AsBase(ᜉ.Text* item)
 	{
-		return (ᜉ.ឍ*)item;
+		return (ᜉ.TextBuffer*)item;
 	}
 
-	internal static unsafe ᜉ.ណ* GetFirst(ᜉ.ទ* item)
+	internal static unsafe ᜉ.TextChar* GetFirst(ᜉ.Text* item)
 	{
-		return GetFirst((ᜉ.ឍ*)item);
+		return GetFirst((ᜉ.TextBuffer*)item);
 	}
 
-	internal static unsafe ᜉ.ណ* GetLast(ᜉ.ទ* item)
+	internal static unsafe ᜉ.TextChar* GetLast(ᜉ.Text* item)
 	{
-		return GetLast((ᜉ.ឍ*)item);
+		return GetLast((ᜉ.TextBuffer*)item);
 	}
 
-	internal static unsafe uint GetCount(ᜉ.ទ* item)
+	internal static unsafe uint GetCount(ᜉ.Text* item)
 	{
-		return GetCount((ᜉ.ឍ*)item);
+		return GetCount((ᜉ.TextBuffer*)item);
 	}
 
-	internal static unsafe void ForwardPrimary(ᜉ.ទ* item, uint value)
+	internal static unsafe void ForwardPrimary(ᜉ.Text* item, uint value)
 	{
-		SetPrimary((ᜉ.ឍ*)item, value);
+		SetPrimary((ᜉ.TextBuffer*)item, value);
 	}
 
-	internal static unsafe void ForwardSecondary(ᜉ.ទ* item, uint value)
+	internal static unsafe void ForwardSecondary(ᜉ.Text* item, uint value)
 	{
-		SetSecondary((ᜉ.ឍ*)item, value);
+		SetSecondary((ᜉ.TextBuffer*)item, value);
 	}
 
-	internal static unsafe void ForwardPrimary(ᜉ.ទ* item, int value)
+	internal static unsafe void ForwardPrimary(ᜉ.Text* item, int value)
 	{
-		SetPrimary((ᜉ.ឍ*)item, value);
+		SetPrimary((ᜉ.TextBuffer*)item, value);
 	}
 
-	internal static unsafe void ForwardSecondary(ᜉ.ទ* item, int value)
+	internal static unsafe void ForwardSecondary(ᜉ.Text* item, int value)
 	{
-		SetSecondary((ᜉ.ឍ*)item, value);
+		SetSecondary((ᜉ.TextBuffer*)item, value);
 	}
 
-	internal static unsafe void SetBit4(ᜉ.ន.ᜀ* flags)
+	internal static unsafe void SetBit4(ᜉ.ន.Flags* flags)
 	{
 		*(int*)flags = *(int*)flags | 4;
 	}
 
 	[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-	internal static unsafe bool HasBit4(ᜉ.ន.ᜀ* flags)
+	internal static unsafe bool HasBit4(ᜉ.ន.Flags* flags)
 	{
 		return (*(int*)flags & 4) != 0;
 	}
 
-	internal static unsafe void SetBit8(ᜉ.ន.ᜀ* flags)
+	internal static unsafe void SetBit8(ᜉ.ន.Flags* flags)
 	{
 		*(int*)flags = *(int*)flags | 8;
 	}
 
-	internal static unsafe void ClearBit8(ᜉ.ន.ᜀ* flags)
+	internal static unsafe void ClearBit8(ᜉ.ន.Flags* flags)
 	{
 		*(int*)flags = *(int*)flags & -9;
 	}
 
-	internal static unsafe void SetBit32(ᜉ.ន.ᜀ* flags)
+	internal static unsafe void SetBit32(ᜉ.ន.Flags* flags)
 	{
 		*(int*)flags = *(int*)flags | 32;
 	}
 
-	internal static unsafe void ClearBit32(ᜉ.ន.ᜀ* flags)
+	internal static unsafe void ClearBit32(ᜉ.ន.Flags* flags)
 	{
 		*(int*)flags = *(int*)flags & -33;
 	}
 
-	internal static unsafe void ResetBit32(ᜉ.ន.ᜀ* flags)
+	internal static unsafe void ResetBit32(ᜉ.ន.Flags* flags)
 	{
 		*(int*)flags = *(int*)flags & -33;
 	}
@@ -144,7 +144,7 @@ internal partial class Module1
 	/// <summary>
 	/// Returns the same pointer so calls can be chained.
 	/// </summary>
-	internal static unsafe ᜉ.ន.ᜀ* Assign(ᜉ.ន.ᜀ* flags, uint value)
+	internal static unsafe ᜉ.ន.Flags* Assign(ᜉ.ន.Flags* flags, uint value)
 	{
 		*(int*)flags = (int)value;
 		return flags;
@@ -153,12 +153,12 @@ internal partial class Module1
 	/// <summary>
 	/// Each set bit marks a flag that differs between the two words, and zero means they are equal.
 	/// </summary>
-	internal static unsafe uint DiffFlags(ᜉ.ន.ᜀ* first, ᜉ.ន.ᜀ* second)
+	internal static unsafe uint DiffFlags(ᜉ.ន.Flags* first, ᜉ.ន.Flags* second)
 	{
 		return (uint)(*(int*)first ^ *(int*)second);
 	}
 
-	internal static unsafe uint ProcessString(ᜉ.រ* context, ᜉ.ទ* text, int first, int second, ᜉ.ត* target, ᜉ.ព* status)
+	internal static unsafe uint ProcessString(ᜉ.TextEngine* context, ᜉ.Text* text, int first, int second, ᜉ.Analysis* target, ᜉ.ព* status)
 	{
 		uint result = 0u;
 		// When GetLength(text) is zero, Analyze is not called, 0 is returned and status is left untouched.
@@ -181,7 +181,7 @@ internal partial class Module1
 		return value;
 	}
 
-	internal static unsafe ᜉ.ទ* CopyFrom(ᜉ.ទ* target, ᜉ.ទ* source)
+	internal static unsafe ᜉ.Text* CopyFrom(ᜉ.Text* target, ᜉ.Text* source)
 	{
 		AssignCopy(target, source);
 		return target;
@@ -193,56 +193,56 @@ internal partial class Module1
 		return target;
 	}
 
-	internal static unsafe ᜉ.ន.ᜀ* Initialize(ᜉ.ន.ᜀ* flags)
+	internal static unsafe ᜉ.ន.Flags* Initialize(ᜉ.ន.Flags* flags)
 	{
 		*(int*)flags = 0;
 		return flags;
 	}
 
-	internal static unsafe void DestroyOwner(ᜉ.ឍ* owner)
+	internal static unsafe void DestroyOwner(ᜉ.TextBuffer* owner)
 	{
-		DestroyUnique((ᜁ.ឣ*)owner);
+		DestroyUnique((std.TextCharArrayPtr*)owner);
 	}
 
-	internal static unsafe void ResetAndCleanup(ᜉ.ឍ* owner)
+	internal static unsafe void ResetAndCleanup(ᜉ.TextBuffer* owner)
 	{
-		AssignNull((ᜁ.ឣ*)owner, null);
+		AssignNull((std.TextCharArrayPtr*)owner, null);
 		Clear(owner);
 	}
 
-	internal static unsafe void DestroyOwner(ᜉ.ថ* owner)
+	internal static unsafe void DestroyOwner(ᜉ.AnalysisOwner* owner)
 	{
-		DestroyUnique((ᜁ.អ*)owner);
+		DestroyUnique((std.AnalysisPtr*)owner);
 	}
 
-	internal static unsafe void ResetAndCleanup(ᜉ.ថ* owner)
+	internal static unsafe void ResetAndCleanup(ᜉ.AnalysisOwner* owner)
 	{
-		AssignNull((ᜁ.អ*)owner, null);
+		AssignNull((std.AnalysisPtr*)owner, null);
 		Clear(owner);
 	}
 
 	internal static unsafe void DestroyOwner(ᜉ.ឮ* owner)
 	{
-		DestroyUnique((ᜁ.អ*)owner);
+		DestroyUnique((std.AnalysisPtr*)owner);
 	}
 
 	internal static unsafe void ResetAndCleanup(ᜉ.ឮ* owner)
 	{
-		AssignNull((ᜁ.អ*)owner, null);
+		AssignNull((std.AnalysisPtr*)owner, null);
 		Clear(owner);
 	}
 
-	internal static unsafe void DestroyUnique(ᜁ.អ* owner)
+	internal static unsafe void DestroyUnique(std.AnalysisPtr* owner)
 	{
 		DeleteOwned(owner);
 	}
 
-	internal static unsafe void AssignNull(ᜁ.អ* owner, void* unused)
+	internal static unsafe void AssignNull(std.AnalysisPtr* owner, void* unused)
 	{
 		Reset(owner, null);
 	}
 
-	internal static unsafe ᜁ.អ* MoveAssign(ᜁ.អ* target, ᜁ.អ* source)
+	internal static unsafe std.AnalysisPtr* MoveAssign(std.AnalysisPtr* target, std.AnalysisPtr* source)
 	{
 		// Skipping a self-move leaves the held pointer and its deleter as they were.
 		if (target != AddressOf(source))
@@ -250,43 +250,43 @@ internal partial class Module1
 			// Release runs first so the source no longer owns the pointer, and Reset then deletes
 			// whatever the target held before.
 			Reset(target, Release(source));
-			Forward(GetDeleter((ᜁ.ឧ*)source));
-			GetDeleter((ᜁ.ឧ*)target);
+			Forward(GetDeleter((std.ឧ*)source));
+			GetDeleter((std.ឧ*)target);
 		}
 		return target;
 	}
 
-	internal static unsafe void DestroyUnique(ᜁ.ឣ* owner)
+	internal static unsafe void DestroyUnique(std.TextCharArrayPtr* owner)
 	{
 		DeleteOwned(owner);
 	}
 
-	internal static unsafe void AssignNull(ᜁ.ឣ* owner, void* unused)
+	internal static unsafe void AssignNull(std.TextCharArrayPtr* owner, void* unused)
 	{
 		Reset(owner, null);
 	}
 
-	internal static unsafe ᜁ.ឣ* MoveAssign(ᜁ.ឣ* target, ᜁ.ឣ* source)
+	internal static unsafe std.TextCharArrayPtr* MoveAssign(std.TextCharArrayPtr* target, std.TextCharArrayPtr* source)
 	{
 		if (target != AddressOf(source))
 		{
 			Reset(target, Release(source));
-			Forward(GetDeleter((ᜁ.ឨ*)source));
-			GetDeleter((ᜁ.ឨ*)target);
+			Forward(GetDeleter((std.ឨ*)source));
+			GetDeleter((std.ឨ*)target);
 		}
 		return target;
 	}
 
-	internal static unsafe ᜁ.ៗ* GetDeleter(ᜁ.ឧ* pair)
+	internal static unsafe std.AnalysisDelete* GetDeleter(std.ឧ* pair)
 	{
-		return DeleterOf((ᜁ.ឪ*)pair);
+		return DeleterOf((std.ឪ*)pair);
 	}
 
-	internal static unsafe void DeleteOwned(ᜁ.អ* owner)
+	internal static unsafe void DeleteOwned(std.AnalysisPtr* owner)
 	{
 		if (Get(owner) != null)
 		{
-			DeleteWith(GetDeleter((ᜁ.ឧ*)owner), Get(owner));
+			DeleteWith(GetDeleter((std.ឧ*)owner), Get(owner));
 		}
 	}
 
@@ -294,30 +294,30 @@ internal partial class Module1
 	/// The caller takes over the returned pointer, because the slot is nulled and the owner will
 	/// not delete it.
 	/// </summary>
-	internal static unsafe ᜉ.ត* Release(ᜁ.អ* owner)
+	internal static unsafe ᜉ.Analysis* Release(std.AnalysisPtr* owner)
 	{
-		ᜉ.ត* held = Get(owner);
-		*PointerSlot((ᜁ.ឧ*)owner) = null;
+		ᜉ.Analysis* held = Get(owner);
+		*PointerSlot((std.ឧ*)owner) = null;
 		return held;
 	}
 
-	internal static unsafe ᜁ.cq* GetDeleter(ᜁ.ឨ* pair)
+	internal static unsafe std.TextCharArrayDelete* GetDeleter(std.ឨ* pair)
 	{
-		return DeleterOf((ᜁ.ឫ*)pair);
+		return DeleterOf((std.ឫ*)pair);
 	}
 
-	internal static unsafe void DeleteOwned(ᜁ.ឣ* owner)
+	internal static unsafe void DeleteOwned(std.TextCharArrayPtr* owner)
 	{
 		if (Get(owner) != null)
 		{
-			DeleteWith(GetDeleter((ᜁ.ឨ*)owner), Get(owner));
+			DeleteWith(GetDeleter((std.ឨ*)owner), Get(owner));
 		}
 	}
 
-	internal static unsafe ᜉ.ណ* Release(ᜁ.ឣ* owner)
+	internal static unsafe ᜉ.TextChar* Release(std.TextCharArrayPtr* owner)
 	{
-		ᜉ.ណ* held = Get(owner);
-		*PointerSlot((ᜁ.ឨ*)owner) = null;
+		ᜉ.TextChar* held = Get(owner);
+		*PointerSlot((std.ឨ*)owner) = null;
 		return held;
 	}
 
@@ -325,133 +325,133 @@ internal partial class Module1
 	/// The deleter and the stored pointer share the pair's address, and the pointer slot is at
 	/// offset zero.
 	/// </summary>
-	internal static unsafe ᜁ.ៗ* DeleterOf(ᜁ.ឪ* pair)
+	internal static unsafe std.AnalysisDelete* DeleterOf(std.ឪ* pair)
 	{
-		return (ᜁ.ៗ*)pair;
+		return (std.AnalysisDelete*)pair;
 	}
 
-	internal static unsafe ᜉ.ត** PointerSlot(ᜁ.ឧ* pair)
+	internal static unsafe ᜉ.Analysis** PointerSlot(std.ឧ* pair)
 	{
-		return PointerSlot((ᜁ.ឪ*)pair);
+		return PointerSlot((std.ឪ*)pair);
 	}
 
-	internal static unsafe ᜁ.cq* DeleterOf(ᜁ.ឫ* pair)
+	internal static unsafe std.TextCharArrayDelete* DeleterOf(std.ឫ* pair)
 	{
-		return (ᜁ.cq*)pair;
+		return (std.TextCharArrayDelete*)pair;
 	}
 
-	internal static unsafe ᜉ.ណ** PointerSlot(ᜁ.ឨ* pair)
+	internal static unsafe ᜉ.TextChar** PointerSlot(std.ឨ* pair)
 	{
-		return PointerSlot((ᜁ.ឫ*)pair);
+		return PointerSlot((std.ឫ*)pair);
 	}
 
-	internal static unsafe ᜉ.ត** PointerSlot(ᜁ.ឪ* pair)
+	internal static unsafe ᜉ.Analysis** PointerSlot(std.ឪ* pair)
 	{
-		return (ᜉ.ត**)pair;
+		return (ᜉ.Analysis**)pair;
 	}
 
-	internal static unsafe ᜉ.ណ** PointerSlot(ᜁ.ឫ* pair)
+	internal static unsafe ᜉ.TextChar** PointerSlot(std.ឫ* pair)
 	{
-		return (ᜉ.ណ**)pair;
+		return (ᜉ.TextChar**)pair;
 	}
 
-	internal static unsafe ᜁ.ឣ* InitEmpty(ᜁ.ឣ* owner)
+	internal static unsafe std.TextCharArrayPtr* InitEmpty(std.TextCharArrayPtr* owner)
 	{
-		InitPair((ᜁ.ឨ*)owner, 0L);
+		InitPair((std.ឨ*)owner, 0L);
 		return owner;
 	}
 
-	internal static unsafe ᜁ.អ* InitEmpty(ᜁ.អ* owner)
+	internal static unsafe std.AnalysisPtr* InitEmpty(std.AnalysisPtr* owner)
 	{
-		InitPair((ᜁ.ឧ*)owner, 0L);
+		InitPair((std.ឧ*)owner, 0L);
 		return owner;
 	}
 
-	internal static unsafe void Reset(ᜁ.អ* owner, ᜉ.ត* value)
+	internal static unsafe void Reset(std.AnalysisPtr* owner, ᜉ.Analysis* value)
 	{
 		// The new value is stored before the old one is deleted, and a null previous value is
 		// never passed to the deleter.
-		ᜉ.ត* previous = Get(owner);
-		*PointerSlot((ᜁ.ឧ*)owner) = value;
+		ᜉ.Analysis* previous = Get(owner);
+		*PointerSlot((std.ឧ*)owner) = value;
 		if (previous != null)
 		{
-			DeleteWith(GetDeleter((ᜁ.ឧ*)owner), previous);
+			DeleteWith(GetDeleter((std.ឧ*)owner), previous);
 		}
 	}
 
-	internal static unsafe ᜁ.អ* AddressOf(ᜁ.អ* owner)
+	internal static unsafe std.AnalysisPtr* AddressOf(std.AnalysisPtr* owner)
 	{
 		return owner;
 	}
 
-	internal static unsafe ᜁ.ៗ* Forward(ᜁ.ៗ* deleter)
+	internal static unsafe std.AnalysisDelete* Forward(std.AnalysisDelete* deleter)
 	{
 		return deleter;
 	}
 
-	internal static unsafe void Reset(ᜁ.ឣ* owner, ᜉ.ណ* value)
+	internal static unsafe void Reset(std.TextCharArrayPtr* owner, ᜉ.TextChar* value)
 	{
-		ᜉ.ណ* previous = Get(owner);
-		*PointerSlot((ᜁ.ឨ*)owner) = value;
+		ᜉ.TextChar* previous = Get(owner);
+		*PointerSlot((std.ឨ*)owner) = value;
 		if (previous != null)
 		{
-			DeleteWith(GetDeleter((ᜁ.ឨ*)owner), previous);
+			DeleteWith(GetDeleter((std.ឨ*)owner), previous);
 		}
 	}
 
-	internal static unsafe ᜁ.ឣ* AddressOf(ᜁ.ឣ* owner)
+	internal static unsafe std.TextCharArrayPtr* AddressOf(std.TextCharArrayPtr* owner)
 	{
 		return owner;
 	}
 
-	internal static unsafe ᜁ.cq* Forward(ᜁ.cq* deleter)
+	internal static unsafe std.TextCharArrayDelete* Forward(std.TextCharArrayDelete* deleter)
 	{
 		return deleter;
 	}
 
-	internal static unsafe void DeleteWith(ᜁ.ៗ* deleter, ᜉ.ត* value)
+	internal static unsafe void DeleteWith(std.AnalysisDelete* deleter, ᜉ.Analysis* value)
 	{
 		Delete((void*)value);
 	}
 
-	internal static unsafe void DeleteWith(ᜁ.cq* deleter, ᜉ.ណ* value)
+	internal static unsafe void DeleteWith(std.TextCharArrayDelete* deleter, ᜉ.TextChar* value)
 	{
 		Delete((void*)value);
 	}
 
-	internal static unsafe ᜁ.ឣ* InitWith(ᜁ.ឣ* owner, ᜉ.ណ* value)
+	internal static unsafe std.TextCharArrayPtr* InitWith(std.TextCharArrayPtr* owner, ᜉ.TextChar* value)
 	{
-		InitPair((ᜁ.ឨ*)owner, value);
+		InitPair((std.ឨ*)owner, value);
 		return owner;
 	}
 
-	internal static unsafe ᜁ.អ* InitWith(ᜁ.អ* owner, ᜉ.ត* value)
+	internal static unsafe std.AnalysisPtr* InitWith(std.AnalysisPtr* owner, ᜉ.Analysis* value)
 	{
-		InitPair((ᜁ.ឧ*)owner, value);
+		InitPair((std.ឧ*)owner, value);
 		return owner;
 	}
 
 	/// <summary>
 	/// The tag argument only selects this overload and is never read.
 	/// </summary>
-	internal static unsafe ᜁ.ឫ* ConstructPair(ᜁ.ឫ* pair, ᜁ.ᜭ tag, ᜉ.ណ** value)
+	internal static unsafe std.ឫ* ConstructPair(std.ឫ* pair, std.ZeroThenVariadicArgs tag, ᜉ.TextChar** value)
 	{
-		*(ᜉ.ណ**)pair = *Forward(value);
+		*(ᜉ.TextChar**)pair = *Forward(value);
 		return pair;
 	}
 
-	internal static unsafe ᜁ.ឪ* ConstructPair(ᜁ.ឪ* pair, ᜁ.ᜭ tag, ᜉ.ត** value)
+	internal static unsafe std.ឪ* ConstructPair(std.ឪ* pair, std.ZeroThenVariadicArgs tag, ᜉ.Analysis** value)
 	{
-		*(ᜉ.ត**)pair = *Forward(value);
+		*(ᜉ.Analysis**)pair = *Forward(value);
 		return pair;
 	}
 
-	internal static unsafe ᜉ.ណ** Forward(ᜉ.ណ** value)
+	internal static unsafe ᜉ.TextChar** Forward(ᜉ.TextChar** value)
 	{
 		return value;
 	}
 
-	internal static unsafe ᜉ.ត** Forward(ᜉ.ត** value)
+	internal static unsafe ᜉ.Analysis** Forward(ᜉ.Analysis** value)
 	{
 		return value;
 	}
@@ -486,56 +486,56 @@ internal partial class Module1
 		*(ᜋ**)second = held;
 	}
 
-	internal static unsafe char* Get(ᜁ.db* owner)
+	internal static unsafe char* Get(std.CharArrayPtr* owner)
 	{
-		return *ReadSlot((ᜁ.dc*)owner);
+		return *ReadSlot((std.dc*)owner);
 	}
 
-	internal static unsafe void DestroyUnique(ᜁ.db* owner)
+	internal static unsafe void DestroyUnique(std.CharArrayPtr* owner)
 	{
 		DeleteOwned(owner);
 	}
 
-	internal static unsafe char** ReadSlot(ᜁ.dc* pair)
+	internal static unsafe char** ReadSlot(std.dc* pair)
 	{
-		return ReadSlot((ᜁ.dd*)pair);
+		return ReadSlot((std.dd*)pair);
 	}
 
-	internal static unsafe void DeleteOwned(ᜁ.db* owner)
+	internal static unsafe void DeleteOwned(std.CharArrayPtr* owner)
 	{
 		if (Get(owner) != null)
 		{
-			DeleteWith(GetDeleter((ᜁ.dc*)owner), Get(owner));
+			DeleteWith(GetDeleter((std.dc*)owner), Get(owner));
 		}
 	}
 
-	internal static unsafe char** ReadSlot(ᜁ.dd* pair)
+	internal static unsafe char** ReadSlot(std.dd* pair)
 	{
 		return (char**)pair;
 	}
 
-	internal static unsafe ᜁ.de* GetDeleter(ᜁ.dc* pair)
+	internal static unsafe std.CharArrayDelete* GetDeleter(std.dc* pair)
 	{
-		return DeleterOf((ᜁ.dd*)pair);
+		return DeleterOf((std.dd*)pair);
 	}
 
-	internal static unsafe ᜁ.de* DeleterOf(ᜁ.dd* pair)
+	internal static unsafe std.CharArrayDelete* DeleterOf(std.dd* pair)
 	{
-		return (ᜁ.de*)pair;
+		return (std.CharArrayDelete*)pair;
 	}
 
-	internal static unsafe void DeleteWith(ᜁ.de* deleter, char* value)
+	internal static unsafe void DeleteWith(std.CharArrayDelete* deleter, char* value)
 	{
 		Delete((void*)value);
 	}
 
-	internal static unsafe ᜁ.db* InitWith(ᜁ.db* owner, char* value)
+	internal static unsafe std.CharArrayPtr* InitWith(std.CharArrayPtr* owner, char* value)
 	{
-		InitPair((ᜁ.dc*)owner, value);
+		InitPair((std.dc*)owner, value);
 		return owner;
 	}
 
-	internal static unsafe ᜁ.dd* ConstructPair(ᜁ.dd* pair, ᜁ.ᜭ tag, char** value)
+	internal static unsafe std.dd* ConstructPair(std.dd* pair, std.ZeroThenVariadicArgs tag, char** value)
 	{
 		*(char**)pair = *Forward(value);
 		return pair;
@@ -546,23 +546,23 @@ internal partial class Module1
 		return value;
 	}
 
-	internal static unsafe void SetBit32(ᜅ.z.ᜀ* flags)
+	internal static unsafe void SetBit32(ᜅ.WindowRef.Flags* flags)
 	{
 		*(int*)flags = *(int*)flags | 32;
 	}
 
-	internal static unsafe void ClearBit32(ᜅ.z.ᜀ* flags)
+	internal static unsafe void ClearBit32(ᜅ.WindowRef.Flags* flags)
 	{
 		*(int*)flags = *(int*)flags & -33;
 	}
 
 	[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-	internal static unsafe bool HasBit32(ᜅ.z.ᜀ* flags)
+	internal static unsafe bool HasBit32(ᜅ.WindowRef.Flags* flags)
 	{
 		return (*(int*)flags & 32) != 0;
 	}
 
-	internal static unsafe void Execute(ᜅ.ᝃ* context, ᜍ* target, m* source, uint first, uint second, uint third, uint fourth, uint fifth)
+	internal static unsafe void Execute(ᜅ.WindowObject* context, HDC__* target, RECT* source, uint first, uint second, uint third, uint fourth, uint fifth)
 	{
 		Paint(context, target, source, first, second, third, false, fourth, fifth);
 	}
@@ -577,56 +577,56 @@ internal partial class Module1
 		return System.Math.Pow(value, exponent);
 	}
 
-	internal static unsafe byte* Get(ᜁ.dq* owner)
+	internal static unsafe byte* Get(std.ByteArrayPtr* owner)
 	{
-		return *ReadSlot((ᜁ.dr*)owner);
+		return *ReadSlot((std.dr*)owner);
 	}
 
-	internal static unsafe void DestroyUnique(ᜁ.dq* owner)
+	internal static unsafe void DestroyUnique(std.ByteArrayPtr* owner)
 	{
 		DeleteOwned(owner);
 	}
 
-	internal static unsafe byte** ReadSlot(ᜁ.dr* pair)
+	internal static unsafe byte** ReadSlot(std.dr* pair)
 	{
-		return ReadSlot((ᜁ.ds*)pair);
+		return ReadSlot((std.ds*)pair);
 	}
 
-	internal static unsafe void DeleteOwned(ᜁ.dq* owner)
+	internal static unsafe void DeleteOwned(std.ByteArrayPtr* owner)
 	{
 		if (Get(owner) != null)
 		{
-			DeleteWith(GetDeleter((ᜁ.dr*)owner), Get(owner));
+			DeleteWith(GetDeleter((std.dr*)owner), Get(owner));
 		}
 	}
 
-	internal static unsafe byte** ReadSlot(ᜁ.ds* pair)
+	internal static unsafe byte** ReadSlot(std.ds* pair)
 	{
 		return (byte**)pair;
 	}
 
-	internal static unsafe ᜁ.dt* GetDeleter(ᜁ.dr* pair)
+	internal static unsafe std.ByteArrayDelete* GetDeleter(std.dr* pair)
 	{
-		return DeleterOf((ᜁ.ds*)pair);
+		return DeleterOf((std.ds*)pair);
 	}
 
-	internal static unsafe ᜁ.dt* DeleterOf(ᜁ.ds* pair)
+	internal static unsafe std.ByteArrayDelete* DeleterOf(std.ds* pair)
 	{
-		return (ᜁ.dt*)pair;
+		return (std.ByteArrayDelete*)pair;
 	}
 
-	internal static unsafe void DeleteWith(ᜁ.dt* deleter, byte* value)
+	internal static unsafe void DeleteWith(std.ByteArrayDelete* deleter, byte* value)
 	{
 		Delete((void*)value);
 	}
 
-	internal static unsafe ᜁ.dq* InitWith(ᜁ.dq* owner, byte* value)
+	internal static unsafe std.ByteArrayPtr* InitWith(std.ByteArrayPtr* owner, byte* value)
 	{
-		InitPair((ᜁ.dr*)owner, value);
+		InitPair((std.dr*)owner, value);
 		return owner;
 	}
 
-	internal static unsafe ᜁ.ds* ConstructPair(ᜁ.ds* pair, ᜁ.ᜭ tag, byte** value)
+	internal static unsafe std.ds* ConstructPair(std.ds* pair, std.ZeroThenVariadicArgs tag, byte** value)
 	{
 		*(byte**)pair = *Forward(value);
 		return pair;
@@ -651,17 +651,17 @@ internal partial class Module1
 		*(int*)value = (int)size;
 	}
 
-	internal static unsafe void SetBit2(ᜅ.z.ᜀ* flags)
+	internal static unsafe void SetBit2(ᜅ.WindowRef.Flags* flags)
 	{
 		*(int*)flags = *(int*)flags | 2;
 	}
 
-	internal static unsafe void ClearBit2(ᜅ.z.ᜀ* flags)
+	internal static unsafe void ClearBit2(ᜅ.WindowRef.Flags* flags)
 	{
 		*(int*)flags = *(int*)flags & -3;
 	}
 
-	internal static unsafe void SetBit4(ᜅ.z.ᜀ* flags, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool enabled)
+	internal static unsafe void SetBit4(ᜅ.WindowRef.Flags* flags, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool enabled)
 	{
 		if (enabled)
 		{
@@ -673,56 +673,56 @@ internal partial class Module1
 		}
 	}
 
-	internal static unsafe void ClearBit4(ᜅ.z.ᜀ* flags)
+	internal static unsafe void ClearBit4(ᜅ.WindowRef.Flags* flags)
 	{
 		*(int*)flags = *(int*)flags & -5;
 	}
 
-	internal static unsafe void SetBit8(ᜅ.z.ᜀ* flags)
+	internal static unsafe void SetBit8(ᜅ.WindowRef.Flags* flags)
 	{
 		*(int*)flags = *(int*)flags | 8;
 	}
 
-	internal static unsafe void ClearBit8(ᜅ.z.ᜀ* flags)
+	internal static unsafe void ClearBit8(ᜅ.WindowRef.Flags* flags)
 	{
 		*(int*)flags = *(int*)flags & -9;
 	}
 
 	[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-	internal static unsafe bool HasBit8(ᜅ.z.ᜀ* flags)
+	internal static unsafe bool HasBit8(ᜅ.WindowRef.Flags* flags)
 	{
 		return (*(int*)flags & 8) != 0;
 	}
 
-	internal static unsafe void SetBit16(ᜅ.z.ᜀ* flags)
+	internal static unsafe void SetBit16(ᜅ.WindowRef.Flags* flags)
 	{
 		*(int*)flags = *(int*)flags | 16;
 	}
 
-	internal static unsafe void ClearBit16(ᜅ.z.ᜀ* flags)
+	internal static unsafe void ClearBit16(ᜅ.WindowRef.Flags* flags)
 	{
 		*(int*)flags = *(int*)flags & -17;
 	}
 
 	[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-	internal static unsafe bool HasBit16(ᜅ.z.ᜀ* flags)
+	internal static unsafe bool HasBit16(ᜅ.WindowRef.Flags* flags)
 	{
 		return (*(int*)flags & 16) != 0;
 	}
 
-	internal static unsafe void SetBit128(ᜅ.z.ᜀ* flags)
+	internal static unsafe void SetBit128(ᜅ.WindowRef.Flags* flags)
 	{
 		*(int*)flags = *(int*)flags | 128;
 	}
 
 	[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-	internal static unsafe bool HasBit128(ᜅ.z.ᜀ* flags)
+	internal static unsafe bool HasBit128(ᜅ.WindowRef.Flags* flags)
 	{
 		return (*(int*)flags & 128) != 0;
 	}
 
 	[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-	internal static unsafe bool HasBit256(ᜅ.z.ᜀ* flags)
+	internal static unsafe bool HasBit256(ᜅ.WindowRef.Flags* flags)
 	{
 		return (*(int*)flags & 256) != 0;
 	}
@@ -730,12 +730,12 @@ internal partial class Module1
 	/// <summary>
 	/// -511 is ~0x1FE, so bits 1 to 8 are cleared while bit 0 and bits above 8 are kept.
 	/// </summary>
-	internal static unsafe void ClearBits1FE(ᜅ.z.ᜀ* flags)
+	internal static unsafe void ClearBits1FE(ᜅ.WindowRef.Flags* flags)
 	{
 		*(int*)flags = *(int*)flags & -511;
 	}
 
-	internal static unsafe void SetBits101(ᜅ.z.ᜀ* flags)
+	internal static unsafe void SetBits101(ᜅ.WindowRef.Flags* flags)
 	{
 		*(int*)flags = *(int*)flags | 257;
 	}
@@ -743,30 +743,30 @@ internal partial class Module1
 	/// <summary>
 	/// -258 is ~0x101, so bits 0 and 8 are cleared together.
 	/// </summary>
-	internal static unsafe void ClearBits101(ᜅ.z.ᜀ* flags)
+	internal static unsafe void ClearBits101(ᜅ.WindowRef.Flags* flags)
 	{
 		*(int*)flags = *(int*)flags & -258;
 	}
 
-	internal static unsafe ᜅ.z.ᜀ* Initialize(ᜅ.z.ᜀ* flags)
+	internal static unsafe ᜅ.WindowRef.Flags* Initialize(ᜅ.WindowRef.Flags* flags)
 	{
 		*(int*)flags = 0;
 		return flags;
 	}
 
-	internal static unsafe ᜅ.z.ᜀ* AssignFrom(ᜅ.z.ᜀ* flags, uint* value)
+	internal static unsafe ᜅ.WindowRef.Flags* AssignFrom(ᜅ.WindowRef.Flags* flags, uint* value)
 	{
 		*(int*)flags = *(int*)value;
 		return flags;
 	}
 
-	internal static unsafe ulong ReadWindowValue(ᜎ* window, int index)
+	internal static unsafe ulong ReadWindowValue(HWND__* window, int index)
 	{
 		return GetWindowValue(window, index);
 	}
 
 	[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-	internal static unsafe bool TryControl(ᜅ.z* handle, uint value)
+	internal static unsafe bool TryControl(ᜅ.WindowRef* handle, uint value)
 	{
 		bool succeeded = true;
 		// A zero handle fails without any call, and ForgetWindow is not run in that case.
@@ -783,7 +783,7 @@ internal partial class Module1
 	}
 
 	[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-	internal static unsafe bool TryQuery(ᜅ.z* handle, m* result)
+	internal static unsafe bool TryQuery(ᜅ.WindowRef* handle, RECT* result)
 	{
 		bool succeeded = true;
 		if (*(long*)handle == 0L)
@@ -799,7 +799,7 @@ internal partial class Module1
 	}
 
 	[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-	internal static unsafe bool TryRequest(ᜅ.z* handle, ᜎ* window, ᜌ* data, uint value)
+	internal static unsafe bool TryRequest(ᜅ.WindowRef* handle, HWND__* window, POINT* data, uint value)
 	{
 		bool succeeded = true;
 		if (*(long*)handle == 0L)
@@ -821,23 +821,23 @@ internal partial class Module1
 		return succeeded;
 	}
 
-	internal static unsafe void SetBit1(ᜅ.aa.ᜀ* flags)
+	internal static unsafe void SetBit1(ᜅ.FlaggedCounter.Flags* flags)
 	{
 		*(int*)flags = *(int*)flags | 1;
 	}
 
-	internal static unsafe void ClearBit1(ᜅ.aa.ᜀ* flags)
+	internal static unsafe void ClearBit1(ᜅ.FlaggedCounter.Flags* flags)
 	{
 		*(int*)flags = *(int*)flags & -2;
 	}
 
-	internal static unsafe ᜅ.aa.ᜀ* Initialize(ᜅ.aa.ᜀ* flags)
+	internal static unsafe ᜅ.FlaggedCounter.Flags* Initialize(ᜅ.FlaggedCounter.Flags* flags)
 	{
 		*(int*)flags = 0;
 		return flags;
 	}
 
-	internal static unsafe ᜅ.aa.ᜁ Increment(ᜅ.aa.ᜁ* value)
+	internal static unsafe ᜅ.FlaggedCounter.Counter Increment(ᜅ.FlaggedCounter.Counter* value)
 	{
 		*(int*)value = *(int*)value + 1;
 		// Returns the value after the increment.
@@ -850,7 +850,7 @@ internal partial class Module1
 		return *value;
 	}
 
-	internal static unsafe void ApplyWithState(ᜍ* target, m* source, uint state)
+	internal static unsafe void ApplyWithState(HDC__* target, RECT* source, uint state)
 	{
 		// 0x60000000 means no state is applied and FillOpaque is not called either.
 		if (state != 1610612736u)
@@ -866,7 +866,7 @@ internal partial class Module1
 		}
 	}
 
-	internal static unsafe ᜍ* Setup(ᜍ* target, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool includeFirst)
+	internal static unsafe HDC__* Setup(HDC__* target, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool includeFirst)
 	{
 		SetMapMode(target, 8);
 		SetWindowOrgEx(target, 0, 0, 0L);
@@ -880,14 +880,14 @@ internal partial class Module1
 	}
 
 	[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-	internal static unsafe bool IsCurrent(ᜎ* window)
+	internal static unsafe bool IsCurrent(HWND__* window)
 	{
 		// A null window is never current, even if GetFocus() returns null.
 		return window != null && (nint)window == (nint)GetFocus();
 	}
 
 	[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-	internal static unsafe bool DestroyIfValid(ᜎ* window)
+	internal static unsafe bool DestroyIfValid(HWND__* window)
 	{
 		bool destroyed = false;
 		if (window != null && IsWindow(window) != 0)
@@ -899,7 +899,7 @@ internal partial class Module1
 	}
 
 	[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-	internal static unsafe bool IsCurrentAndFree(ᜎ* window)
+	internal static unsafe bool IsCurrentAndFree(HWND__* window)
 	{
 		bool current = IsCurrent(window);
 		// True only when the window is current and InSendMessage() returns zero.
@@ -929,61 +929,61 @@ internal partial class Module1
 		return 1500;
 	}
 
-	internal static unsafe ᜁ.dq* MoveAssign(ᜁ.dq* target, ᜁ.dq* source)
+	internal static unsafe std.ByteArrayPtr* MoveAssign(std.ByteArrayPtr* target, std.ByteArrayPtr* source)
 	{
 		if (target != AddressOf(source))
 		{
 			Reset(target, Release(source));
-			Forward(GetDeleter((ᜁ.dr*)source));
-			GetDeleter((ᜁ.dr*)target);
+			Forward(GetDeleter((std.dr*)source));
+			GetDeleter((std.dr*)target);
 		}
 		return target;
 	}
 
-	internal static unsafe byte* Release(ᜁ.dq* owner)
+	internal static unsafe byte* Release(std.ByteArrayPtr* owner)
 	{
 		byte* held = Get(owner);
-		*PointerSlot((ᜁ.dr*)owner) = null;
+		*PointerSlot((std.dr*)owner) = null;
 		return held;
 	}
 
-	internal static unsafe byte** PointerSlot(ᜁ.dr* pair)
+	internal static unsafe byte** PointerSlot(std.dr* pair)
 	{
-		return PointerSlot((ᜁ.ds*)pair);
+		return PointerSlot((std.ds*)pair);
 	}
 
-	internal static unsafe byte** PointerSlot(ᜁ.ds* pair)
+	internal static unsafe byte** PointerSlot(std.ds* pair)
 	{
 		return (byte**)pair;
 	}
 
-	internal static unsafe ᜁ.dq* InitEmpty(ᜁ.dq* owner)
+	internal static unsafe std.ByteArrayPtr* InitEmpty(std.ByteArrayPtr* owner)
 	{
-		InitPair((ᜁ.dr*)owner, 0L);
+		InitPair((std.dr*)owner, 0L);
 		return owner;
 	}
 
-	internal static unsafe ᜁ.dq* AddressOf(ᜁ.dq* owner)
+	internal static unsafe std.ByteArrayPtr* AddressOf(std.ByteArrayPtr* owner)
 	{
 		return owner;
 	}
 
-	internal static unsafe void Reset(ᜁ.dq* owner, byte* value)
+	internal static unsafe void Reset(std.ByteArrayPtr* owner, byte* value)
 	{
 		byte* previous = Get(owner);
-		*PointerSlot((ᜁ.dr*)owner) = value;
+		*PointerSlot((std.dr*)owner) = value;
 		if (previous != null)
 		{
-			DeleteWith(GetDeleter((ᜁ.dr*)owner), previous);
+			DeleteWith(GetDeleter((std.dr*)owner), previous);
 		}
 	}
 
-	internal static unsafe ᜁ.dt* Forward(ᜁ.dt* deleter)
+	internal static unsafe std.ByteArrayDelete* Forward(std.ByteArrayDelete* deleter)
 	{
 		return deleter;
 	}
 
-	internal static unsafe void InheritRightToLeft(ᜎ* target, ᜎ* source)
+	internal static unsafe void InheritRightToLeft(HWND__* target, HWND__* source)
 	{
 		// Index -20 is the Win32 extended window style (GWL_EXSTYLE).
 		long style = GetWindowLongPtr(source, -20);
@@ -1000,7 +1000,7 @@ internal partial class Module1
 		}
 	}
 
-	internal static unsafe void ConvertMirroringToRtl(ᜎ* window)
+	internal static unsafe void ConvertMirroringToRtl(HWND__* window)
 	{
 		long style = GetWindowLongPtr(window, -20);
 		// This does the reverse of InheritRightToLeft, swapping WS_EX_LAYOUTRTL for the three
@@ -1013,7 +1013,7 @@ internal partial class Module1
 		}
 	}
 
-	internal static unsafe uint GetRtlStyleBits(ᜎ* window)
+	internal static unsafe uint GetRtlStyleBits(HWND__* window)
 	{
 		long style = GetWindowLongPtr(window, -20);
 		// WS_EX_LAYOUTRTL is outside 0x7000, so a mirrored window alone returns zero.

@@ -12,7 +12,7 @@ internal partial class Module1
 	}
 
 	[System.Runtime.CompilerServices.SpecialName]
-	internal static unsafe ᜃ.ᜊ.ᜀ* Assign(ᜃ.ᜊ.ᜀ* target, ᜃ.ᜊ.ᜀ* source)
+	internal static unsafe ᜃ.MovableBlock.Flags* Assign(ᜃ.MovableBlock.Flags* target, ᜃ.MovableBlock.Flags* source)
 	{
 		*(int*)target = *(int*)source;
 		return target;
@@ -230,17 +230,17 @@ internal partial class Module1
 		result = (byte)((firstRed * weight + secondRed * rest + half) / total) | (uint)(byte)((firstGreen * weight + secondGreen * rest + half) / total) << 8 | (uint)(byte)((firstBlue * weight + secondBlue * rest + half) / total) << 16;
 		return result;
 	}
-internal static unsafe void DestroyDerived(@ᜁ.@ᜈ* ptr)
+internal static unsafe void DestroyDerived(std.ᜈ* ptr)
 {
-DestroyBase((ᜁ.ᜇ*)ptr);
+DestroyBase((std.ᜇ*)ptr);
 }
 
-internal static unsafe @ᜂ.@ᜉ* Construct(@ᜂ.@ᜉ* ptr)
+internal static unsafe ᜂ.ᜉ* Construct(ᜂ.ᜉ* ptr)
 {
 return ptr;
 }
 
-internal static unsafe void Destroy(@ᜂ.@ᜉ* ptr)
+internal static unsafe void Destroy(ᜂ.ᜉ* ptr)
 {
 }
 
@@ -249,7 +249,7 @@ internal static void NoOp()
 }
 
 [return: MarshalAs(UnmanagedType.U1)]
-internal static unsafe bool HasFlag1(@ᜃ.@ᜊ.ᜀ* flags)
+internal static unsafe bool HasFlag1(ᜃ.MovableBlock.Flags* flags)
 {
 int flag;
 if ((*(int*)flags & 1) != 0)
@@ -264,20 +264,20 @@ bool result = flag != 0;
 return result;
 }
 
-internal static unsafe @ᜃ.@ᜊ.ᜀ* AssignValue(@ᜃ.@ᜊ.ᜀ* target, uint value)
+internal static unsafe ᜃ.MovableBlock.Flags* AssignValue(ᜃ.MovableBlock.Flags* target, uint value)
 {
 *(int*)target = (int)value;
 return target;
 }
 
-internal static unsafe @ᜃ.@ᜊ.ᜀ* AssignFrom(@ᜃ.@ᜊ.ᜀ* target, uint* source)
+internal static unsafe ᜃ.MovableBlock.Flags* AssignFrom(ᜃ.MovableBlock.Flags* target, uint* source)
 {
 *(int*)target = *(int*)source;
-@ᜃ.@ᜊ.ᜀ* result = target;
+ᜃ.MovableBlock.Flags* result = target;
 return result;
 }
 
-internal static unsafe ulong GetSize(@ᜃ.@ᜊ* handle)
+internal static unsafe ulong GetSize(ᜃ.MovableBlock* handle)
 {
 ulong size;
 // A zero handle reports size 0 without querying.
@@ -293,7 +293,7 @@ ulong result = size;
 return result;
 }
 [return: MarshalAs(UnmanagedType.U1)]
-internal static unsafe bool IsEmpty(@ᜃ.@ᜊ* handle)
+internal static unsafe bool IsEmpty(ᜃ.MovableBlock* handle)
 {
 int flag;
 if (*(long*)handle == 0L)
@@ -385,7 +385,7 @@ byte** result = ptr;
 return result;
 }
 
-internal static unsafe int SafeDeleteDC(@ᜍ* ptr)
+internal static unsafe int SafeDeleteDC(HDC__* ptr)
 {
 int count = 0;
 // Null input yields 0 without calling through.
@@ -408,7 +408,7 @@ int result = count;
 return result;
 }
 
-internal static unsafe int SafeDestroyHandle(@ᜋ* ptr)
+internal static unsafe int SafeDestroyHandle(ᜋ* ptr)
 {
 int count = 0;
 if (ptr != null)
@@ -419,9 +419,9 @@ int result = count;
 return result;
 }
 
-internal static unsafe @ᜍ* NullDc()
+internal static unsafe HDC__* NullDc()
 {
-ᜍ* result = null;
+HDC__* result = null;
 return result;
 }
 
@@ -437,12 +437,12 @@ long result = long.MaxValue;
 return result;
 }
 
-internal static unsafe void OrphanAll(@ᜁ.@c* ptr)
+internal static unsafe void OrphanAll(std.ContainerBase* ptr)
 {
 
 }
 
-internal static unsafe void Adopt(@ᜁ.@k* ptr, void* container)
+internal static unsafe void Adopt(std.IteratorBase* ptr, void* container)
 {
 
 }
@@ -474,31 +474,31 @@ internal static unsafe void ReleaseObject(void* ptr)
 SafeDeleteObject(ptr);
 }
 
-internal static unsafe void ReleaseHandle(@ᜋ* ptr)
+internal static unsafe void ReleaseHandle(ᜋ* ptr)
 {
 SafeDestroyHandle(ptr);
 }
 
-internal static unsafe @ᜅ.ᜫ Increment(@ᜅ.ᜫ* value)
+internal static unsafe ᜅ.ᜫ Increment(ᜅ.ᜫ* value)
 {
 *(int*)value = *(int*)value + 1;
-@ᜅ.ᜫ result = (@ᜅ.ᜫ)(*(int*)value);
+ᜅ.ᜫ result = (ᜅ.ᜫ)(*(int*)value);
 return result;
 }
 
 [System.Runtime.CompilerServices.SpecialName]
-internal static unsafe @ᜅ.@o* Assign(@ᜅ.@o* target, @ᜅ.@o* source)
+internal static unsafe ᜅ.o* Assign(ᜅ.o* target, ᜅ.o* source)
 {
 *(int*)target = *(int*)source;
 return target;
 }
 
-internal static unsafe void DeviceToLogical(@ᜍ* target, m* item)
+internal static unsafe void DeviceToLogical(HDC__* target, RECT* item)
 {
-DPtoLP(target, (@ᜌ*)item, 2);
+DPtoLP(target, (POINT*)item, 2);
 }
 [return: MarshalAs(UnmanagedType.U1)]
-internal static unsafe bool HasBit2(@ᜅ.z.ᜀ* flags)
+internal static unsafe bool HasBit2(ᜅ.WindowRef.Flags* flags)
 {
 int flag;
 if ((*(int*)flags & 2) != 0)
@@ -513,13 +513,13 @@ bool result = flag != 0;
 return result;
 }
 
-internal static unsafe ᜎ* GetHandle(@ᜅ.@z* ptr)
+internal static unsafe HWND__* GetHandle(ᜅ.WindowRef* ptr)
 {
-ᜎ* result = (ᜎ*)*(long*)ptr;
+HWND__* result = (HWND__*)*(long*)ptr;
 return result;
 }
 [return: MarshalAs(UnmanagedType.U1)]
-internal static unsafe bool HasBit1(@ᜅ.aa.ᜀ* flags)
+internal static unsafe bool HasBit1(ᜅ.FlaggedCounter.Flags* flags)
 {
 int flag;
 if ((*(int*)flags & 1) != 0)
@@ -537,7 +537,7 @@ return result;
 /// <summary>
 /// Same address means nothing to copy; otherwise all 56 bytes are copied.
 /// </summary>
-internal static unsafe void Copy(@ᜅ.@ᝀ* target, @ᜅ.@ᝀ* source)
+internal static unsafe void Copy(ᜅ.ᝀ* target, ᜅ.ᝀ* source)
 {
 if ((IntPtr)target == (IntPtr)source)
 {
@@ -549,19 +549,19 @@ memmove((void*)target, (void*)source, 56ul);
 }
 }
 
-internal static unsafe void ZeroFill(@ᜅ.@ᝀ* target)
+internal static unsafe void ZeroFill(ᜅ.ᝀ* target)
 {
 memset((void*)target, 0, 56ul);
 }
 
-internal static unsafe @ᜅ.@ᝀ* Assign(@ᜅ.@ᝀ* target, @ᜅ.@ᝀ* source)
+internal static unsafe ᜅ.ᝀ* Assign(ᜅ.ᝀ* target, ᜅ.ᝀ* source)
 {
 Copy(target, source);
-@ᜅ.@ᝀ* result = target;
+ᜅ.ᝀ* result = target;
 return result;
 }
 [return: MarshalAs(UnmanagedType.U1)]
-internal static unsafe bool AreEqual(@ᜅ.@ᝀ* left, @ᜅ.@ᝀ* right)
+internal static unsafe bool AreEqual(ᜅ.ᝀ* left, ᜅ.ᝀ* right)
 {
 int flag;
 // Equal only when the 56-byte comparison returns zero.
@@ -577,7 +577,7 @@ bool result = flag != 0;
 return result;
 }
 [return: MarshalAs(UnmanagedType.U1)]
-internal static unsafe bool AreNotEqual(@ᜅ.@ᝀ* left, @ᜅ.@ᝀ* right)
+internal static unsafe bool AreNotEqual(ᜅ.ᝀ* left, ᜅ.ᝀ* right)
 {
 int flag;
 if (!AreEqual(left, right))
@@ -592,17 +592,17 @@ bool result = flag != 0;
 return result;
 }
 
-internal static unsafe @ᜅ.@ᝀ* Construct(@ᜅ.@ᝀ* target)
+internal static unsafe ᜅ.ᝀ* Construct(ᜅ.ᝀ* target)
 {
 ZeroFill(target);
 return target;
 }
 
-internal static unsafe void Destroy(@ᜅ.@ᝀ* target)
+internal static unsafe void Destroy(ᜅ.ᝀ* target)
 {
 }
 [return: MarshalAs(UnmanagedType.U1)]
-internal static unsafe bool HasFlag1(@ᜅ.@ᝁ* flags)
+internal static unsafe bool HasFlag1(ᜅ.ᝁ* flags)
 {
 int flag;
 if ((*(int*)flags & 1) != 0)
@@ -617,22 +617,22 @@ bool result = flag != 0;
 return result;
 }
 
-internal static unsafe void SetFlag2(@ᜅ.@ᝁ* flags)
+internal static unsafe void SetFlag2(ᜅ.ᝁ* flags)
 {
 *(int*)flags = *(int*)flags | 2;
 }
 
-internal static unsafe void ClearFlag2(@ᜅ.@ᝁ* flags)
+internal static unsafe void ClearFlag2(ᜅ.ᝁ* flags)
 {
 *(int*)flags = *(int*)flags & -3;
 }
 
-internal static unsafe void ClearFlag8(@ᜅ.@ᝁ* flags)
+internal static unsafe void ClearFlag8(ᜅ.ᝁ* flags)
 {
 *(int*)flags = *(int*)flags & -9;
 }
 [return: MarshalAs(UnmanagedType.U1)]
-internal static unsafe bool HasFlag8(@ᜅ.@ᝁ* flags)
+internal static unsafe bool HasFlag8(ᜅ.ᝁ* flags)
 {
 int flag;
 if ((*(int*)flags & 8) != 0)
@@ -647,34 +647,34 @@ bool result = flag != 0;
 return result;
 }
 
-internal static unsafe void SetFlag16(@ᜅ.@ᝁ* flags)
+internal static unsafe void SetFlag16(ᜅ.ᝁ* flags)
 {
 *(int*)flags = *(int*)flags | 16;
 }
 
-internal static unsafe void ClearFlag16(@ᜅ.@ᝁ* flags)
+internal static unsafe void ClearFlag16(ᜅ.ᝁ* flags)
 {
 *(int*)flags = *(int*)flags & -17;
 }
 
-internal static unsafe uint MaskOf22(@ᜅ.@ᝁ* flags)
+internal static unsafe uint MaskOf22(ᜅ.ᝁ* flags)
 {
 // 22 keeps bit values 2, 4 and 16 only.
 uint result = (uint)(*(int*)flags & 22);
 return result;
 }
 
-internal static unsafe void SetFlags24(@ᜅ.@ᝁ* flags)
+internal static unsafe void SetFlags24(ᜅ.ᝁ* flags)
 {
 *(int*)flags = *(int*)flags | 24;
 }
 
-internal static unsafe void ClearFlags24(@ᜅ.@ᝁ* flags)
+internal static unsafe void ClearFlags24(ᜅ.ᝁ* flags)
 {
 *(int*)flags = *(int*)flags & -25;
 }
 [return: MarshalAs(UnmanagedType.U1)]
-internal static unsafe bool IsOnly16Of22(@ᜅ.@ᝁ* flags)
+internal static unsafe bool IsOnly16Of22(ᜅ.ᝁ* flags)
 {
 int flag;
 // True only when, of bit values 2, 4 and 16, exactly 16 is set.
@@ -690,35 +690,35 @@ bool result = flag != 0;
 return result;
 }
 
-internal static unsafe @ᜅ.@ᝁ* Reset(@ᜅ.@ᝁ* flags)
+internal static unsafe ᜅ.ᝁ* Reset(ᜅ.ᝁ* flags)
 {
 *(int*)flags = 0;
 return flags;
 }
 
-internal static unsafe @ᜅ.@ᝁ* AssignFrom(@ᜅ.@ᝁ* flags, uint* source)
+internal static unsafe ᜅ.ᝁ* AssignFrom(ᜅ.ᝁ* flags, uint* source)
 {
 *(int*)flags = *(int*)source;
-@ᜅ.@ᝁ* result = flags;
+ᜅ.ᝁ* result = flags;
 return result;
 }
 
-internal static unsafe void RedrawRect(@ᜅ.@ᝃ* owner, m* item, uint mode)
+internal static unsafe void RedrawRect(ᜅ.WindowObject* owner, RECT* item, uint mode)
 {
 Redraw(owner, item, mode);
 }
 
-internal static unsafe void RedrawAll(@ᜅ.@ᝃ* owner, uint mode)
+internal static unsafe void RedrawAll(ᜅ.WindowObject* owner, uint mode)
 {
 Redraw(owner, null, mode);
 }
 
-internal static unsafe void FillOpaque(@ᜍ* target, m* item)
+internal static unsafe void FillOpaque(HDC__* target, RECT* item)
 {
 ExtTextOut(target, 0, 0, 2u, item, 0L, 0u, 0L);
 }
 
-internal static unsafe void InvalidateOnFlag1(@ᜅ.@ᝃ* owner, ulong flags)
+internal static unsafe void InvalidateOnFlag1(ᜅ.WindowObject* owner, ulong flags)
 {
 // Only the exact value 1 triggers the call; other values, combined bits included, do nothing.
 if (flags == 1ul)
@@ -727,19 +727,19 @@ Invalidate(owner, false);
 }
 }
 
-internal static unsafe @ᜍ* GetReadyDc(@ᜅ.@ᝃ* owner)
+internal static unsafe HDC__* GetReadyDc(ᜅ.WindowObject* owner)
 {
-@ᜍ* item = GetWindowDc(owner);
+HDC__* item = GetWindowDc(owner);
 // Null is returned unchanged.
 if (item != null)
 {
 item = SetupDc(owner, item);
 }
-@ᜍ* result = item;
+HDC__* result = item;
 return result;
 }
 [return: MarshalAs(UnmanagedType.U1)]
-internal static unsafe bool IteratorNotEquals(@ᜁ.@ᜬ* left, @ᜁ.@ᜬ* right)
+internal static unsafe bool IteratorNotEquals(std.RectConstIterator* left, std.RectConstIterator* right)
 {
 int flag;
 if (!IteratorEquals(left, right))
@@ -754,41 +754,41 @@ bool result = flag != 0;
 return result;
 }
 
-internal static unsafe long Difference(@ᜁ.@ᝅ* left, @ᜁ.@ᜬ* right)
+internal static unsafe long Difference(std.RectIterator* left, std.RectConstIterator* right)
 {
-long result = Difference((ᜁ.ᜬ*)left, right);
+long result = Difference((std.RectConstIterator*)left, right);
 return result;
 }
 
-internal static unsafe @ᜁ.@ᝅ* Increment(@ᜁ.@ᝅ* iterator)
+internal static unsafe std.RectIterator* Increment(std.RectIterator* iterator)
 {
-Increment((ᜁ.ᜬ*)iterator);
-@ᜁ.@ᝅ* result = iterator;
+Increment((std.RectConstIterator*)iterator);
+std.RectIterator* result = iterator;
 return result;
 }
 
-internal static unsafe m* Dereference(@ᜁ.@ᝅ* iterator)
+internal static unsafe RECT* Dereference(std.RectIterator* iterator)
 {
-m* result = AddressOf(Dereference((ᜁ.@ᜬ*)iterator));
+RECT* result = AddressOf(Dereference((std.RectConstIterator*)iterator));
 return result;
 }
-internal static unsafe m* AddressOf(m* item)
+internal static unsafe RECT* AddressOf(RECT* item)
 {
-m* result = item;
+RECT* result = item;
 return result;
 }
 
-internal static unsafe m* ToPointer(@ᜁ.@ᝅ* iterator)
+internal static unsafe RECT* ToPointer(std.RectIterator* iterator)
 {
-m* result = ToPointer((ᜁ.@ᜬ*)iterator);
+RECT* result = ToPointer((std.RectConstIterator*)iterator);
 return result;
 }
 [return: MarshalAs(UnmanagedType.U1)]
-internal static unsafe bool IsEmpty(@ᜁ.@ᝆ* vector)
+internal static unsafe bool IsEmpty(std.RectVector* vector)
 {
 int flag;
 // The vector is empty when first and last hold the same address.
-if (*(long*)GetFirst((ᜁ.@ᝋ*)vector) == *(long*)GetLast((ᜁ.@ᝋ*)vector))
+if (*(long*)GetFirst((std.RectVectorBase*)vector) == *(long*)GetLast((std.RectVectorBase*)vector))
 {
 flag = 1;
 }
@@ -800,41 +800,41 @@ bool result = flag != 0;
 return result;
 }
 
-internal static unsafe @ᜁ.@ᝅ* End(@ᜁ.@ᝆ* vector, @ᜁ.@ᝅ* iterator)
+internal static unsafe std.RectIterator* End(std.RectVector* vector, std.RectIterator* iterator)
 {
-InitIterator(iterator, (m*)*(long*)GetLastMutable((ᜁ.@ᝋ*)vector), (@ᜁ.c*)AsValue(GetValuePair((ᜁ.@ᝋ*)vector)));
-@ᜁ.@ᝅ* result = iterator;
+InitIterator(iterator, (RECT*)*(long*)GetLastMutable((std.RectVectorBase*)vector), (std.ContainerBase*)AsValue(GetValuePair((std.RectVectorBase*)vector)));
+std.RectIterator* result = iterator;
 return result;
 }
 
-internal static unsafe @ᜁ.@ᝅ* Begin(@ᜁ.@ᝆ* vector, @ᜁ.@ᝅ* iterator)
+internal static unsafe std.RectIterator* Begin(std.RectVector* vector, std.RectIterator* iterator)
 {
-InitIterator(iterator, (m*)*(long*)GetFirstMutable((ᜁ.@ᝋ*)vector), (@ᜁ.c*)AsValue(GetValuePair((ᜁ.@ᝋ*)vector)));
-@ᜁ.@ᝅ* result = iterator;
+InitIterator(iterator, (RECT*)*(long*)GetFirstMutable((std.RectVectorBase*)vector), (std.ContainerBase*)AsValue(GetValuePair((std.RectVectorBase*)vector)));
+std.RectIterator* result = iterator;
 return result;
 }
 
-internal static unsafe void Clear(@ᜁ.@ᝆ* vector)
+internal static unsafe void Clear(std.RectVector* vector)
 {
-OrphanAll((ᜁ.@ᝋ*)vector);
+OrphanAll((std.RectVectorBase*)vector);
 // Items are destroyed before last is reset to first; capacity is kept.
-DestroyRange(vector, (m*)*(long*)GetFirstMutable((ᜁ.@ᝋ*)vector), (m*)*(long*)GetLastMutable((ᜁ.@ᝋ*)vector));
-*(long*)GetLastMutable((ᜁ.@ᝋ*)vector) = *(long*)GetFirstMutable((ᜁ.@ᝋ*)vector);
+DestroyRange(vector, (RECT*)*(long*)GetFirstMutable((std.RectVectorBase*)vector), (RECT*)*(long*)GetLastMutable((std.RectVectorBase*)vector));
+*(long*)GetLastMutable((std.RectVectorBase*)vector) = *(long*)GetFirstMutable((std.RectVectorBase*)vector);
 }
 
-internal static unsafe @ᜁ.@ᝅ* Insert(@ᜁ.@ᝆ* vector, @ᜁ.@ᝅ* iterator, ᜁ.@ᜬ position, m* item)
+internal static unsafe std.RectIterator* Insert(std.RectVector* vector, std.RectIterator* iterator, std.RectConstIterator position, RECT* item)
 {
 Emplace(vector, iterator, position, item);
-@ᜁ.@ᝅ* result = iterator;
+std.RectIterator* result = iterator;
 return result;
 }
 
-internal static unsafe void PushBack(@ᜁ.@ᝆ* vector, m* item)
+internal static unsafe void PushBack(std.RectVector* vector, RECT* item)
 {
 EmplaceBack(vector, item);
 }
 
-internal static unsafe void EmplaceBack(@ᜁ.@ᝆ* vector, m* item)
+internal static unsafe void EmplaceBack(std.RectVector* vector, RECT* item)
 {
 // With spare capacity the item is built at the end in place. Otherwise the insert path handles
 // growth.
@@ -844,43 +844,43 @@ EmplaceBackWithUnusedCapacity(vector, Forward(item));
 }
 else
 {
-m* inserted = EmplaceReallocate(vector, (m*)*(long*)GetLastMutable((ᜁ.@ᝋ*)vector), Forward(item));
+RECT* inserted = EmplaceReallocate(vector, (RECT*)*(long*)GetLastMutable((std.RectVectorBase*)vector), Forward(item));
 }
 }
 
-internal static unsafe void EmplaceBackWithUnusedCapacity(@ᜁ.@ᝆ* vector, m* item)
+internal static unsafe void EmplaceBackWithUnusedCapacity(std.RectVector* vector, RECT* item)
 {
-Construct(GetAllocator((ᜁ.@ᝋ*)vector), Unfancy((m*)*(long*)GetLastMutable((ᜁ.@ᝋ*)vector)), Forward(item));
+Construct(GetAllocator((std.RectVectorBase*)vector), Unfancy((RECT*)*(long*)GetLastMutable((std.RectVectorBase*)vector)), Forward(item));
 // last advances by one 16-byte item only after the item is in place.
-OrphanRange(vector, (m*)*(long*)GetLastMutable((ᜁ.@ᝋ*)vector), (m*)*(long*)GetLastMutable((ᜁ.@ᝋ*)vector));
-m** last = GetLastMutable((ᜁ.@ᝋ*)vector);
+OrphanRange(vector, (RECT*)*(long*)GetLastMutable((std.RectVectorBase*)vector), (RECT*)*(long*)GetLastMutable((std.RectVectorBase*)vector));
+RECT** last = GetLastMutable((std.RectVectorBase*)vector);
 *(long*)last = *(long*)last + 16L;
 }
 
-internal static unsafe void Destroy(@ᜁ.@ᝆ* vector)
+internal static unsafe void Destroy(std.RectVector* vector)
 {
 Tidy(vector);
 }
 
-internal static unsafe @ᜁ.@ᝆ* Construct(@ᜁ.@ᝆ* vector)
+internal static unsafe std.RectVector* Construct(std.RectVector* vector)
 {
-Construct((ᜁ.@ᝋ*)vector);
+Construct((std.RectVectorBase*)vector);
 return vector;
 }
 
-internal static unsafe @ᜋ* NullHandle()
+internal static unsafe ᜋ* NullHandle()
 {
 ᜋ* result = null;
 return result;
 }
 
-internal static unsafe @ᝉ* NullReleasable()
+internal static unsafe ᝉ* NullReleasable()
 {
 ᝉ* result = null;
 return result;
 }
 
-internal static unsafe y* GetPointer(@ᜇ.@ᝊ* ptr)
+internal static unsafe y* GetPointer(ᜇ.ᝊ* ptr)
 {
 y* result = (y*)*(long*)ptr;
 return result;
@@ -892,7 +892,7 @@ y* result = null;
 return result;
 }
 [return: MarshalAs(UnmanagedType.U1)]
-internal static unsafe bool IteratorEquals(@ᜁ.@ᜬ* left, @ᜁ.@ᜬ* right)
+internal static unsafe bool IteratorEquals(std.RectConstIterator* left, std.RectConstIterator* right)
 {
 VerifyCompatible(left, right);
 int flag;
@@ -909,7 +909,7 @@ bool result = flag != 0;
 return result;
 }
 
-internal static unsafe long Difference(@ᜁ.@ᜬ* left, @ᜁ.@ᜬ* right)
+internal static unsafe long Difference(std.RectConstIterator* left, std.RectConstIterator* right)
 {
 VerifyCompatible(left, right);
 // Byte distance over 16 gives items. Example: 48 bytes apart gives 3.
@@ -917,104 +917,104 @@ long result = *(long*)left - *(long*)right >> 4;
 return result;
 }
 
-internal static unsafe @ᜁ.@ᜬ* Increment(@ᜁ.@ᜬ* iterator)
+internal static unsafe std.RectConstIterator* Increment(std.RectConstIterator* iterator)
 {
 *(long*)iterator = *(long*)iterator + 16L;
-@ᜁ.@ᜬ* result = iterator;
+std.RectConstIterator* result = iterator;
 return result;
 }
 
-internal static unsafe m* Dereference(@ᜁ.@ᜬ* iterator)
+internal static unsafe RECT* Dereference(std.RectConstIterator* iterator)
 {
-m* result = (m*)*(long*)iterator;
+RECT* result = (RECT*)*(long*)iterator;
 return result;
 }
 
-internal static unsafe m* ToPointer(@ᜁ.@ᜬ* iterator)
+internal static unsafe RECT* ToPointer(std.RectConstIterator* iterator)
 {
-m* result = (m*)*(long*)iterator;
+RECT* result = (RECT*)*(long*)iterator;
 return result;
 }
 
-internal static unsafe @ᜁ.@ᝅ* AddAssign(@ᜁ.@ᝅ* iterator, long offset)
+internal static unsafe std.RectIterator* AddAssign(std.RectIterator* iterator, long offset)
 {
-AddAssign((@ᜁ.@ᜬ*)iterator, offset);
-@ᜁ.@ᝅ* result = iterator;
+AddAssign((std.RectConstIterator*)iterator, offset);
+std.RectIterator* result = iterator;
 return result;
 }
 
-internal static unsafe @ᜁ.@ᝅ* InitIterator(@ᜁ.@ᝅ* iterator, m* item, @ᜁ.@c* container)
+internal static unsafe std.RectIterator* InitIterator(std.RectIterator* iterator, RECT* item, std.ContainerBase* container)
 {
-InitIterator((@ᜁ.ᜬ*)iterator, item, container);
+InitIterator((std.RectConstIterator*)iterator, item, container);
 return iterator;
 }
 
-internal static unsafe m** GetFirst(@ᜁ.@ᝋ* storage)
+internal static unsafe RECT** GetFirst(std.RectVectorBase* storage)
 {
-m** result = (m**)GetValuePairConst(storage);
+RECT** result = (RECT**)GetValuePairConst(storage);
 return result;
 }
 
-internal static unsafe m** GetFirstMutable(@ᜁ.@ᝋ* storage)
+internal static unsafe RECT** GetFirstMutable(std.RectVectorBase* storage)
 {
-m** result = (m**)GetValuePair(storage);
+RECT** result = (RECT**)GetValuePair(storage);
 return result;
 }
 
-internal static unsafe @ᜁ.@ᝌ* GetValuePair(@ᜁ.@ᝋ* storage)
+internal static unsafe std.RectVectorValues* GetValuePair(std.RectVectorBase* storage)
 {
-@ᜁ.@ᝌ* result = GetPairValue((@ᜁ.@ᝎ*)storage);
+std.RectVectorValues* result = GetPairValue((std.RectCompressedPair*)storage);
 return result;
 }
 
-internal static unsafe @ᜁ.ᝍ* GetAllocator(@ᜁ.@ᝋ* storage)
+internal static unsafe std.RectAllocator* GetAllocator(std.RectVectorBase* storage)
 {
-@ᜁ.ᝍ* result = GetPairAllocator((ᜁ.@ᝎ*)storage);
+std.RectAllocator* result = GetPairAllocator((std.RectCompressedPair*)storage);
 return result;
 }
 
-internal static unsafe void OrphanAll(@ᜁ.@ᝋ* storage)
+internal static unsafe void OrphanAll(std.RectVectorBase* storage)
 {
-OrphanAll((ᜁ.c*)GetValuePair(storage));
+OrphanAll((std.ContainerBase*)GetValuePair(storage));
 }
 
-internal static unsafe @ᜁ.@ᝋ* Construct(@ᜁ.@ᝋ* storage)
+internal static unsafe std.RectVectorBase* Construct(std.RectVectorBase* storage)
 {
-@ᜁ.ᜭ tag = default(@ᜁ.ᜭ);
-ConstructPair((@ᜁ.@ᝎ*)storage, tag);
+std.ZeroThenVariadicArgs tag = default(std.ZeroThenVariadicArgs);
+ConstructPair((std.RectCompressedPair*)storage, tag);
 return storage;
 }
 
-internal static unsafe void OrphanRange(@ᜁ.@ᝆ* vector, m* first, m* last)
+internal static unsafe void OrphanRange(std.RectVector* vector, RECT* first, RECT* last)
 {
 
 }
 
-internal static unsafe void Tidy(@ᜁ.@ᝆ* vector)
+internal static unsafe void Tidy(std.RectVector* vector)
 {
-OrphanAll((ᜁ.@ᝋ*)vector);
+OrphanAll((std.RectVectorBase*)vector);
 // A null first means no storage is held, so nothing is released.
-if (*(long*)GetFirstMutable((ᜁ.@ᝋ*)vector) != 0L)
+if (*(long*)GetFirstMutable((std.RectVectorBase*)vector) != 0L)
 {
-DestroyRange(vector, (m*)*(long*)GetFirstMutable((ᜁ.@ᝋ*)vector), (m*)*(long*)GetLastMutable((ᜁ.@ᝋ*)vector));
+DestroyRange(vector, (RECT*)*(long*)GetFirstMutable((std.RectVectorBase*)vector), (RECT*)*(long*)GetLastMutable((std.RectVectorBase*)vector));
 // Capacity is measured before any pointer is cleared, because the release needs that count.
-Deallocate(GetAllocator((ᜁ.@ᝋ*)vector), (m*)*(long*)GetFirstMutable((ᜁ.@ᝋ*)vector), Capacity(vector));
-*(long*)GetFirstMutable((ᜁ.@ᝋ*)vector) = 0L;
-*(long*)GetLastMutable((ᜁ.@ᝋ*)vector) = 0L;
-*(long*)GetEndMutable((ᜁ.@ᝋ*)vector) = 0L;
+Deallocate(GetAllocator((std.RectVectorBase*)vector), (RECT*)*(long*)GetFirstMutable((std.RectVectorBase*)vector), Capacity(vector));
+*(long*)GetFirstMutable((std.RectVectorBase*)vector) = 0L;
+*(long*)GetLastMutable((std.RectVectorBase*)vector) = 0L;
+*(long*)GetEndMutable((std.RectVectorBase*)vector) = 0L;
 }
 }
 
-internal static unsafe void DestroyRange(@ᜁ.@ᝆ* vector, m* first, m* last)
+internal static unsafe void DestroyRange(std.RectVector* vector, RECT* first, RECT* last)
 {
-@ᜁ.ᜯ tag = default(@ᜁ.ᜯ);
-DestroyRange(first, last, GetAllocator((ᜁ.@ᝋ*)vector), tag);
+std.ᜯ tag = default(std.ᜯ);
+DestroyRange(first, last, GetAllocator((std.RectVectorBase*)vector), tag);
 }
 [return: MarshalAs(UnmanagedType.U1)]
-internal static unsafe bool HasUnusedCapacity(@ᜁ.@ᝆ* vector)
+internal static unsafe bool HasUnusedCapacity(std.RectVector* vector)
 {
 int flag;
-if (*(long*)GetEnd((ᜁ.@ᝋ*)vector) != *(long*)GetLast((ᜁ.@ᝋ*)vector))
+if (*(long*)GetEnd((std.RectVectorBase*)vector) != *(long*)GetLast((std.RectVectorBase*)vector))
 {
 flag = 1;
 }
@@ -1026,106 +1026,106 @@ bool result = flag != 0;
 return result;
 }
 
-internal static unsafe @ᜁ.@ᝌ* GetPairValue(@ᜁ.@ᝎ* storage)
+internal static unsafe std.RectVectorValues* GetPairValue(std.RectCompressedPair* storage)
 {
-@ᜁ.@ᝌ* result = (@ᜁ.@ᝌ*)storage;
+std.RectVectorValues* result = (std.RectVectorValues*)storage;
 return result;
 }
 
-internal static unsafe @ᜁ.ᝍ* GetPairAllocator(@ᜁ.@ᝎ* storage)
+internal static unsafe std.RectAllocator* GetPairAllocator(std.RectCompressedPair* storage)
 {
-@ᜁ.ᝍ* result = (@ᜁ.ᝍ*)storage;
+std.RectAllocator* result = (std.RectAllocator*)storage;
 return result;
 }
 
-internal static unsafe void VerifyCompatible(@ᜁ.@ᜬ* left, @ᜁ.@ᜬ* right)
+internal static unsafe void VerifyCompatible(std.RectConstIterator* left, std.RectConstIterator* right)
 {
 
 }
 
-internal static unsafe @ᜁ.@ᜬ* AddAssign(@ᜁ.@ᜬ* iterator, long offset)
+internal static unsafe std.RectConstIterator* AddAssign(std.RectConstIterator* iterator, long offset)
 {
 VerifyOffset(iterator, offset);
 *(long*)iterator = *(long*)iterator + offset * 16L;
-@ᜁ.@ᜬ* result = iterator;
+std.RectConstIterator* result = iterator;
 return result;
 }
 
-internal static unsafe @ᜁ.@ᜬ* InitIterator(@ᜁ.@ᜬ* iterator, m* item, @ᜁ.@c* container)
+internal static unsafe std.RectConstIterator* InitIterator(std.RectConstIterator* iterator, RECT* item, std.ContainerBase* container)
 {
 *(long*)iterator = (long)item;
-Adopt((@ᜁ.@k*)iterator, (void*)container);
+Adopt((std.IteratorBase*)iterator, (void*)container);
 return iterator;
 }
 
-internal static unsafe @ᜁ.@ᝌ* GetValuePairConst(@ᜁ.@ᝋ* storage)
+internal static unsafe std.RectVectorValues* GetValuePairConst(std.RectVectorBase* storage)
 {
-@ᜁ.@ᝌ* result = GetPairValueConst((ᜁ.@ᝎ*)storage);
+std.RectVectorValues* result = GetPairValueConst((std.RectCompressedPair*)storage);
 return result;
 }
 
-internal static unsafe ulong Capacity(@ᜁ.@ᝆ* vector)
+internal static unsafe ulong Capacity(std.RectVector* vector)
 {
 // End of capacity minus first, in 16-byte items.
-ulong result = (ulong)(*(long*)GetEnd((ᜁ.@ᝋ*)vector) - *(long*)GetFirst((ᜁ.@ᝋ*)vector) >> 4);
+ulong result = (ulong)(*(long*)GetEnd((std.RectVectorBase*)vector) - *(long*)GetFirst((std.RectVectorBase*)vector) >> 4);
 return result;
 }
 
-internal static unsafe void Deallocate(@ᜁ.ᝍ* allocator, m* memory, ulong count)
+internal static unsafe void Deallocate(std.RectAllocator* allocator, RECT* memory, ulong count)
 {
 // count is in items; the byte size passed is count * 16.
 OperatorDeleteSized((void*)memory, count * 16ul);
 }
 
-internal static unsafe @ᜁ.@ᝌ* GetPairValueConst(@ᜁ.@ᝎ* storage)
+internal static unsafe std.RectVectorValues* GetPairValueConst(std.RectCompressedPair* storage)
 {
-@ᜁ.@ᝌ* result = (@ᜁ.@ᝌ*)storage;
+std.RectVectorValues* result = (std.RectVectorValues*)storage;
 return result;
 }
 
-internal static unsafe void VerifyOffset(@ᜁ.@ᜬ* iterator, long offset)
+internal static unsafe void VerifyOffset(std.RectConstIterator* iterator, long offset)
 {
 
 }
 
-internal static unsafe @ᜁ.@ᝌ* AsValue(@ᜁ.@ᝌ* ptr)
+internal static unsafe std.RectVectorValues* AsValue(std.RectVectorValues* ptr)
 {
-@ᜁ.@ᝌ* result = ptr;
+std.RectVectorValues* result = ptr;
 return result;
 }
 
-internal static unsafe m* Unfancy(m* item)
+internal static unsafe RECT* Unfancy(RECT* item)
 {
-m* result = item;
+RECT* result = item;
 return result;
 }
 
-internal static unsafe void Destroy(@ᜁ.ᝍ* allocator, m* item)
+internal static unsafe void Destroy(std.RectAllocator* allocator, RECT* item)
 {
 
 }
 
-internal static unsafe m* Forward(m* item)
+internal static unsafe RECT* Forward(RECT* item)
 {
-m* result = item;
+RECT* result = item;
 return result;
 }
 
-internal static unsafe @ᜁ.@ᝎ* ConstructPair(@ᜁ.@ᝎ* storage, @ᜁ.ᜭ tag)
+internal static unsafe std.RectCompressedPair* ConstructPair(std.RectCompressedPair* storage, std.ZeroThenVariadicArgs tag)
 {
-Construct((@ᜁ.ᝍ*)storage);
-Construct((ᜁ.@ᝌ*)storage);
+Construct((std.RectAllocator*)storage);
+Construct((std.RectVectorValues*)storage);
 return storage;
 }
 
-internal static unsafe @ᜁ.@ᝅ* MakeIterator(@ᜁ.@ᝋ* storage, @ᜁ.@ᝅ* iterator, m* item)
+internal static unsafe std.RectIterator* MakeIterator(std.RectVectorBase* storage, std.RectIterator* iterator, RECT* item)
 {
-InitIterator(iterator, item, (@ᜁ.@c*)AsValue(GetPairValue((ᜁ.@ᝎ*)storage)));
-@ᜁ.@ᝅ* result = iterator;
+InitIterator(iterator, item, (std.ContainerBase*)AsValue(GetPairValue((std.RectCompressedPair*)storage)));
+std.RectIterator* result = iterator;
 return result;
 }
 
-internal static unsafe ulong CalculateGrowth(@ᜁ.@ᝆ* vector, ulong requested)
+internal static unsafe ulong CalculateGrowth(std.RectVector* vector, ulong requested)
 {
 ulong result;
 ulong capacity = Capacity(vector);
@@ -1151,81 +1151,81 @@ result = grown;
 return result;
 }
 
-internal static unsafe m* UninitializedMove(@ᜁ.@ᝆ* vector, m* first, m* last, m* destination)
+internal static unsafe RECT* UninitializedMove(std.RectVector* vector, RECT* first, RECT* last, RECT* destination)
 {
-m* result = UninitializedMove(first, last, destination, GetAllocator((ᜁ.@ᝋ*)vector));
+RECT* result = UninitializedMove(first, last, destination, GetAllocator((std.RectVectorBase*)vector));
 return result;
 }
 
-internal static unsafe ulong Size(@ᜁ.@ᝆ* vector)
+internal static unsafe ulong Size(std.RectVector* vector)
 {
 // last minus first, in 16-byte items.
-ulong result = (ulong)(*(long*)GetLast((ᜁ.@ᝋ*)vector) - *(long*)GetFirst((ᜁ.@ᝋ*)vector) >> 4);
+ulong result = (ulong)(*(long*)GetLast((std.RectVectorBase*)vector) - *(long*)GetFirst((std.RectVectorBase*)vector) >> 4);
 return result;
 }
 
-internal static unsafe m* Allocate(@ᜁ.ᝍ* allocator, ulong count)
+internal static unsafe RECT* Allocate(std.RectAllocator* allocator, ulong count)
 {
-m* result = (m*)AllocateBytes(SizeOfItems(count));
+RECT* result = (RECT*)AllocateBytes(SizeOfItems(count));
 return result;
 }
 
-internal static unsafe @ᜁ.ᝍ* Construct(@ᜁ.ᝍ* allocator)
+internal static unsafe std.RectAllocator* Construct(std.RectAllocator* allocator)
 {
 return allocator;
 }
 
-internal static unsafe ulong MaxSize(@ᜁ.ᝍ* allocator)
+internal static unsafe ulong MaxSize(std.RectAllocator* allocator)
 {
 // The largest count whose size in 16-byte items still fits in a ulong.
 ulong result = 1152921504606846975ul;
 return result;
 }
 
-internal static unsafe @ᜁ.ᝍ* GetAllocatorConst(@ᜁ.@ᝋ* storage)
+internal static unsafe std.RectAllocator* GetAllocatorConst(std.RectVectorBase* storage)
 {
-@ᜁ.ᝍ* result = GetPairAllocatorConst((ᜁ.@ᝎ*)storage);
+std.RectAllocator* result = GetPairAllocatorConst((std.RectCompressedPair*)storage);
 return result;
 }
 
-internal static unsafe void UninitializedMove(@ᜁ.@ᝆ* vector, m* first, m* last, m* destination, ᜁ.@ᜯ tag)
+internal static unsafe void UninitializedMove(std.RectVector* vector, RECT* first, RECT* last, RECT* destination, std.ᜯ tag)
 {
-UninitializedMove(first, last, destination, GetAllocator((ᜁ.@ᝋ*)vector));
+UninitializedMove(first, last, destination, GetAllocator((std.RectVectorBase*)vector));
 }
 
-internal static unsafe @ᜁ.ᝍ* GetPairAllocatorConst(@ᜁ.@ᝎ* storage)
+internal static unsafe std.RectAllocator* GetPairAllocatorConst(std.RectCompressedPair* storage)
 {
-@ᜁ.ᝍ* result = (@ᜁ.ᝍ*)storage;
+std.RectAllocator* result = (std.RectAllocator*)storage;
 return result;
 }
 
-internal static unsafe @ᜁ.@n* Construct(@ᜁ.@n* ptr, m** first, m** last)
+internal static unsafe std.n* Construct(std.n* ptr, RECT** first, RECT** last)
 {
-@ᜁ.@n* result = ptr;
+std.n* result = ptr;
 return result;
 }
 
-internal static unsafe m* UninitializedMove(m* first, m* last, m* destination, @ᜁ.ᜮ tag)
+internal static unsafe RECT* UninitializedMove(RECT* first, RECT* last, RECT* destination, std.ReallyTrivialTag tag)
 {
-m* result = CopyMemmove(first, last, destination);
+RECT* result = CopyMemmove(first, last, destination);
 return result;
 }
 
-internal static unsafe m* Rewrap(m* item)
+internal static unsafe RECT* Rewrap(RECT* item)
 {
-m* result = item;
+RECT* result = item;
 return result;
 }
 
-internal static unsafe void DestroyRange(m* first, m* last, @ᜁ.ᝍ* allocator, @ᜁ.ᜯ tag)
+internal static unsafe void DestroyRange(RECT* first, RECT* last, std.RectAllocator* allocator, std.ᜯ tag)
 {
 
 }
 
-internal static unsafe long Distance(m** first, m** last)
+internal static unsafe long Distance(RECT** first, RECT** last)
 {
 long result;
-@ᜁ.ᜱ tag = default(@ᜁ.ᜱ);
+std.RandomAccessIteratorTag tag = default(std.RandomAccessIteratorTag);
 result = Distance(first, last, tag);
 return result;
 }
@@ -1280,34 +1280,34 @@ result = null;
 return result;
 }
 
-internal static unsafe m* Move(m* item)
+internal static unsafe RECT* Move(RECT* item)
 {
-m* result = item;
+RECT* result = item;
 return result;
 }
 
-internal static unsafe m* UninitializedCopy(m* first, m* last, m* destination, @ᜁ.ᜮ tag)
+internal static unsafe RECT* UninitializedCopy(RECT* first, RECT* last, RECT* destination, std.ReallyTrivialTag tag)
 {
-m* result = CopyUnchecked(first, last, destination);
+RECT* result = CopyUnchecked(first, last, destination);
 return result;
 }
 
-internal static unsafe m* GetUnwrapped(m* item)
+internal static unsafe RECT* GetUnwrapped(RECT* item)
 {
-m* result = item;
+RECT* result = item;
 return result;
 }
 
-internal static unsafe long Distance(m** first, m** last, @ᜁ.ᜱ tag)
+internal static unsafe long Distance(RECT** first, RECT** last, std.RandomAccessIteratorTag tag)
 {
 // Distance between the two pointed-to addresses, in 16-byte items.
 long result = *(long*)last - *(long*)first >> 4;
 return result;
 }
 
-internal static unsafe m* SeekWrapped(m* item, long count)
+internal static unsafe RECT* SeekWrapped(RECT* item, long count)
 {
-m* result = item;
+RECT* result = item;
 return result;
 }
 }

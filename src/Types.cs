@@ -1,11 +1,12 @@
 // The types that Module1 names: handles, flag words, records, vectors, iterators and owners.
 // Sizes are the ones the code states; fields only where a routine reads or writes them.
-// The names are the program's own, lower-case ones included.
+// The C++ and Windows types keep their own names; the rest are the program's, lower-case ones
+// included.
 #pragma warning disable CS8981
 using System.Runtime.InteropServices;
 
 /// <summary>A rectangle: left, top, right, bottom.</summary>
-internal struct m
+internal struct RECT
 {
 	internal int left;
 	internal int top;
@@ -14,17 +15,17 @@ internal struct m
 }
 
 /// <summary>A point; a rectangle is read as two of them.</summary>
-internal struct ᜌ
+internal struct POINT
 {
 	internal int x;
 	internal int y;
 }
 
 /// <summary>A device context handle.</summary>
-internal struct ᜍ { }
+internal struct HDC__ { }
 
 /// <summary>A window handle.</summary>
-internal struct ᜎ { }
+internal struct HWND__ { }
 
 internal struct ᜋ { }
 internal struct ᝉ { }
@@ -33,56 +34,56 @@ internal struct ae { }
 internal struct af { }
 internal struct ag { }
 
-namespace ᜁ
+namespace std
 {
-	internal struct c { }
-	internal struct cq { }
-	internal struct de { }
-	internal struct dt { }
-	internal struct ៗ { }
+	internal struct ContainerBase { }
+	internal struct TextCharArrayDelete { }
+	internal struct CharArrayDelete { }
+	internal struct ByteArrayDelete { }
+	internal struct AnalysisDelete { }
 	internal struct ᜇ { }
 	internal struct ᜈ { }
 
-	[StructLayout(LayoutKind.Sequential, Size = 8)] internal struct k { }
+	[StructLayout(LayoutKind.Sequential, Size = 8)] internal struct IteratorBase { }
 	/// <summary>An iterator over rectangles.</summary>
-	internal unsafe struct ᜬ
+	internal unsafe struct RectConstIterator
 	{
-		internal m* item;
+		internal RECT* item;
 	}
 
-	[StructLayout(LayoutKind.Sequential, Size = 8)] internal struct ᝅ { }
-	[StructLayout(LayoutKind.Sequential, Size = 8)] internal struct ស { }
-	[StructLayout(LayoutKind.Sequential, Size = 8)] internal struct ហ { }
+	[StructLayout(LayoutKind.Sequential, Size = 8)] internal struct RectIterator { }
+	[StructLayout(LayoutKind.Sequential, Size = 8)] internal struct RecordConstIterator { }
+	[StructLayout(LayoutKind.Sequential, Size = 8)] internal struct RecordIterator { }
 
-	[StructLayout(LayoutKind.Sequential, Size = 8)] internal struct db { }
+	[StructLayout(LayoutKind.Sequential, Size = 8)] internal struct CharArrayPtr { }
 	[StructLayout(LayoutKind.Sequential, Size = 8)] internal struct dc { }
 	[StructLayout(LayoutKind.Sequential, Size = 8)] internal struct dd { }
-	[StructLayout(LayoutKind.Sequential, Size = 8)] internal struct dq { }
+	[StructLayout(LayoutKind.Sequential, Size = 8)] internal struct ByteArrayPtr { }
 	[StructLayout(LayoutKind.Sequential, Size = 8)] internal struct dr { }
 	[StructLayout(LayoutKind.Sequential, Size = 8)] internal struct ds { }
-	[StructLayout(LayoutKind.Sequential, Size = 8)] internal struct អ { }
-	[StructLayout(LayoutKind.Sequential, Size = 8)] internal struct ឣ { }
+	[StructLayout(LayoutKind.Sequential, Size = 8)] internal struct AnalysisPtr { }
+	[StructLayout(LayoutKind.Sequential, Size = 8)] internal struct TextCharArrayPtr { }
 	[StructLayout(LayoutKind.Sequential, Size = 8)] internal struct ឧ { }
 	[StructLayout(LayoutKind.Sequential, Size = 8)] internal struct ឨ { }
 	[StructLayout(LayoutKind.Sequential, Size = 8)] internal struct ឪ { }
 	[StructLayout(LayoutKind.Sequential, Size = 8)] internal struct ឫ { }
 
-	[StructLayout(LayoutKind.Sequential, Size = 24)] internal struct ᝆ { }
-	[StructLayout(LayoutKind.Sequential, Size = 24)] internal struct ᝋ { }
-	[StructLayout(LayoutKind.Sequential, Size = 24)] internal struct ᝌ { }
-	[StructLayout(LayoutKind.Sequential, Size = 24)] internal struct ᝎ { }
-	[StructLayout(LayoutKind.Sequential, Size = 24)] internal struct ឡ { }
-	[StructLayout(LayoutKind.Sequential, Size = 24)] internal struct ឤ { }
-	[StructLayout(LayoutKind.Sequential, Size = 24)] internal struct ឥ { }
-	[StructLayout(LayoutKind.Sequential, Size = 24)] internal struct ឩ { }
+	[StructLayout(LayoutKind.Sequential, Size = 24)] internal struct RectVector { }
+	[StructLayout(LayoutKind.Sequential, Size = 24)] internal struct RectVectorBase { }
+	[StructLayout(LayoutKind.Sequential, Size = 24)] internal struct RectVectorValues { }
+	[StructLayout(LayoutKind.Sequential, Size = 24)] internal struct RectCompressedPair { }
+	[StructLayout(LayoutKind.Sequential, Size = 24)] internal struct RecordVector { }
+	[StructLayout(LayoutKind.Sequential, Size = 24)] internal struct RecordVectorBase { }
+	[StructLayout(LayoutKind.Sequential, Size = 24)] internal struct RecordVectorValues { }
+	[StructLayout(LayoutKind.Sequential, Size = 24)] internal struct RecordCompressedPair { }
 
-	internal struct ᝍ { }
-	internal struct ឦ { }
+	internal struct RectAllocator { }
+	internal struct RecordAllocator { }
 
-	internal struct ᜭ { }
-	internal struct ᜮ { }
+	internal struct ZeroThenVariadicArgs { }
+	internal struct ReallyTrivialTag { }
 	internal struct ᜯ { }
-	internal struct ᜱ { }
+	internal struct RandomAccessIteratorTag { }
 	internal struct ᜥ { }
 	internal struct n { }
 	internal struct ᜢ { }
@@ -97,9 +98,9 @@ namespace ᜃ
 {
 	/// <summary>Holds a movable memory block.</summary>
 	[StructLayout(LayoutKind.Sequential, Size = 8)]
-	internal struct ᜊ
+	internal struct MovableBlock
 	{
-		internal enum ᜀ { }
+		internal enum Flags { }
 	}
 }
 
@@ -111,13 +112,13 @@ namespace ᜅ
 	internal enum ᜪ { }
 
 	/// <summary>A flag word, then a counter.</summary>
-	internal struct aa
+	internal struct FlaggedCounter
 	{
-		internal ᜀ flags;
-		internal ᜁ counter;
+		internal Flags flags;
+		internal Counter counter;
 
-		internal enum ᜀ { }
-		internal enum ᜁ { }
+		internal enum Flags { }
+		internal enum Counter { }
 	}
 
 	[StructLayout(LayoutKind.Sequential, Size = 56)] internal struct ᝀ { }
@@ -125,24 +126,24 @@ namespace ᜅ
 	[StructLayout(LayoutKind.Sequential, Size = 4)] internal struct w { }
 
 	/// <summary>Text of a given length, to be drawn on a device context.</summary>
-	internal unsafe struct x
+	internal unsafe struct DcText
 	{
-		internal ᜍ* dc;
+		internal HDC__* dc;
 		internal char* text;
 		internal int length;
 	}
 
 	/// <summary>Holds a window handle.</summary>
 	[StructLayout(LayoutKind.Sequential, Size = 8)]
-	internal struct z
+	internal struct WindowRef
 	{
-		internal enum ᜀ { }
+		internal enum Flags { }
 	}
 
 	/// <summary>The window object: its window handle in its first 8 bytes.</summary>
-	internal unsafe struct ᝃ
+	internal unsafe struct WindowObject
 	{
-		internal ᜎ* window;
+		internal HWND__* window;
 	}
 }
 
@@ -150,9 +151,9 @@ namespace ᜇ
 {
 	[StructLayout(LayoutKind.Sequential, Size = 8)] internal struct ᝊ { }
 	[StructLayout(LayoutKind.Sequential, Size = 8)] internal struct ᝫ { }
-	[StructLayout(LayoutKind.Sequential, Size = 8)] internal struct ᝬ { }
+	[StructLayout(LayoutKind.Sequential, Size = 8)] internal struct GdiObjectHolder { }
 	[StructLayout(LayoutKind.Sequential, Size = 8)] internal struct ᝇ { }
-	[StructLayout(LayoutKind.Sequential, Size = 8)] internal struct ង { }
+	[StructLayout(LayoutKind.Sequential, Size = 8)] internal struct DcHolder { }
 	[StructLayout(LayoutKind.Sequential, Size = 8)] internal struct bd { }
 }
 
@@ -171,9 +172,9 @@ namespace ᜈ
 
 	/// <summary>A window object with colours and items, 3408 bytes.</summary>
 	[StructLayout(LayoutKind.Sequential, Size = 3408)]
-	internal unsafe struct ᝡ
+	internal unsafe struct ItemsWindow
 	{
-		internal ᜅ.ᝃ window;
+		internal ᜅ.WindowObject window;
 		internal uint state;
 		internal uint count;
 		internal uint colorsSet;
@@ -181,13 +182,13 @@ namespace ᜈ
 
 		internal enum ᜀ { }
 		internal enum ᜁ { }
-		internal enum ᜂ { }
+		internal enum Counter { }
 		internal enum ᜃ { }
 	}
 
 	internal struct ᝤ
 	{
-		internal enum ᜀ { }
+		internal enum Counter { }
 	}
 }
 
@@ -198,7 +199,7 @@ namespace ᜉ
 
 	internal struct ឋ
 	{
-		internal enum ᜀ { }
+		internal enum Counter { }
 		internal enum ᜁ { }
 	}
 
@@ -209,61 +210,61 @@ namespace ᜉ
 
 	/// <summary>An item of a text: one UTF-16 character.</summary>
 	[StructLayout(LayoutKind.Sequential, Size = 2)]
-	internal struct ណ { }
+	internal struct TextChar { }
 
 	/// <summary>Owns an array of count items, kept zero-ended, and two settings.</summary>
-	internal struct ឍ
+	internal struct TextBuffer
 	{
-		internal ᜁ.ឣ items;
+		internal std.TextCharArrayPtr items;
 		internal uint count;
 		internal int primary;
 		internal int secondary;
 	}
 
-	/// <summary>A text: it begins as ឍ.</summary>
-	internal struct ទ
+	/// <summary>A text: it begins as TextBuffer.</summary>
+	internal struct Text
 	{
-		internal ឍ text;
+		internal TextBuffer text;
 	}
 
 	/// <summary>What the text engine's analysis found.</summary>
-	internal struct ត
+	internal struct Analysis
 	{
-		internal ᜀ flags;
+		internal Flags flags;
 		internal int length;
 		internal int first;
 		internal int second;
 
-		internal enum ᜀ { }
+		internal enum Flags { }
 	}
 
-	/// <summary>Owns a ត.</summary>
-	internal struct ថ
+	/// <summary>Owns an Analysis.</summary>
+	internal struct AnalysisOwner
 	{
-		internal ᜁ.អ owner;
+		internal std.AnalysisPtr owner;
 	}
 
-	/// <summary>Owns a ត.</summary>
+	/// <summary>Owns an Analysis.</summary>
 	internal struct ឮ
 	{
-		internal ᜁ.អ owner;
+		internal std.AnalysisPtr owner;
 	}
 
-	[StructLayout(LayoutKind.Sequential, Size = 20)] internal struct ធ { }
+	[StructLayout(LayoutKind.Sequential, Size = 20)] internal struct Record { }
 
 	/// <summary>A flag word, then twelve int fields.</summary>
 	internal unsafe struct ន
 	{
-		internal ᜀ flags;
+		internal Flags flags;
 		internal fixed int fields[12];
 
-		internal enum ᜀ { }
+		internal enum Flags { }
 	}
 
 	/// <summary>Begins with a holder of a GDI object.</summary>
 	internal struct ផ
 	{
-		internal ᜇ.ᝬ holder;
+		internal ᜇ.GdiObjectHolder holder;
 	}
 
 	[StructLayout(LayoutKind.Sequential, Size = 36)] internal struct ព { }
@@ -276,7 +277,7 @@ namespace ᜉ
 	}
 
 	/// <summary>The text engine.</summary>
-	internal struct រ
+	internal struct TextEngine
 	{
 		internal enum ᜀ { }
 		internal enum ᜁ { }
@@ -284,5 +285,5 @@ namespace ᜉ
 
 	/// <summary>Holds a window handle.</summary>
 	[StructLayout(LayoutKind.Sequential, Size = 8)]
-	internal struct វ { }
+	internal struct OwnedWindow { }
 }

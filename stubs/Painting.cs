@@ -3,12 +3,12 @@
 // does, and draws nothing else.
 internal partial class Module1
 {
-	internal static unsafe void Paint(ᜅ.ᝃ* owner, ᜍ* target, m* rect, uint color, uint second, uint third, bool flag, uint fourth, uint fifth)
+	internal static unsafe void Paint(ᜅ.WindowObject* owner, HDC__* target, RECT* rect, uint color, uint second, uint third, bool flag, uint fourth, uint fifth)
 	{
 		ApplyWithState(target, rect, color);
 	}
 
-	internal static unsafe void Paint(ᜅ.ᝃ* owner, ᜍ* target, m* rect, uint color, uint second, bool flag, uint third)
+	internal static unsafe void Paint(ᜅ.WindowObject* owner, HDC__* target, RECT* rect, uint color, uint second, bool flag, uint third)
 	{
 		ApplyWithState(target, rect, color);
 	}

@@ -3,7 +3,7 @@
 // when there is no target to fill.
 internal partial class Module1
 {
-	internal static unsafe uint Analyze(ᜉ.រ* engine, char* text, uint count, int first, int second, ᜉ.ត* target, ᜉ.ព* status)
+	internal static unsafe uint Analyze(ᜉ.TextEngine* engine, char* text, uint count, int first, int second, ᜉ.Analysis* target, ᜉ.ព* status)
 	{
 		if (target == null)
 		{

@@ -12,16 +12,16 @@ internal partial class Module1
 	internal sealed class HostWindow
 	{
 		internal readonly Dictionary<int, long> values = new Dictionary<int, long>();
-		internal m rect;
+		internal RECT rect;
 	}
 
 	internal sealed class HostDc
 	{
 		internal uint background = 0xFFFFFFu;
 		internal int mapMode = 1;
-		internal ᜌ windowOrigin;
-		internal ᜌ viewportOrigin;
-		internal readonly List<(m rect, uint color)> fills = new List<(m, uint)>();
+		internal POINT windowOrigin;
+		internal POINT viewportOrigin;
+		internal readonly List<(RECT rect, uint color)> fills = new List<(RECT, uint)>();
 	}
 
 	internal sealed unsafe class HostBlock
@@ -36,7 +36,7 @@ internal partial class Module1
 	internal static readonly HashSet<long> Objects = new HashSet<long>();
 	internal static readonly Dictionary<long, HostBlock> Blocks = new Dictionary<long, HostBlock>();
 	/// <summary>Each redraw: the window, the rectangle (null for all of it) and the flags.</summary>
-	internal static readonly List<(long window, m? rect, uint flags)> Redraws = new List<(long, m?, uint)>();
+	internal static readonly List<(long window, RECT? rect, uint flags)> Redraws = new List<(long, RECT?, uint)>();
 	/// <summary>Colours of the system, by index.</summary>
 	internal static readonly Dictionary<int, uint> SystemColors = new Dictionary<int, uint> { [6] = 0x646464u, [7] = 0u, [8] = 0u };
 	internal static long FocusWindow;
@@ -63,15 +63,15 @@ internal partial class Module1
 		return null;
 	}
 
-	internal static unsafe ᜎ* CreateWindow(int left, int top, int right, int bottom)
+	internal static unsafe HWND__* CreateWindow(int left, int top, int right, int bottom)
 	{
 		long handle = NewHandle();
-		Windows[handle] = new HostWindow { rect = new m { left = left, top = top, right = right, bottom = bottom } };
-		return (ᜎ*)handle;
+		Windows[handle] = new HostWindow { rect = new RECT { left = left, top = top, right = right, bottom = bottom } };
+		return (HWND__*)handle;
 	}
 
 	/// <summary>A device context of the window, or of the screen for null; null for a lost window.</summary>
-	internal static unsafe ᜍ* GetDC(ᜎ* window)
+	internal static unsafe HDC__* GetDC(HWND__* window)
 	{
 		if (window != null && FindWindow((long)window) == null)
 		{
@@ -79,7 +79,7 @@ internal partial class Module1
 		}
 		long handle = NewHandle();
 		Dcs[handle] = new HostDc();
-		return (ᜍ*)handle;
+		return (HDC__*)handle;
 	}
 
 	internal static unsafe void* CreateObject()
@@ -104,13 +104,13 @@ internal partial class Module1
 
 	// Windows.
 
-	internal static unsafe long GetWindowLongPtr(ᜎ* window, int index)
+	internal static unsafe long GetWindowLongPtr(HWND__* window, int index)
 	{
 		HostWindow found = FindWindow((long)window);
 		return found != null && found.values.TryGetValue(index, out long value) ? value : 0L;
 	}
 
-	internal static unsafe long SetWindowLongPtr(ᜎ* window, int index, long value)
+	internal static unsafe long SetWindowLongPtr(HWND__* window, int index, long value)
 	{
 		HostWindow found = FindWindow((long)window);
 		if (found == null)
@@ -122,17 +122,17 @@ internal partial class Module1
 		return previous;
 	}
 
-	internal static unsafe ulong GetWindowValue(ᜎ* window, int index)
+	internal static unsafe ulong GetWindowValue(HWND__* window, int index)
 	{
 		return (ulong)GetWindowLongPtr(window, index);
 	}
 
-	internal static unsafe int IsWindow(ᜎ* window)
+	internal static unsafe int IsWindow(HWND__* window)
 	{
 		return Windows.ContainsKey((long)window) ? 1 : 0;
 	}
 
-	internal static unsafe int DestroyWindow(ᜎ* window)
+	internal static unsafe int DestroyWindow(HWND__* window)
 	{
 		if (!Windows.Remove((long)window))
 		{
@@ -146,9 +146,9 @@ internal partial class Module1
 		return 1;
 	}
 
-	internal static unsafe ᜎ* GetFocus()
+	internal static unsafe HWND__* GetFocus()
 	{
-		return (ᜎ*)FocusWindow;
+		return (HWND__*)FocusWindow;
 	}
 
 	internal static int InSendMessage()
@@ -163,16 +163,16 @@ internal partial class Module1
 		{
 			return 0;
 		}
-		Redraws.Add((window, rect != 0L ? *(m*)rect : null, flags));
+		Redraws.Add((window, rect != 0L ? *(RECT*)rect : null, flags));
 		return 1;
 	}
 
-	internal static unsafe int RedrawWindow(ᜎ* window, long rect, long region, uint flags)
+	internal static unsafe int RedrawWindow(HWND__* window, long rect, long region, uint flags)
 	{
 		return RedrawWindow((long)window, rect, region, flags);
 	}
 
-	internal static unsafe int GetWindowRect(long window, m* rect)
+	internal static unsafe int GetWindowRect(long window, RECT* rect)
 	{
 		HostWindow found = FindWindow(window);
 		if (found == null)
@@ -187,7 +187,7 @@ internal partial class Module1
 	/// Maps count points from one window to another (0 is the screen) by their origins; returns the
 	/// offsets packed as a word, or 0 with the last error set.
 	/// </summary>
-	internal static unsafe int MapWindowPoints(long from, ᜎ* to, ᜌ* points, uint count)
+	internal static unsafe int MapWindowPoints(long from, HWND__* to, POINT* points, uint count)
 	{
 		HostWindow source = from != 0L ? FindWindow(from) : null;
 		HostWindow target = to != null ? FindWindow((long)to) : null;
@@ -207,7 +207,7 @@ internal partial class Module1
 
 	// Device contexts.
 
-	internal static unsafe uint SetBkColor(ᜍ* dc, uint color)
+	internal static unsafe uint SetBkColor(HDC__* dc, uint color)
 	{
 		if (!Dcs.TryGetValue((long)dc, out HostDc found))
 		{
@@ -219,7 +219,7 @@ internal partial class Module1
 	}
 
 	/// <summary>Draws text; option 2 fills rect with the background colour first.</summary>
-	internal static unsafe int ExtTextOut(ᜍ* dc, int x, int y, uint options, m* rect, long text, uint count, long spacing)
+	internal static unsafe int ExtTextOut(HDC__* dc, int x, int y, uint options, RECT* rect, long text, uint count, long spacing)
 	{
 		if (!Dcs.TryGetValue((long)dc, out HostDc found))
 		{
@@ -232,7 +232,7 @@ internal partial class Module1
 		return 1;
 	}
 
-	internal static unsafe int SetMapMode(ᜍ* dc, int mode)
+	internal static unsafe int SetMapMode(HDC__* dc, int mode)
 	{
 		if (!Dcs.TryGetValue((long)dc, out HostDc found))
 		{
@@ -243,34 +243,34 @@ internal partial class Module1
 		return previous;
 	}
 
-	private static unsafe int SetOrigin(ᜍ* dc, int x, int y, long previous, bool viewport)
+	private static unsafe int SetOrigin(HDC__* dc, int x, int y, long previous, bool viewport)
 	{
 		if (!Dcs.TryGetValue((long)dc, out HostDc found))
 		{
 			return 0;
 		}
-		ref ᜌ origin = ref viewport ? ref found.viewportOrigin : ref found.windowOrigin;
+		ref POINT origin = ref viewport ? ref found.viewportOrigin : ref found.windowOrigin;
 		if (previous != 0L)
 		{
-			*(ᜌ*)previous = origin;
+			*(POINT*)previous = origin;
 		}
-		origin = new ᜌ { x = x, y = y };
+		origin = new POINT { x = x, y = y };
 		return 1;
 	}
 
 	/// <summary>Sets the window origin.</summary>
-	internal static unsafe int SetWindowOrgEx(ᜍ* dc, int x, int y, long previous)
+	internal static unsafe int SetWindowOrgEx(HDC__* dc, int x, int y, long previous)
 	{
 		return SetOrigin(dc, x, y, previous, false);
 	}
 
 	/// <summary>Sets the viewport origin.</summary>
-	internal static unsafe int SetViewportOrgEx(ᜍ* dc, int x, int y, long previous)
+	internal static unsafe int SetViewportOrgEx(HDC__* dc, int x, int y, long previous)
 	{
 		return SetOrigin(dc, x, y, previous, true);
 	}
 
-	private static unsafe int MapPoints(ᜍ* dc, ᜌ* points, int count, int sign)
+	private static unsafe int MapPoints(HDC__* dc, POINT* points, int count, int sign)
 	{
 		if (!Dcs.TryGetValue((long)dc, out HostDc found))
 		{
@@ -285,18 +285,18 @@ internal partial class Module1
 	}
 
 	/// <summary>Device to logical points.</summary>
-	internal static unsafe int DPtoLP(ᜍ* dc, ᜌ* points, int count)
+	internal static unsafe int DPtoLP(HDC__* dc, POINT* points, int count)
 	{
 		return MapPoints(dc, points, count, -1);
 	}
 
 	/// <summary>Logical to device points.</summary>
-	internal static unsafe int LPtoDP(ᜍ* dc, ᜌ* points, int count)
+	internal static unsafe int LPtoDP(HDC__* dc, POINT* points, int count)
 	{
 		return MapPoints(dc, points, count, 1);
 	}
 
-	internal static unsafe int DeleteDC(ᜍ* dc)
+	internal static unsafe int DeleteDC(HDC__* dc)
 	{
 		return Dcs.Remove((long)dc) ? 1 : 0;
 	}

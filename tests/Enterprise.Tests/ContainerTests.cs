@@ -2,16 +2,16 @@ using Xunit;
 
 public unsafe class ContainerTests
 {
-	private static m Rect(int value)
+	private static RECT Rect(int value)
 	{
-		return new m { left = value, top = value + 1, right = value + 2, bottom = value + 3 };
+		return new RECT { left = value, top = value + 1, right = value + 2, bottom = value + 3 };
 	}
 
-	private static int[] Lefts(ᜁ.ᝆ* list)
+	private static int[] Lefts(std.RectVector* list)
 	{
 		var lefts = new System.Collections.Generic.List<int>();
-		ᜁ.ᝅ at, end;
-		for (Module1.Begin(list, &at), Module1.End(list, &end); Module1.IteratorNotEquals((ᜁ.ᜬ*)&at, (ᜁ.ᜬ*)&end); Module1.Increment(&at))
+		std.RectIterator at, end;
+		for (Module1.Begin(list, &at), Module1.End(list, &end); Module1.IteratorNotEquals((std.RectConstIterator*)&at, (std.RectConstIterator*)&end); Module1.Increment(&at))
 		{
 			lefts.Add(Module1.Dereference(&at)->left);
 		}
@@ -21,13 +21,13 @@ public unsafe class ContainerTests
 	[Fact]
 	public void RectangleListGrowsInsertsClearsAndDestroys()
 	{
-		ᜁ.ᝆ list;
+		std.RectVector list;
 		Module1.Construct(&list);
 		Assert.True(Module1.IsEmpty(&list));
 		var capacities = new System.Collections.Generic.List<ulong>();
 		for (int i = 1; i <= 5; i++)
 		{
-			m rect = Rect(i * 10);
+			RECT rect = Rect(i * 10);
 			Module1.PushBack(&list, &rect);
 			capacities.Add(Module1.Capacity(&list));
 		}
@@ -35,18 +35,18 @@ public unsafe class ContainerTests
 		Assert.Equal(5ul, Module1.Size(&list));
 		Assert.Equal(new[] { 10, 20, 30, 40, 50 }, Lefts(&list));
 
-		ᜁ.ᝅ position, inserted;
+		std.RectIterator position, inserted;
 		Module1.Begin(&list, &position);
 		Module1.AddAssign(&position, 2L);
-		m middle = Rect(25);
-		Module1.Insert(&list, &inserted, *(ᜁ.ᜬ*)&position, &middle);
+		RECT middle = Rect(25);
+		Module1.Insert(&list, &inserted, *(std.RectConstIterator*)&position, &middle);
 		Assert.Equal(25, Module1.Dereference(&inserted)->left);
 		Module1.End(&list, &position);
-		m last = Rect(60);
-		Module1.Insert(&list, &inserted, *(ᜁ.ᜬ*)&position, &last);
+		RECT last = Rect(60);
+		Module1.Insert(&list, &inserted, *(std.RectConstIterator*)&position, &last);
 		Assert.Equal(new[] { 10, 20, 25, 30, 40, 50, 60 }, Lefts(&list));
 		Assert.Equal(9ul, Module1.Capacity(&list));
-		Assert.Equal(6L, Module1.Difference(&inserted, (ᜁ.ᜬ*)&list));
+		Assert.Equal(6L, Module1.Difference(&inserted, (std.RectConstIterator*)&list));
 
 		Module1.Clear(&list);
 		Assert.True(Module1.IsEmpty(&list));
@@ -59,18 +59,18 @@ public unsafe class ContainerTests
 	[Fact]
 	public void GrowthIsByHalfUntilTheLimit()
 	{
-		ᜁ.ᝆ list;
+		std.RectVector list;
 		Module1.Construct(&list);
 		ulong limit = Module1.MaxSize(&list);
 		Assert.Equal(1152921504606846975ul, limit);
 		// Only the three pointers are read: a capacity is set without storage behind it.
-		*(long*)Module1.GetEndMutable((ᜁ.ᝋ*)&list) = 10L * 16L;
+		*(long*)Module1.GetEndMutable((std.RectVectorBase*)&list) = 10L * 16L;
 		Assert.Equal(15ul, Module1.CalculateGrowth(&list, 11ul));
 		Assert.Equal(20ul, Module1.CalculateGrowth(&list, 20ul));
 
-		ᜁ.ឡ records = default;
+		std.RecordVector records = default;
 		Assert.Equal(922337203685477580ul, Module1.MaxSize(&records));
-		*(long*)Module1.GetEnd((ᜁ.ឤ*)&records) = 20L * 10L;
+		*(long*)Module1.GetEnd((std.RecordVectorBase*)&records) = 20L * 10L;
 		Assert.Equal(15ul, Module1.CalculateGrowth(&records, 11ul));
 		Assert.Equal(20ul, Module1.CalculateGrowth(&records, 20ul));
 	}
@@ -78,7 +78,7 @@ public unsafe class ContainerTests
 	[Fact]
 	public void RecordListGrowsAndIteratesInOrder()
 	{
-		ᜁ.ឡ records = default;
+		std.RecordVector records = default;
 		byte* record = stackalloc byte[20];
 		for (int i = 1; i <= 5; i++)
 		{
@@ -86,15 +86,15 @@ public unsafe class ContainerTests
 			{
 				record[b] = (byte)(i * 20 + b);
 			}
-			Module1.PushBack(&records, (ᜉ.ធ*)record);
+			Module1.PushBack(&records, (ᜉ.Record*)record);
 		}
 		Assert.Equal(5ul, Module1.Size(&records));
 		Assert.Equal(6ul, Module1.Capacity(&records));
-		ᜁ.ហ at, end;
+		std.RecordIterator at, end;
 		Module1.Begin(&records, &at);
 		Module1.End(&records, &end);
 		int expected = 1;
-		for (; Module1.IteratorNotEquals((ᜁ.ស*)&at, (ᜁ.ស*)&end); Module1.Increment(&at), expected++)
+		for (; Module1.IteratorNotEquals((std.RecordConstIterator*)&at, (std.RecordConstIterator*)&end); Module1.Increment(&at), expected++)
 		{
 			byte* item = (byte*)Module1.Dereference(&at);
 			Assert.Equal(expected * 20, item[0]);
@@ -107,22 +107,22 @@ public unsafe class ContainerTests
 	[Fact]
 	public void OwnersResetReleaseAndMove()
 	{
-		ᜁ.អ owner, other;
+		std.AnalysisPtr owner, other;
 		Module1.InitEmpty(&owner);
-		Module1.InitWith(&other, (ᜉ.ត*)Module1.New(16ul));
-		ᜉ.ត* fresh = (ᜉ.ត*)Module1.New(16ul);
+		Module1.InitWith(&other, (ᜉ.Analysis*)Module1.New(16ul));
+		ᜉ.Analysis* fresh = (ᜉ.Analysis*)Module1.New(16ul);
 		Module1.Reset(&owner, fresh);
 		Assert.True(Module1.Get(&owner) == fresh);
 
 		Module1.MoveAssign(&owner, &other);
 		Assert.True(Module1.Get(&other) == null);
-		ᜉ.ត* moved = Module1.Release(&owner);
+		ᜉ.Analysis* moved = Module1.Release(&owner);
 		Assert.True(Module1.Get(&owner) == null);
 		Module1.DestroyUnique(&owner);
 		moved->length = 3;
 		Module1.Delete((void*)moved);
 
-		ᜁ.dq bytes;
+		std.ByteArrayPtr bytes;
 		Module1.InitEmpty(&bytes);
 		Module1.Reset(&bytes, (byte*)Module1.New(8ul));
 		Assert.True(Module1.Get(&bytes) != null);

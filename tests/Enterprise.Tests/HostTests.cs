@@ -5,8 +5,8 @@ public unsafe class HostTests
 	[Fact]
 	public void RightToLeftSourceMirrorsTheTargetAndConvertsBack()
 	{
-		ᜎ* source = Module1.CreateWindow(0, 0, 10, 10);
-		ᜎ* target = Module1.CreateWindow(0, 0, 10, 10);
+		HWND__* source = Module1.CreateWindow(0, 0, 10, 10);
+		HWND__* target = Module1.CreateWindow(0, 0, 10, 10);
 		Module1.SetWindowLongPtr(target, -20, 0x7000L | 0x8L);
 		Module1.InheritRightToLeft(target, source);
 		Assert.Equal(0x7008L, Module1.GetWindowLongPtr(target, -20));
@@ -23,23 +23,23 @@ public unsafe class HostTests
 	[Fact]
 	public void WindowObjectsAttachRedrawAndDestroy()
 	{
-		ᜎ* window = Module1.CreateWindow(5, 5, 50, 50);
-		ᜈ.ᝡ* item = (ᜈ.ᝡ*)Module1.New(3408ul);
+		HWND__* window = Module1.CreateWindow(5, 5, 50, 50);
+		ᜈ.ItemsWindow* item = (ᜈ.ItemsWindow*)Module1.New(3408ul);
 		Module1.memset((void*)item, 0, 3408ul);
 		item->window.window = window;
 		Module1.Attach(window, item);
 		Assert.True(Module1.GetFirstEntry(window) == item);
 		Assert.True(Module1.Check(item, window));
 
-		m rect = new m { left = 1, top = 2, right = 3, bottom = 4 };
+		RECT rect = new RECT { left = 1, top = 2, right = 3, bottom = 4 };
 		int before = Module1.Redraws.Count;
 		Module1.Forward(item, &rect, 0x85u);
 		Module1.ApplyValue(item, 0x81u);
-		Module1.InvalidateOnFlag1((ᜅ.ᝃ*)item, 1ul);
-		Module1.InvalidateOnFlag1((ᜅ.ᝃ*)item, 3ul);
+		Module1.InvalidateOnFlag1((ᜅ.WindowObject*)item, 1ul);
+		Module1.InvalidateOnFlag1((ᜅ.WindowObject*)item, 3ul);
 		Assert.Equal(before + 3, Module1.Redraws.Count);
-		Assert.Equal(((long)window, (m?)rect, 0x85u), Module1.Redraws[before]);
-		Assert.Equal(((long)window, (m?)null, 0x81u), Module1.Redraws[before + 1]);
+		Assert.Equal(((long)window, (RECT?)rect, 0x85u), Module1.Redraws[before]);
+		Assert.Equal(((long)window, (RECT?)null, 0x81u), Module1.Redraws[before + 1]);
 		Assert.Equal(1u, Module1.Redraws[before + 2].flags);
 
 		Module1.FocusWindow = (long)window;
@@ -58,7 +58,7 @@ public unsafe class HostTests
 	[Fact]
 	public void ObjectsQueryTheirItemsStateAndColours()
 	{
-		ᜈ.ᝡ item = default;
+		ᜈ.ItemsWindow item = default;
 		Assert.True(Module1.IsEmpty(&item));
 		item.count = 3u;
 		Module1.SetState(&item, 0x66u);
@@ -68,8 +68,8 @@ public unsafe class HostTests
 		Module1.Reset(&item);
 		Assert.Equal(0u, Module1.QueryAt(&item, 0));
 
-		ᜍ* dc = Module1.GetDC(null);
-		m rect = new m { right = 8, bottom = 8 };
+		HDC__* dc = Module1.GetDC(null);
+		RECT rect = new RECT { right = 8, bottom = 8 };
 		Module1.ForwardWithSettings(&item, dc, &rect);
 		item.colorsSet = 1u << 6;
 		item.colors[6] = 0x123456u;
@@ -80,33 +80,33 @@ public unsafe class HostTests
 	[Fact]
 	public void WindowHoldersQueryMapAndForgetAFailedWindow()
 	{
-		ᜎ* window = Module1.CreateWindow(100, 200, 300, 400);
-		ᜎ* other = Module1.CreateWindow(10, 20, 30, 40);
-		ᜅ.z holder;
-		*(ᜎ**)&holder = window;
-		m rect;
+		HWND__* window = Module1.CreateWindow(100, 200, 300, 400);
+		HWND__* other = Module1.CreateWindow(10, 20, 30, 40);
+		ᜅ.WindowRef holder;
+		*(HWND__**)&holder = window;
+		RECT rect;
 		Assert.True(Module1.TryQuery(&holder, &rect));
-		Assert.Equal(new m { left = 100, top = 200, right = 300, bottom = 400 }, rect);
+		Assert.Equal(new RECT { left = 100, top = 200, right = 300, bottom = 400 }, rect);
 
-		ᜌ point = new ᜌ { x = 1, y = 2 };
+		POINT point = new POINT { x = 1, y = 2 };
 		Assert.True(Module1.TryRequest(&holder, other, &point, 1u));
-		Assert.Equal(new ᜌ { x = 91, y = 182 }, point);
+		Assert.Equal(new POINT { x = 91, y = 182 }, point);
 		Assert.True(Module1.TryRequest(&holder, window, &point, 1u));
 		Assert.True(Module1.TryControl(&holder, 0x400u));
 
-		ᜉ.វ screen;
-		*(ᜎ**)&screen = other;
+		ᜉ.OwnedWindow screen;
+		*(HWND__**)&screen = other;
 		Module1.Dispatch(&screen, &point, 1);
-		Assert.Equal(new ᜌ { x = 101, y = 202 }, point);
+		Assert.Equal(new POINT { x = 101, y = 202 }, point);
 		Module1.DispatchAlternate(&screen, &point, 1);
-		Assert.Equal(new ᜌ { x = 91, y = 182 }, point);
+		Assert.Equal(new POINT { x = 91, y = 182 }, point);
 		Module1.Release(&screen);
 		Assert.Equal(0, Module1.IsWindow(other));
 
 		Assert.False(Module1.TryRequest(&holder, other, &point, 1u));
 		Assert.Equal(0L, *(long*)&holder);
 		Assert.False(Module1.TryQuery(&holder, &rect));
-		*(ᜎ**)&holder = other;
+		*(HWND__**)&holder = other;
 		Assert.False(Module1.TryControl(&holder, 0x400u));
 		Assert.False(Module1.IsAssigned(&holder));
 	}
@@ -114,24 +114,24 @@ public unsafe class HostTests
 	[Fact]
 	public void SolidFillRestoresTheBackgroundAndMapsPointsBothWays()
 	{
-		ᜍ* dc = Module1.GetDC(null);
+		HDC__* dc = Module1.GetDC(null);
 		Module1.SetBkColor(dc, 0xABCDEFu);
-		m rect = new m { left = 1, top = 2, right = 3, bottom = 4 };
+		RECT rect = new RECT { left = 1, top = 2, right = 3, bottom = 4 };
 		Module1.ApplyWithState(dc, &rect, 0x0000FFu);
 		Assert.Equal((rect, 0x0000FFu), Assert.Single(Module1.Dcs[(long)dc].fills));
 		Assert.Equal(0xABCDEFu, Module1.SetBkColor(dc, 0u));
 		Module1.ApplyWithState(dc, &rect, 0x60000000u);
 		Assert.Single(Module1.Dcs[(long)dc].fills);
 
-		ᜎ* window = Module1.CreateWindow(0, 0, 10, 10);
-		ᜅ.ᝃ owner = new ᜅ.ᝃ { window = window };
-		ᜍ* ready = Module1.GetReadyDc(&owner);
+		HWND__* window = Module1.CreateWindow(0, 0, 10, 10);
+		ᜅ.WindowObject owner = new ᜅ.WindowObject { window = window };
+		HDC__* ready = Module1.GetReadyDc(&owner);
 		Assert.Equal(8, Module1.SetMapMode(ready, 1));
 		Module1.Setup(dc, true);
 		Module1.Register(dc, &rect);
-		Assert.Equal(new m { left = 0, top = 1, right = 2, bottom = 3 }, rect);
+		Assert.Equal(new RECT { left = 0, top = 1, right = 2, bottom = 3 }, rect);
 		Module1.DeviceToLogical(dc, &rect);
-		Assert.Equal(new m { left = 1, top = 2, right = 3, bottom = 4 }, rect);
+		Assert.Equal(new RECT { left = 1, top = 2, right = 3, bottom = 4 }, rect);
 		Module1.Release(dc);
 		Assert.Equal(0, Module1.SafeDeleteDC(dc));
 		Module1.InvalidateOnFlag1(&owner, (ulong)1);
@@ -142,7 +142,7 @@ public unsafe class HostTests
 	[Fact]
 	public void MovableBlocksReportSizeLockAndFree()
 	{
-		ᜃ.ᜊ holder;
+		ᜃ.MovableBlock holder;
 		*(void**)&holder = Module1.GlobalAlloc(32ul);
 		Assert.False(Module1.IsEmpty(&holder));
 		Assert.Equal(32ul, Module1.GetSize(&holder));
@@ -184,10 +184,10 @@ public unsafe class HostTests
 	[Fact]
 	public void TextIsCopiedAndAnalysedUnlessEmpty()
 	{
-		ᜉ.ទ source = default, text = default;
+		ᜉ.Text source = default, text = default;
 		fixed (char* chars = "abcd")
 		{
-			Module1.InitWith(&source.text.items, (ᜉ.ណ*)Module1.DuplicateChars(chars, 5u));
+			Module1.InitWith(&source.text.items, (ᜉ.TextChar*)Module1.DuplicateChars(chars, 5u));
 		}
 		source.text.count = 4u;
 		Module1.ForwardPrimary(&source, 7);
@@ -197,7 +197,7 @@ public unsafe class HostTests
 		Assert.Equal('d', *(char*)Module1.GetLast(&text));
 		Assert.Equal(7, text.text.primary);
 
-		ᜉ.ត found;
+		ᜉ.Analysis found;
 		ᜉ.ព status;
 		Module1.Construct(&status);
 		Assert.Equal(0u, Module1.ProcessString(null, &text, 1, 2, &found, &status));

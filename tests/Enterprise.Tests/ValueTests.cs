@@ -61,7 +61,7 @@ public unsafe class ValueTests
 		Assert.True(Module1.HasHighFlags(&flags));
 		Assert.True(Module1.TestMask0x4100(&flags));
 
-		ᜉ.រ.ᜁ engineFlags = 0;
+		ᜉ.TextEngine.ᜁ engineFlags = 0;
 		Module1.SetBit2(&engineFlags);
 		Assert.True(Module1.TestMask0xC(&engineFlags));
 		Module1.ResetToBit1(&engineFlags);
@@ -78,7 +78,7 @@ public unsafe class ValueTests
 		Assert.Equal(41u, Module1.FlagToCode(Module1.CodeToFlag(41u)));
 		Assert.Equal(0u, Module1.CodeToFlag(42u));
 		Assert.Equal(0u, Module1.FlagToCode(16777216u | 256u));
-		ᜈ.ᝡ.ᜂ counter = (ᜈ.ᝡ.ᜂ)int.MaxValue;
+		ᜈ.ItemsWindow.Counter counter = (ᜈ.ItemsWindow.Counter)int.MaxValue;
 		Assert.Equal(int.MinValue, (int)Module1.Increment(&counter));
 	}
 

@@ -23,21 +23,13 @@ internal partial class Module1
 
 	internal static unsafe void SetFlag2048(ᜈ.an* flags)
 	{
-		// Bitwise OR and AND never overflow, so the checked block here and in the helpers below
-		// has no effect.
-		checked
-		{
-			*(int*)flags |= 2048;
-		}
+		*(int*)flags |= 2048;
 	}
 
 	internal static unsafe void ClearFlag2048(ᜈ.an* flags)
 	{
 		// -2049 is ~2048, so only bit 2048 is cleared and all other bits stay as they were.
-		checked
-		{
-			*(int*)flags &= -2049;
-		}
+		*(int*)flags &= -2049;
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
@@ -89,10 +81,7 @@ internal partial class Module1
 	/// </summary>
 	internal static unsafe void KeepLow12Bits(ᜈ.an* flags)
 	{
-		checked
-		{
-			*(int*)flags &= 4095;
-		}
+		*(int*)flags &= 4095;
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
@@ -248,17 +237,11 @@ internal partial class Module1
 	{
 		if (enabled)
 		{
-			checked
-			{
-				*(int*)state |= 2;
-			}
+			*(int*)state |= 2;
 		}
 		else
 		{
-			checked
-			{
-				*(int*)state &= -3;
-			}
+			*(int*)state &= -3;
 		}
 	}
 
@@ -278,17 +261,11 @@ internal partial class Module1
 	{
 		if (enabled)
 		{
-			checked
-			{
-				*(int*)state |= 32;
-			}
+			*(int*)state |= 32;
 		}
 		else
 		{
-			checked
-			{
-				*(int*)state &= -33;
-			}
+			*(int*)state &= -33;
 		}
 	}
 
@@ -296,17 +273,11 @@ internal partial class Module1
 	{
 		if (enabled)
 		{
-			checked
-			{
-				*(int*)state |= 256;
-			}
+			*(int*)state |= 256;
 		}
 		else
 		{
-			checked
-			{
-				*(int*)state &= -257;
-			}
+			*(int*)state &= -257;
 		}
 	}
 
@@ -344,18 +315,12 @@ internal partial class Module1
 
 	internal static unsafe void SetFlag1(ᜈ.ᝠ.ᜁ* state)
 	{
-		checked
-		{
-			*(int*)state |= 1;
-		}
+		*(int*)state |= 1;
 	}
 
 	internal static unsafe void ClearFlag1(ᜈ.ᝠ.ᜁ* state)
 	{
-		checked
-		{
-			*(int*)state &= -2;
-		}
+		*(int*)state &= -2;
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
@@ -380,10 +345,7 @@ internal partial class Module1
 
 	internal static unsafe void ClearFlag4(ᜈ.ᝠ.ᜁ* state)
 	{
-		checked
-		{
-			*(int*)state &= -5;
-		}
+		*(int*)state &= -5;
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
@@ -408,10 +370,7 @@ internal partial class Module1
 
 	internal static unsafe void ClearFlag1(ᜈ.ItemsWindow.ᜀ* entry)
 	{
-		checked
-		{
-			*(int*)entry &= -2;
-		}
+		*(int*)entry &= -2;
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
@@ -422,26 +381,17 @@ internal partial class Module1
 
 	internal static unsafe void SetFlag2(ᜈ.ItemsWindow.ᜀ* entry)
 	{
-		checked
-		{
-			*(int*)entry |= 2;
-		}
+		*(int*)entry |= 2;
 	}
 
 	internal static unsafe void ClearFlag2(ᜈ.ItemsWindow.ᜀ* entry)
 	{
-		checked
-		{
-			*(int*)entry &= -3;
-		}
+		*(int*)entry &= -3;
 	}
 
 	internal static unsafe void SetFlag8(ᜈ.ItemsWindow.ᜀ* entry)
 	{
-		checked
-		{
-			*(int*)entry |= 8;
-		}
+		*(int*)entry |= 8;
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
@@ -452,10 +402,7 @@ internal partial class Module1
 
 	internal static unsafe void SetFlag32(ᜈ.ItemsWindow.ᜀ* entry)
 	{
-		checked
-		{
-			*(int*)entry |= 32;
-		}
+		*(int*)entry |= 32;
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
@@ -466,26 +413,17 @@ internal partial class Module1
 
 	internal static unsafe void ClearFlag64(ᜈ.ItemsWindow.ᜀ* entry)
 	{
-		checked
-		{
-			*(int*)entry &= -65;
-		}
+		*(int*)entry &= -65;
 	}
 
 	internal static unsafe void SetFlag512(ᜈ.ItemsWindow.ᜀ* entry)
 	{
-		checked
-		{
-			*(int*)entry |= 512;
-		}
+		*(int*)entry |= 512;
 	}
 
 	internal static unsafe void ClearFlag512(ᜈ.ItemsWindow.ᜀ* entry)
 	{
-		checked
-		{
-			*(int*)entry &= -513;
-		}
+		*(int*)entry &= -513;
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
@@ -498,26 +436,17 @@ internal partial class Module1
 	{
 		if (enabled)
 		{
-			checked
-			{
-				*(int*)entry |= 2048;
-			}
+			*(int*)entry |= 2048;
 		}
 		else
 		{
-			checked
-			{
-				*(int*)entry &= -2049;
-			}
+			*(int*)entry &= -2049;
 		}
 	}
 
 	internal static unsafe void SetFlag2048(ᜈ.ItemsWindow.ᜀ* entry)
 	{
-		checked
-		{
-			*(int*)entry |= 2048;
-		}
+		*(int*)entry |= 2048;
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
@@ -528,18 +457,12 @@ internal partial class Module1
 
 	internal static unsafe void SetFlag4096(ᜈ.ItemsWindow.ᜀ* entry)
 	{
-		checked
-		{
-			*(int*)entry |= 4096;
-		}
+		*(int*)entry |= 4096;
 	}
 
 	internal static unsafe void ClearFlag4096(ᜈ.ItemsWindow.ᜀ* entry)
 	{
-		checked
-		{
-			*(int*)entry &= -4097;
-		}
+		*(int*)entry &= -4097;
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
@@ -550,10 +473,7 @@ internal partial class Module1
 
 	internal static unsafe void SetFlag8192(ᜈ.ItemsWindow.ᜀ* entry)
 	{
-		checked
-		{
-			*(int*)entry |= 8192;
-		}
+		*(int*)entry |= 8192;
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
@@ -564,18 +484,12 @@ internal partial class Module1
 
 	internal static unsafe void SetFlag16384(ᜈ.ItemsWindow.ᜀ* entry)
 	{
-		checked
-		{
-			*(int*)entry |= 16384;
-		}
+		*(int*)entry |= 16384;
 	}
 
 	internal static unsafe void ClearFlag16384(ᜈ.ItemsWindow.ᜀ* entry)
 	{
-		checked
-		{
-			*(int*)entry &= -16385;
-		}
+		*(int*)entry &= -16385;
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
@@ -589,10 +503,7 @@ internal partial class Module1
 	/// </summary>
 	internal static unsafe void ClearBits56(ᜈ.ItemsWindow.ᜀ* entry)
 	{
-		checked
-		{
-			*(int*)entry &= -57;
-		}
+		*(int*)entry &= -57;
 	}
 
 	/// <summary>
@@ -600,10 +511,7 @@ internal partial class Module1
 	/// </summary>
 	internal static unsafe void ClearBits24576(ᜈ.ItemsWindow.ᜀ* entry)
 	{
-		checked
-		{
-			*(int*)entry &= -24577;
-		}
+		*(int*)entry &= -24577;
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
@@ -617,10 +525,7 @@ internal partial class Module1
 	/// </summary>
 	internal static unsafe void ClearBits3(ᜈ.ItemsWindow.ᜀ* entry)
 	{
-		checked
-		{
-			*(int*)entry &= -4;
-		}
+		*(int*)entry &= -4;
 	}
 
 	internal static unsafe void ClearLowBits(ᜈ.ItemsWindow.ᜀ* entry)
@@ -658,10 +563,7 @@ internal partial class Module1
 
 	internal static unsafe void ClearFlag2(ᜈ.ItemsWindow.ᜁ* entry)
 	{
-		checked
-		{
-			*(int*)entry &= -3;
-		}
+		*(int*)entry &= -3;
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
@@ -699,10 +601,7 @@ internal partial class Module1
 	/// </summary>
 	internal static unsafe void ClearBits8064(ᜈ.ItemsWindow.ᜁ* entry)
 	{
-		checked
-		{
-			*(int*)entry &= -8065;
-		}
+		*(int*)entry &= -8065;
 	}
 
 	/// <summary>
@@ -710,10 +609,7 @@ internal partial class Module1
 	/// </summary>
 	internal static unsafe void SetBits16383(ᜈ.ItemsWindow.ᜁ* entry)
 	{
-		checked
-		{
-			*(int*)entry |= 16383;
-		}
+		*(int*)entry |= 16383;
 	}
 
 	/// <summary>
@@ -819,10 +715,7 @@ internal partial class Module1
 
 	internal static unsafe void SetFlag2(ᜈ.az* entry)
 	{
-		checked
-		{
-			*(int*)entry |= 2;
-		}
+		*(int*)entry |= 2;
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
@@ -833,10 +726,7 @@ internal partial class Module1
 
 	internal static unsafe void SetFlag4(ᜈ.az* entry)
 	{
-		checked
-		{
-			*(int*)entry |= 4;
-		}
+		*(int*)entry |= 4;
 	}
 
 	/// <summary>
@@ -844,10 +734,7 @@ internal partial class Module1
 	/// </summary>
 	internal static unsafe void SetBits7(ᜈ.az* entry)
 	{
-		checked
-		{
-			*(int*)entry |= 7;
-		}
+		*(int*)entry |= 7;
 	}
 
 	internal static unsafe ᜈ.az* Assign(ᜈ.az* target, uint value)
@@ -883,10 +770,7 @@ internal partial class Module1
 
 	internal static unsafe void ClearFlag128(ᜅ.WindowRef.Flags* flags)
 	{
-		checked
-		{
-			*(int*)flags &= -129;
-		}
+		*(int*)flags &= -129;
 	}
 
 	/// <summary>
@@ -894,18 +778,12 @@ internal partial class Module1
 	/// </summary>
 	internal static unsafe void SetBits432(ᜈ.ItemsWindow.ᜁ* entry)
 	{
-		checked
-		{
-			*(int*)entry |= 432;
-		}
+		*(int*)entry |= 432;
 	}
 
 	internal static unsafe void SetBits7(ᜈ.ItemsWindow.ᜁ* entry)
 	{
-		checked
-		{
-			*(int*)entry |= 7;
-		}
+		*(int*)entry |= 7;
 	}
 
 	/// <summary>
@@ -913,10 +791,7 @@ internal partial class Module1
 	/// </summary>
 	internal static unsafe void SetBits7168(ᜈ.ItemsWindow.ᜁ* entry)
 	{
-		checked
-		{
-			*(int*)entry |= 7168;
-		}
+		*(int*)entry |= 7168;
 	}
 
 	internal static unsafe void Release(HDC__* buffer)
@@ -938,10 +813,7 @@ internal partial class Module1
 
 	internal static unsafe void SetFlag16(ᜅ.o* flags)
 	{
-		checked
-		{
-			*(int*)flags |= 16;
-		}
+		*(int*)flags |= 16;
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
@@ -952,10 +824,7 @@ internal partial class Module1
 
 	internal static unsafe void ClearFlag64(ᜅ.o* flags)
 	{
-		checked
-		{
-			*(int*)flags &= -65;
-		}
+		*(int*)flags &= -65;
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
@@ -969,18 +838,12 @@ internal partial class Module1
 	/// </summary>
 	internal static unsafe void SetBits18(ᜅ.o* flags)
 	{
-		checked
-		{
-			*(int*)flags |= 18;
-		}
+		*(int*)flags |= 18;
 	}
 
 	internal static unsafe void SetBits20(ᜅ.o* flags)
 	{
-		checked
-		{
-			*(int*)flags |= 20;
-		}
+		*(int*)flags |= 20;
 	}
 
 	internal static unsafe ᜅ.o* Assign(ᜅ.o* target, uint* source)
@@ -1000,10 +863,7 @@ internal partial class Module1
 
 	internal static unsafe void ClearFlag4(ᜅ.ᝁ* flags)
 	{
-		checked
-		{
-			*(int*)flags &= -5;
-		}
+		*(int*)flags &= -5;
 	}
 
 	internal static unsafe void ResetFlag4(ᜅ.ᝁ* flags)

@@ -43,7 +43,7 @@ internal partial class Module1
     internal static unsafe bool HasFlag4(ᜅ.WindowRef.Flags* flags)
     {
         bool result;
-        if ((*(int*)flags & (int)4U) != 0)
+        if ((*(int*)flags & 4) != 0)
         {
             result = true;
         } else
@@ -72,7 +72,7 @@ internal partial class Module1
     internal static unsafe bool HasFlag2048(ᜈ.an* flags)
     {
         bool result;
-        if ((*(int*)flags & (int)2048U) != 0)
+        if ((*(int*)flags & 2048) != 0)
         {
             result = true;
         } else
@@ -123,7 +123,7 @@ internal partial class Module1
     internal static unsafe bool HasFlag2(ᜈ.ᝠ.ᜀ* flags)
     {
         bool result;
-        if ((*(int*)flags & (int)2U) != 0)
+        if ((*(int*)flags & 2) != 0)
         {
             result = true;
         } else
@@ -135,21 +135,21 @@ internal partial class Module1
 
     internal static unsafe void SetFlag128(ᜈ.ᝠ.ᜀ* flags)
     {
-        *(int*)flags |= (int)128U;
+        *(int*)flags |= 128;
     }
 
     /// <summary>
-    /// 4294967167 is ~128, which clears bit 7 and keeps every other bit.
+    /// -129 is ~128, which clears bit 7 and keeps every other bit.
     /// </summary>
     internal static unsafe void ClearFlag128(ᜈ.ᝠ.ᜀ* flags)
     {
-        *(int*)flags &= unchecked((int)4294967167U);
+        *(int*)flags &= -129;
     }
 
     internal static unsafe bool HasFlag256(ᜈ.ᝠ.ᜀ* flags)
     {
         bool result;
-        if ((*(int*)flags & (int)256U) != 0)
+        if ((*(int*)flags & 256) != 0)
         {
             result = true;
         } else
@@ -200,12 +200,12 @@ internal partial class Module1
     /// </summary>
     internal static unsafe void SetToFour(ᜈ.ᝠ.ᜁ* flags)
     {
-        *(int*)flags = (int)4U;
+        *(int*)flags = 4;
     }
 
     internal static unsafe void SetFlag4(ᜈ.ᝠ.ᜁ* flags)
     {
-        *(int*)flags |= (int)4U;
+        *(int*)flags |= 4;
     }
 
     internal static unsafe ᜈ.ᝠ.ᜁ* Assign(ᜈ.ᝠ.ᜁ* target, ᜈ.ᝠ.ᜁ* source)
@@ -259,7 +259,7 @@ internal partial class Module1
     internal static unsafe bool HasFlag4(ᜈ.ItemsWindow.ᜀ* flags)
     {
         bool result;
-        if ((*(int*)flags & (int)4U) != 0)
+        if ((*(int*)flags & 4) != 0)
         {
             result = true;
         } else
@@ -272,7 +272,7 @@ internal partial class Module1
     internal static unsafe bool HasFlag64(ᜈ.ItemsWindow.ᜀ* flags)
     {
         bool result;
-        if ((*(int*)flags & (int)64U) != 0)
+        if ((*(int*)flags & 64) != 0)
         {
             result = true;
         } else
@@ -284,21 +284,21 @@ internal partial class Module1
 
     internal static unsafe void SetFlag1024(ᜈ.ItemsWindow.ᜀ* flags)
     {
-        *(int*)flags |= (int)1024U;
+        *(int*)flags |= 1024;
     }
 
     /// <summary>
-    /// 4294966271 is ~1024.
+    /// -1025 is ~1024.
     /// </summary>
     internal static unsafe void ClearFlag1024(ᜈ.ItemsWindow.ᜀ* flags)
     {
-        *(int*)flags &= unchecked((int)4294966271U);
+        *(int*)flags &= -1025;
     }
 
     internal static unsafe bool HasFlag1024(ᜈ.ItemsWindow.ᜀ* flags)
     {
         bool result;
-        if ((*(int*)flags & (int)1024U) != 0)
+        if ((*(int*)flags & 1024) != 0)
         {
             result = true;
         } else
@@ -309,17 +309,17 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// 4294934527 is ~32768, which clears bit 15.
+    /// -32769 is ~32768, which clears bit 15.
     /// </summary>
     internal static unsafe void ClearFlag32768(ᜈ.ItemsWindow.ᜀ* flags)
     {
-        *(int*)flags &= unchecked((int)4294934527U);
+        *(int*)flags &= -32769;
     }
 
     internal static unsafe bool HasFlag32768(ᜈ.ItemsWindow.ᜀ* flags)
     {
         bool result;
-        if ((*(int*)flags & (int)32768U) != 0)
+        if ((*(int*)flags & 32768) != 0)
         {
             result = true;
         } else
@@ -330,17 +330,17 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// 4294961151 is ~6144, which clears 2048 and 4096 in one step.
+    /// -6145 is ~6144, which clears 2048 and 4096 in one step.
     /// </summary>
     internal static unsafe void ClearFlags6144(ᜈ.ItemsWindow.ᜀ* flags)
     {
-        *(int*)flags &= unchecked((int)4294961151U);
+        *(int*)flags &= -6145;
     }
 
     internal static unsafe bool HasFlag128(ᜈ.ItemsWindow.ᜁ* flags)
     {
         bool result;
-        if ((*(int*)flags & (int)128U) != 0)
+        if ((*(int*)flags & 128) != 0)
         {
             result = true;
         } else
@@ -353,7 +353,7 @@ internal partial class Module1
     internal static unsafe bool HasFlag256(ᜈ.ItemsWindow.ᜁ* flags)
     {
         bool result;
-        if ((*(int*)flags & (int)256U) != 0)
+        if ((*(int*)flags & 256) != 0)
         {
             result = true;
         } else
@@ -366,7 +366,7 @@ internal partial class Module1
     internal static unsafe bool HasFlag512(ᜈ.ItemsWindow.ᜁ* flags)
     {
         bool result;
-        if ((*(int*)flags & (int)512U) != 0)
+        if ((*(int*)flags & 512) != 0)
         {
             result = true;
         } else
@@ -379,7 +379,7 @@ internal partial class Module1
     internal static unsafe bool HasFlag1024(ᜈ.ItemsWindow.ᜁ* flags)
     {
         bool result;
-        if ((*(int*)flags & (int)1024U) != 0)
+        if ((*(int*)flags & 1024) != 0)
         {
             result = true;
         } else
@@ -392,7 +392,7 @@ internal partial class Module1
     internal static unsafe bool HasFlag8192(ᜈ.ItemsWindow.ᜁ* flags)
     {
         bool result;
-        if ((*(int*)flags & (int)8192U) != 0)
+        if ((*(int*)flags & 8192) != 0)
         {
             result = true;
         } else
@@ -427,7 +427,7 @@ internal partial class Module1
     /// </summary>
     internal static unsafe void SetFlags8191(ᜈ.ItemsWindow.ᜁ* flags)
     {
-        *(int*)flags |= (int)8191U;
+        *(int*)flags |= 8191;
     }
 
     internal static unsafe ᜈ.ItemsWindow.ᜁ* Assign(ᜈ.ItemsWindow.ᜁ* target, ᜈ.ItemsWindow.ᜁ* source)
@@ -527,7 +527,7 @@ internal partial class Module1
     internal static unsafe bool HasFlag1(ᜈ.ᝠ.ᜀ* flags)
     {
         bool result;
-        if ((*(int*)flags & (int)1U) != 0)
+        if ((*(int*)flags & 1) != 0)
         {
             result = true;
         } else
@@ -540,7 +540,7 @@ internal partial class Module1
     internal static unsafe bool HasFlag32(ᜈ.ᝠ.ᜀ* flags)
     {
         bool result;
-        if ((*(int*)flags & (int)32U) != 0)
+        if ((*(int*)flags & 32) != 0)
         {
             result = true;
         } else
@@ -552,15 +552,15 @@ internal partial class Module1
 
     internal static unsafe void SetFlag64(ᜈ.ᝠ.ᜀ* flags)
     {
-        *(int*)flags |= (int)64U;
+        *(int*)flags |= 64;
     }
 
     /// <summary>
-    /// 4294967231 is ~64.
+    /// -65 is ~64.
     /// </summary>
     internal static unsafe void ClearFlag64(ᜈ.ᝠ.ᜀ* flags)
     {
-        *(int*)flags &= unchecked((int)4294967231U);
+        *(int*)flags &= -65;
     }
 
     internal static unsafe void ForwardWithSettings(ᜈ.ItemsWindow* source, HDC__* target, RECT* context)
@@ -731,23 +731,23 @@ internal partial class Module1
 
     internal static unsafe void SetFlag1(ᜈ.ᝠ.ᜀ* flags)
     {
-        *(int*)flags |= (int)1U;
+        *(int*)flags |= 1;
     }
 
     internal static unsafe void SetFlag2(ᜈ.ᝠ.ᜀ* flags)
     {
-        *(int*)flags |= (int)2U;
+        *(int*)flags |= 2;
     }
 
     internal static unsafe void SetFlag8(ᜈ.ᝠ.ᜀ* flags)
     {
-        *(int*)flags |= (int)8U;
+        *(int*)flags |= 8;
     }
 
     internal static unsafe bool HasFlag16(ᜈ.ᝠ.ᜀ* flags)
     {
         bool result;
-        if ((*(int*)flags & (int)16U) != 0)
+        if ((*(int*)flags & 16) != 0)
         {
             result = true;
         } else
@@ -759,17 +759,17 @@ internal partial class Module1
 
     internal static unsafe void SetFlag32(ᜈ.ᝠ.ᜀ* flags)
     {
-        *(int*)flags |= (int)32U;
+        *(int*)flags |= 32;
     }
 
     internal static unsafe void SetFlag256(ᜈ.ᝠ.ᜀ* flags)
     {
-        *(int*)flags |= (int)256U;
+        *(int*)flags |= 256;
     }
 
     internal static unsafe void SetFlag512(ᜈ.ᝠ.ᜀ* flags)
     {
-        *(int*)flags |= (int)512U;
+        *(int*)flags |= 512;
     }
 
     /// <summary>
@@ -777,7 +777,7 @@ internal partial class Module1
     /// </summary>
     internal static unsafe void SetFlags18(ᜈ.ᝠ.ᜀ* flags)
     {
-        *(int*)flags |= (int)18U;
+        *(int*)flags |= 18;
     }
 
     /// <summary>
@@ -785,7 +785,7 @@ internal partial class Module1
     /// </summary>
     internal static unsafe void SetFlags5(ᜈ.ᝠ.ᜀ* flags)
     {
-        *(int*)flags |= (int)5U;
+        *(int*)flags |= 5;
     }
 
     internal static unsafe ᜈ.ᝠ.ᜀ* Reset(ᜈ.ᝠ.ᜀ* flags)
@@ -805,7 +805,7 @@ internal partial class Module1
     /// </summary>
     internal static unsafe void SetToOne(ᜈ.ᝠ.ᜁ* flags)
     {
-        *(int*)flags = (int)1U;
+        *(int*)flags = 1;
     }
 
     internal static unsafe ᜈ.ᝠ.ᜁ* Reset(ᜈ.ᝠ.ᜁ* flags)
@@ -835,12 +835,12 @@ internal partial class Module1
 
     internal static unsafe void SetToFour(ᜈ.ItemsWindow.ᜀ* flags)
     {
-        *(int*)flags = (int)4U;
+        *(int*)flags = 4;
     }
 
     internal static unsafe void SetFlag64(ᜈ.ItemsWindow.ᜀ* flags)
     {
-        *(int*)flags |= (int)64U;
+        *(int*)flags |= 64;
     }
 
     /// <summary>
@@ -855,131 +855,131 @@ internal partial class Module1
 
     internal static unsafe void SetFlag1(ᜈ.ItemsWindow.ᜁ* flags)
     {
-        *(int*)flags |= (int)1U;
+        *(int*)flags |= 1;
     }
 
     /// <summary>
-    /// 4294967294 is ~1. The other Clear helpers below use the complement of their own bit the same
-    /// way, for example 4294967291 = ~4 and 4294963199 = ~4096.
+    /// -2 is ~1. The other Clear helpers below use the complement of their own bit the same
+    /// way, for example -5 = ~4 and -4097 = ~4096.
     /// </summary>
     internal static unsafe void ClearFlag1(ᜈ.ItemsWindow.ᜁ* flags)
     {
-        *(int*)flags &= unchecked((int)4294967294U);
+        *(int*)flags &= -2;
     }
 
     internal static unsafe void SetFlag2(ᜈ.ItemsWindow.ᜁ* flags)
     {
-        *(int*)flags |= (int)2U;
+        *(int*)flags |= 2;
     }
 
     internal static unsafe void SetFlag4(ᜈ.ItemsWindow.ᜁ* flags)
     {
-        *(int*)flags |= (int)4U;
+        *(int*)flags |= 4;
     }
 
     internal static unsafe void ClearFlag4(ᜈ.ItemsWindow.ᜁ* flags)
     {
-        *(int*)flags &= unchecked((int)4294967291U);
+        *(int*)flags &= -5;
     }
 
     internal static unsafe void SetFlag8(ᜈ.ItemsWindow.ᜁ* flags)
     {
-        *(int*)flags |= (int)8U;
+        *(int*)flags |= 8;
     }
 
     internal static unsafe void ClearFlag8(ᜈ.ItemsWindow.ᜁ* flags)
     {
-        *(int*)flags &= unchecked((int)4294967287U);
+        *(int*)flags &= -9;
     }
 
     internal static unsafe void SetFlag16(ᜈ.ItemsWindow.ᜁ* flags)
     {
-        *(int*)flags |= (int)16U;
+        *(int*)flags |= 16;
     }
 
     internal static unsafe void ClearFlag16(ᜈ.ItemsWindow.ᜁ* flags)
     {
-        *(int*)flags &= unchecked((int)4294967279U);
+        *(int*)flags &= -17;
     }
 
     internal static unsafe void SetFlag32(ᜈ.ItemsWindow.ᜁ* flags)
     {
-        *(int*)flags |= (int)32U;
+        *(int*)flags |= 32;
     }
 
     internal static unsafe void ClearFlag32(ᜈ.ItemsWindow.ᜁ* flags)
     {
-        *(int*)flags &= unchecked((int)4294967263U);
+        *(int*)flags &= -33;
     }
 
     internal static unsafe void SetFlag64(ᜈ.ItemsWindow.ᜁ* flags)
     {
-        *(int*)flags |= (int)64U;
+        *(int*)flags |= 64;
     }
 
     internal static unsafe void ClearFlag64(ᜈ.ItemsWindow.ᜁ* flags)
     {
-        *(int*)flags &= unchecked((int)4294967231U);
+        *(int*)flags &= -65;
     }
 
     internal static unsafe void SetFlag128(ᜈ.ItemsWindow.ᜁ* flags)
     {
-        *(int*)flags |= (int)128U;
+        *(int*)flags |= 128;
     }
 
     internal static unsafe void ClearFlag128(ᜈ.ItemsWindow.ᜁ* flags)
     {
-        *(int*)flags &= unchecked((int)4294967167U);
+        *(int*)flags &= -129;
     }
 
     internal static unsafe void SetFlag256(ᜈ.ItemsWindow.ᜁ* flags)
     {
-        *(int*)flags |= (int)256U;
+        *(int*)flags |= 256;
     }
 
     internal static unsafe void ClearFlag256(ᜈ.ItemsWindow.ᜁ* flags)
     {
-        *(int*)flags &= unchecked((int)4294967039U);
+        *(int*)flags &= -257;
     }
 
     internal static unsafe void SetFlag512(ᜈ.ItemsWindow.ᜁ* flags)
     {
-        *(int*)flags |= (int)512U;
+        *(int*)flags |= 512;
     }
 
     internal static unsafe void ClearFlag512(ᜈ.ItemsWindow.ᜁ* flags)
     {
-        *(int*)flags &= unchecked((int)4294966783U);
+        *(int*)flags &= -513;
     }
 
     internal static unsafe void SetFlag1024(ᜈ.ItemsWindow.ᜁ* flags)
     {
-        *(int*)flags |= (int)1024U;
+        *(int*)flags |= 1024;
     }
 
     internal static unsafe void ClearFlag1024(ᜈ.ItemsWindow.ᜁ* flags)
     {
-        *(int*)flags &= unchecked((int)4294966271U);
+        *(int*)flags &= -1025;
     }
 
     internal static unsafe void SetFlag2048(ᜈ.ItemsWindow.ᜁ* flags)
     {
-        *(int*)flags |= (int)2048U;
+        *(int*)flags |= 2048;
     }
 
     internal static unsafe void ClearFlag2048(ᜈ.ItemsWindow.ᜁ* flags)
     {
-        *(int*)flags &= unchecked((int)4294965247U);
+        *(int*)flags &= -2049;
     }
 
     internal static unsafe void SetFlag4096(ᜈ.ItemsWindow.ᜁ* flags)
     {
-        *(int*)flags |= (int)4096U;
+        *(int*)flags |= 4096;
     }
 
     internal static unsafe void ClearFlag4096(ᜈ.ItemsWindow.ᜁ* flags)
     {
-        *(int*)flags &= unchecked((int)4294963199U);
+        *(int*)flags &= -4097;
     }
 
     /// <summary>
@@ -1001,7 +1001,7 @@ internal partial class Module1
     internal static unsafe bool IsModeThree(ᜈ.ItemsWindow* source, int mode)
     {
         bool result;
-        if (mode == (int)3U)
+        if (mode == 3)
         {
             result = true;
         } else
@@ -1068,18 +1068,18 @@ internal partial class Module1
 
     internal static unsafe void SetFlag1(ᜅ.WindowRef.Flags* flags)
     {
-        *(int*)flags |= (int)1U;
+        *(int*)flags |= 1;
     }
 
     internal static unsafe void ClearFlag1(ᜅ.WindowRef.Flags* flags)
     {
-        *(int*)flags &= unchecked((int)4294967294U);
+        *(int*)flags &= -2;
     }
 
     internal static unsafe bool HasFlag1(ᜅ.WindowRef.Flags* flags)
     {
         bool result;
-        if ((*(int*)flags & (int)1U) != 0)
+        if ((*(int*)flags & 1) != 0)
         {
             result = true;
         } else
@@ -1147,13 +1147,13 @@ internal partial class Module1
 
     internal static unsafe void SetFlag2(ᜈ.an* flags)
     {
-        *(int*)flags |= (int)2U;
+        *(int*)flags |= 2;
     }
 
     internal static unsafe bool HasFlag2(ᜈ.an* flags)
     {
         bool result;
-        if ((*(int*)flags & (int)2U) != 0)
+        if ((*(int*)flags & 2) != 0)
         {
             result = true;
         } else
@@ -1165,13 +1165,13 @@ internal partial class Module1
 
     internal static unsafe void SetFlag4(ᜈ.an* flags)
     {
-        *(int*)flags |= (int)4U;
+        *(int*)flags |= 4;
     }
 
     internal static unsafe bool HasFlag4(ᜈ.an* flags)
     {
         bool result;
-        if ((*(int*)flags & (int)4U) != 0)
+        if ((*(int*)flags & 4) != 0)
         {
             result = true;
         } else
@@ -1184,7 +1184,7 @@ internal partial class Module1
     internal static unsafe bool HasFlag8(ᜈ.an* flags)
     {
         bool result;
-        if ((*(int*)flags & (int)8U) != 0)
+        if ((*(int*)flags & 8) != 0)
         {
             result = true;
         } else
@@ -1196,13 +1196,13 @@ internal partial class Module1
 
     internal static unsafe void SetFlag16(ᜈ.an* flags)
     {
-        *(int*)flags |= (int)16U;
+        *(int*)flags |= 16;
     }
 
     internal static unsafe bool HasFlag32(ᜈ.an* flags)
     {
         bool result;
-        if ((*(int*)flags & (int)32U) != 0)
+        if ((*(int*)flags & 32) != 0)
         {
             result = true;
         } else
@@ -1215,7 +1215,7 @@ internal partial class Module1
     internal static unsafe bool HasFlag64(ᜈ.an* flags)
     {
         bool result;
-        if ((*(int*)flags & (int)64U) != 0)
+        if ((*(int*)flags & 64) != 0)
         {
             result = true;
         } else
@@ -1227,13 +1227,13 @@ internal partial class Module1
 
     internal static unsafe void SetFlag128(ᜈ.an* flags)
     {
-        *(int*)flags |= (int)128U;
+        *(int*)flags |= 128;
     }
 
     internal static unsafe bool HasFlag128(ᜈ.an* flags)
     {
         bool result;
-        if ((*(int*)flags & (int)128U) != 0)
+        if ((*(int*)flags & 128) != 0)
         {
             result = true;
         } else
@@ -1246,7 +1246,7 @@ internal partial class Module1
     internal static unsafe bool HasFlag256(ᜈ.an* flags)
     {
         bool result;
-        if ((*(int*)flags & (int)256U) != 0)
+        if ((*(int*)flags & 256) != 0)
         {
             result = true;
         } else

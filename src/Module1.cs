@@ -7,7 +7,7 @@ internal partial class Module1
 	{
 		// Low 16 bits come from low and high 16 bits from high; excess bits of either argument are
 		// dropped. Example: high 0x12345, low 0x1 gives 0x23450001.
-		uint word = (ushort)((uint)low & 65535ul) | (uint)(ushort)((uint)high & 65535ul) << 16;
+		uint word = (ushort)(low & 65535ul) | (uint)(ushort)(high & 65535ul) << 16;
 		return word;
 	}
 
@@ -26,9 +26,9 @@ internal partial class Module1
 	{
 		uint green;
 		uint blue;
-		uint red = (byte)((uint)color & 255ul);
-		green = (byte)((uint)(ushort)((uint)color >> 8) & 255L);
-		blue = (byte)((uint)color >> 16 & 255ul);
+		uint red = (byte)(color & 255ul);
+		green = (byte)((uint)(ushort)(color >> 8) & 255L);
+		blue = (byte)(color >> 16 & 255ul);
 		double delta;
 		uint max;
 		double sum;
@@ -219,12 +219,12 @@ internal partial class Module1
 		uint secondRed;
 		uint firstBlue;
 		uint firstGreen;
-		uint firstRed = (byte)((uint)first & 255ul);
-		firstGreen = (byte)((uint)(ushort)((uint)first >> 8) & 255L);
-		firstBlue = (byte)((uint)first >> 16 & 255ul);
-		secondRed = (byte)((uint)second & 255ul);
-		secondGreen = (byte)((uint)(ushort)((uint)second >> 8) & 255L);
-		secondBlue = (byte)((uint)second >> 16 & 255ul);
+		uint firstRed = (byte)(first & 255ul);
+		firstGreen = (byte)((uint)(ushort)(first >> 8) & 255L);
+		firstBlue = (byte)(first >> 16 & 255ul);
+		secondRed = (byte)(second & 255ul);
+		secondGreen = (byte)((uint)(ushort)(second >> 8) & 255L);
+		secondBlue = (byte)(second >> 16 & 255ul);
 		half = total / 2u;
 		rest = total - weight;
 		result = (byte)((firstRed * weight + secondRed * rest + half) / total) | (uint)(byte)((firstGreen * weight + secondGreen * rest + half) / total) << 8 | (uint)(byte)((firstBlue * weight + secondBlue * rest + half) / total) << 16;

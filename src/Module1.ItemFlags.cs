@@ -1,21 +1,15 @@
-using System.Linq;
-using System.Runtime.InteropServices;
-
 internal partial class Module1
 {
 	/// <summary>
 	/// Each helper treats the first four bytes of the record as one 32-bit flag word. The pointer
 	/// must be non-null and point to at least four readable bytes.
 	/// </summary>
-	[return: MarshalAs(UnmanagedType.U1)]
 	internal static unsafe bool HasFlag512(ᜈ.an* flags)
 	{
-		// The U1 marshalling above makes the result a single byte for native callers. Any nonzero
-		// result of the AND counts as set.
+		// Any nonzero result of the AND counts as set.
 		return (*(int*)flags & 512) != 0;
 	}
 
-	[return: MarshalAs(UnmanagedType.U1)]
 	internal static unsafe bool HasFlag1024(ᜈ.an* flags)
 	{
 		return (*(int*)flags & 1024) != 0;
@@ -32,13 +26,11 @@ internal partial class Module1
 		*(int*)flags &= -2049;
 	}
 
-	[return: MarshalAs(UnmanagedType.U1)]
 	internal static unsafe bool HasAnyOf5(ᜈ.an* flags)
 	{
 		return HasAnyFlag(flags, 5u);
 	}
 
-	[return: MarshalAs(UnmanagedType.U1)]
 	internal static unsafe bool HasAnyOf10(ᜈ.an* flags)
 	{
 		return HasAnyFlag(flags, 10u);
@@ -47,13 +39,11 @@ internal partial class Module1
 	/// <summary>
 	/// 1312 is 1024|256|32. 1328 is the same group plus 16.
 	/// </summary>
-	[return: MarshalAs(UnmanagedType.U1)]
 	internal static unsafe bool HasAnyOf1312(ᜈ.an* flags)
 	{
 		return HasAnyFlag(flags, 1312u);
 	}
 
-	[return: MarshalAs(UnmanagedType.U1)]
 	internal static unsafe bool HasAnyOf1328(ᜈ.an* flags)
 	{
 		return HasAnyFlag(flags, 1328u);
@@ -70,7 +60,6 @@ internal partial class Module1
 	/// <summary>
 	/// 704 is 512|128|64.
 	/// </summary>
-	[return: MarshalAs(UnmanagedType.U1)]
 	internal static unsafe bool HasAnyOf704(ᜈ.an* flags)
 	{
 		return HasAnyFlag(flags, 704u);
@@ -84,7 +73,6 @@ internal partial class Module1
 		*(int*)flags &= 4095;
 	}
 
-	[return: MarshalAs(UnmanagedType.U1)]
 	internal static unsafe bool HasAnyOf48(ᜈ.an* flags)
 	{
 		return HasAnyFlag(flags, 48u);
@@ -152,7 +140,6 @@ internal partial class Module1
 	/// <summary>
 	/// 72 is 64|8, and both bits must be set.
 	/// </summary>
-	[return: MarshalAs(UnmanagedType.U1)]
 	internal static unsafe bool HasAllOf72(ᜈ.an* flags)
 	{
 		return HasAll(flags, 72u);
@@ -172,19 +159,16 @@ internal partial class Module1
 		return (uint)(*(int*)left ^ *(int*)right);
 	}
 
-	[return: MarshalAs(UnmanagedType.U1)]
 	internal static unsafe bool EqualsValue(ᜈ.an* left, uint* right)
 	{
 		return *(int*)left == *(int*)right;
 	}
 
-	[return: MarshalAs(UnmanagedType.U1)]
 	internal static unsafe bool NotEquals(ᜈ.an* left, ᜈ.an* right)
 	{
 		return *(int*)left != *(int*)right;
 	}
 
-	[return: MarshalAs(UnmanagedType.U1)]
 	internal static unsafe bool NotEqualsValue(ᜈ.an* left, uint* right)
 	{
 		return *(int*)left != *(int*)right;
@@ -199,7 +183,6 @@ internal partial class Module1
 	/// <summary>
 	/// The result is true only when every bit of mask is set. A mask of 0 always gives true.
 	/// </summary>
-	[return: MarshalAs(UnmanagedType.U1)]
 	internal static unsafe bool HasAll(ᜈ.an* flags, uint mask)
 	{
 		return (*(int*)flags & (int)mask) == (int)mask;
@@ -233,7 +216,7 @@ internal partial class Module1
 	/// <summary>
 	/// When enabled is false, the bit is cleared rather than left alone.
 	/// </summary>
-	internal static unsafe void SetFlag2(ᜈ.ᝠ.ᜀ* state, [MarshalAs(UnmanagedType.U1)] bool enabled)
+	internal static unsafe void SetFlag2(ᜈ.ᝠ.ᜀ* state, bool enabled)
 	{
 		if (enabled)
 		{
@@ -245,19 +228,17 @@ internal partial class Module1
 		}
 	}
 
-	[return: MarshalAs(UnmanagedType.U1)]
 	internal static unsafe bool HasFlag4(ᜈ.ᝠ.ᜀ* state)
 	{
 		return (*(int*)state & 4) != 0;
 	}
 
-	[return: MarshalAs(UnmanagedType.U1)]
 	internal static unsafe bool HasFlag8(ᜈ.ᝠ.ᜀ* state)
 	{
 		return (*(int*)state & 8) != 0;
 	}
 
-	internal static unsafe void SetFlag32(ᜈ.ᝠ.ᜀ* state, [MarshalAs(UnmanagedType.U1)] bool enabled)
+	internal static unsafe void SetFlag32(ᜈ.ᝠ.ᜀ* state, bool enabled)
 	{
 		if (enabled)
 		{
@@ -269,7 +250,7 @@ internal partial class Module1
 		}
 	}
 
-	internal static unsafe void SetFlag256(ᜈ.ᝠ.ᜀ* state, [MarshalAs(UnmanagedType.U1)] bool enabled)
+	internal static unsafe void SetFlag256(ᜈ.ᝠ.ᜀ* state, bool enabled)
 	{
 		if (enabled)
 		{
@@ -284,13 +265,11 @@ internal partial class Module1
 	/// <summary>
 	/// 9 is 8|1, so bits 8 and 1 must both be set.
 	/// </summary>
-	[return: MarshalAs(UnmanagedType.U1)]
 	internal static unsafe bool HasAllOf9(ᜈ.ᝠ.ᜀ* state)
 	{
 		return HasAll(state, 9u);
 	}
 
-	[return: MarshalAs(UnmanagedType.U1)]
 	internal static unsafe bool CheckAllOf9(ᜈ.ᝠ.ᜀ* state)
 	{
 		return HasAllOf9(state);
@@ -301,13 +280,11 @@ internal partial class Module1
 		return unchecked((uint)(*(int*)left & *(int*)right));
 	}
 
-	[return: MarshalAs(UnmanagedType.U1)]
 	internal static unsafe bool EqualsValue(ᜈ.ᝠ.ᜀ* left, uint* right)
 	{
 		return *(int*)left == *(int*)right;
 	}
 
-	[return: MarshalAs(UnmanagedType.U1)]
 	internal static unsafe bool HasAll(ᜈ.ᝠ.ᜀ* state, uint mask)
 	{
 		return (*(int*)state & (int)mask) == (int)mask;
@@ -323,7 +300,6 @@ internal partial class Module1
 		*(int*)state &= -2;
 	}
 
-	[return: MarshalAs(UnmanagedType.U1)]
 	internal static unsafe bool HasFlag1(ᜈ.ᝠ.ᜁ* state)
 	{
 		return (*(int*)state & 1) != 0;
@@ -337,7 +313,6 @@ internal partial class Module1
 		*(int*)state = 2;
 	}
 
-	[return: MarshalAs(UnmanagedType.U1)]
 	internal static unsafe bool HasFlag2(ᜈ.ᝠ.ᜁ* state)
 	{
 		return (*(int*)state & 2) != 0;
@@ -348,7 +323,6 @@ internal partial class Module1
 		*(int*)state &= -5;
 	}
 
-	[return: MarshalAs(UnmanagedType.U1)]
 	internal static unsafe bool HasFlag4(ᜈ.ᝠ.ᜁ* state)
 	{
 		return (*(int*)state & 4) != 0;
@@ -362,7 +336,6 @@ internal partial class Module1
 		*(int*)state = 6;
 	}
 
-	[return: MarshalAs(UnmanagedType.U1)]
 	internal static unsafe bool NotEqualsValue(ᜈ.ᝠ.ᜁ* left, uint* right)
 	{
 		return *(int*)left != *(int*)right;
@@ -373,7 +346,6 @@ internal partial class Module1
 		*(int*)entry &= -2;
 	}
 
-	[return: MarshalAs(UnmanagedType.U1)]
 	internal static unsafe bool HasFlag1(ᜈ.ItemsWindow.ᜀ* entry)
 	{
 		return (*(int*)entry & 1) != 0;
@@ -394,7 +366,6 @@ internal partial class Module1
 		*(int*)entry |= 8;
 	}
 
-	[return: MarshalAs(UnmanagedType.U1)]
 	internal static unsafe bool HasFlag8(ᜈ.ItemsWindow.ᜀ* entry)
 	{
 		return (*(int*)entry & 8) != 0;
@@ -405,7 +376,6 @@ internal partial class Module1
 		*(int*)entry |= 32;
 	}
 
-	[return: MarshalAs(UnmanagedType.U1)]
 	internal static unsafe bool HasFlag32(ᜈ.ItemsWindow.ᜀ* entry)
 	{
 		return (*(int*)entry & 32) != 0;
@@ -426,13 +396,12 @@ internal partial class Module1
 		*(int*)entry &= -513;
 	}
 
-	[return: MarshalAs(UnmanagedType.U1)]
 	internal static unsafe bool HasFlag512(ᜈ.ItemsWindow.ᜀ* entry)
 	{
 		return (*(int*)entry & 512) != 0;
 	}
 
-	internal static unsafe void SetFlag2048(ᜈ.ItemsWindow.ᜀ* entry, [MarshalAs(UnmanagedType.U1)] bool enabled)
+	internal static unsafe void SetFlag2048(ᜈ.ItemsWindow.ᜀ* entry, bool enabled)
 	{
 		if (enabled)
 		{
@@ -449,7 +418,6 @@ internal partial class Module1
 		*(int*)entry |= 2048;
 	}
 
-	[return: MarshalAs(UnmanagedType.U1)]
 	internal static unsafe bool HasFlag2048(ᜈ.ItemsWindow.ᜀ* entry)
 	{
 		return (*(int*)entry & 2048) != 0;
@@ -465,7 +433,6 @@ internal partial class Module1
 		*(int*)entry &= -4097;
 	}
 
-	[return: MarshalAs(UnmanagedType.U1)]
 	internal static unsafe bool HasFlag4096(ᜈ.ItemsWindow.ᜀ* entry)
 	{
 		return (*(int*)entry & 4096) != 0;
@@ -476,7 +443,6 @@ internal partial class Module1
 		*(int*)entry |= 8192;
 	}
 
-	[return: MarshalAs(UnmanagedType.U1)]
 	internal static unsafe bool HasFlag8192(ᜈ.ItemsWindow.ᜀ* entry)
 	{
 		return (*(int*)entry & 8192) != 0;
@@ -492,7 +458,6 @@ internal partial class Module1
 		*(int*)entry &= -16385;
 	}
 
-	[return: MarshalAs(UnmanagedType.U1)]
 	internal static unsafe bool HasFlag16384(ᜈ.ItemsWindow.ᜀ* entry)
 	{
 		return (*(int*)entry & 16384) != 0;
@@ -514,7 +479,6 @@ internal partial class Module1
 		*(int*)entry &= -24577;
 	}
 
-	[return: MarshalAs(UnmanagedType.U1)]
 	internal static unsafe bool HasAnyOf2(ᜈ.ItemsWindow.ᜀ* entry)
 	{
 		return HasAny(entry, 2u);
@@ -541,7 +505,6 @@ internal partial class Module1
 		ReplaceBits(entry, 6208u, 64u);
 	}
 
-	[return: MarshalAs(UnmanagedType.U1)]
 	internal static unsafe bool HasAny(ᜈ.ItemsWindow.ᜀ* entry, uint mask)
 	{
 		return unchecked((*(int*)entry & (int)mask) != 0);
@@ -555,7 +518,6 @@ internal partial class Module1
 		}
 	}
 
-	[return: MarshalAs(UnmanagedType.U1)]
 	internal static unsafe bool HasFlag1(ᜈ.ItemsWindow.ᜁ* entry)
 	{
 		return (*(int*)entry & 1) != 0;
@@ -566,31 +528,26 @@ internal partial class Module1
 		*(int*)entry &= -3;
 	}
 
-	[return: MarshalAs(UnmanagedType.U1)]
 	internal static unsafe bool HasFlag2(ᜈ.ItemsWindow.ᜁ* entry)
 	{
 		return (*(int*)entry & 2) != 0;
 	}
 
-	[return: MarshalAs(UnmanagedType.U1)]
 	internal static unsafe bool HasFlag4(ᜈ.ItemsWindow.ᜁ* entry)
 	{
 		return (*(int*)entry & 4) != 0;
 	}
 
-	[return: MarshalAs(UnmanagedType.U1)]
 	internal static unsafe bool HasFlag16(ᜈ.ItemsWindow.ᜁ* entry)
 	{
 		return (*(int*)entry & 16) != 0;
 	}
 
-	[return: MarshalAs(UnmanagedType.U1)]
 	internal static unsafe bool HasFlag32(ᜈ.ItemsWindow.ᜁ* entry)
 	{
 		return (*(int*)entry & 32) != 0;
 	}
 
-	[return: MarshalAs(UnmanagedType.U1)]
 	internal static unsafe bool HasFlag64(ᜈ.ItemsWindow.ᜁ* entry)
 	{
 		return (*(int*)entry & 64) != 0;
@@ -632,13 +589,11 @@ internal partial class Module1
 		return unchecked((uint)(*(int*)left | *(int*)right));
 	}
 
-	[return: MarshalAs(UnmanagedType.U1)]
 	internal static unsafe bool EqualsValue(ᜈ.ItemsWindow.ᜁ* left, uint* right)
 	{
 		return *(int*)left == *(int*)right;
 	}
 
-	[return: MarshalAs(UnmanagedType.U1)]
 	internal static unsafe bool NotEqualsValue(ᜈ.ItemsWindow.ᜁ* left, uint* right)
 	{
 		return *(int*)left != *(int*)right;
@@ -660,19 +615,16 @@ internal partial class Module1
 		Redraw((ᜅ.WindowObject*)item, data, value);
 	}
 
-	[return: MarshalAs(UnmanagedType.U1)]
 	internal static unsafe bool HasFlag1(ᜈ.ItemsWindow.ᜃ* entry)
 	{
 		return (*(int*)entry & 1) != 0;
 	}
 
-	[return: MarshalAs(UnmanagedType.U1)]
 	internal static unsafe bool HasFlag2(ᜈ.ItemsWindow.ᜃ* entry)
 	{
 		return (*(int*)entry & 2) != 0;
 	}
 
-	[return: MarshalAs(UnmanagedType.U1)]
 	internal static unsafe bool HasFlag4(ᜈ.ItemsWindow.ᜃ* entry)
 	{
 		return (*(int*)entry & 4) != 0;
@@ -707,7 +659,6 @@ internal partial class Module1
 		return (ᜈ.ItemsWindow*)GetWindowLongPtr(list, 0);
 	}
 
-	[return: MarshalAs(UnmanagedType.U1)]
 	internal static unsafe bool HasFlag1(ᜈ.az* entry)
 	{
 		return (*(int*)entry & 1) != 0;
@@ -718,7 +669,6 @@ internal partial class Module1
 		*(int*)entry |= 2;
 	}
 
-	[return: MarshalAs(UnmanagedType.U1)]
 	internal static unsafe bool HasFlag2(ᜈ.az* entry)
 	{
 		return (*(int*)entry & 2) != 0;
@@ -743,13 +693,11 @@ internal partial class Module1
 		return target;
 	}
 
-	[return: MarshalAs(UnmanagedType.U1)]
 	internal static unsafe bool NotEqualsValue(ᜈ.az* left, uint* right)
 	{
 		return *(int*)left != *(int*)right;
 	}
 
-	[return: MarshalAs(UnmanagedType.U1)]
 	internal static unsafe bool Check(ᜈ.ItemsWindow* item, HWND__* list)
 	{
 		return IsWindowOf((ᜅ.WindowObject*)item, list, false);
@@ -799,13 +747,11 @@ internal partial class Module1
 		SafeDeleteDC(buffer);
 	}
 
-	[return: MarshalAs(UnmanagedType.U1)]
 	internal static unsafe bool HasFlag1(ᜅ.o* flags)
 	{
 		return (*(int*)flags & 1) != 0;
 	}
 
-	[return: MarshalAs(UnmanagedType.U1)]
 	internal static unsafe bool HasFlag4(ᜅ.o* flags)
 	{
 		return (*(int*)flags & 4) != 0;
@@ -816,7 +762,6 @@ internal partial class Module1
 		*(int*)flags |= 16;
 	}
 
-	[return: MarshalAs(UnmanagedType.U1)]
 	internal static unsafe bool HasFlag16(ᜅ.o* flags)
 	{
 		return (*(int*)flags & 16) != 0;
@@ -827,7 +772,6 @@ internal partial class Module1
 		*(int*)flags &= -65;
 	}
 
-	[return: MarshalAs(UnmanagedType.U1)]
 	internal static unsafe bool HasFlag64(ᜅ.o* flags)
 	{
 		return (*(int*)flags & 64) != 0;

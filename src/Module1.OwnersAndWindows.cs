@@ -3,13 +3,11 @@ internal partial class Module1
 	/// <summary>
 	/// True only when every bit of mask is set, so a zero mask always returns true.
 	/// </summary>
-	[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
 	internal static unsafe bool HasFlags(ᜉ.TextEngine.ᜀ* flags, uint mask)
 	{
 		return (*(int*)flags & (int)mask) == (int)mask;
 	}
 
-	[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
 	internal static unsafe bool HasBit8(ᜉ.ដ* flags)
 	{
 		return (*(int*)flags & 8) != 0;
@@ -20,7 +18,6 @@ internal partial class Module1
 		*(int*)flags = *(int*)flags | 1;
 	}
 
-	[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
 	internal static unsafe bool HasBit1(ᜉ.ន.Flags* flags)
 	{
 		return (*(int*)flags & 1) != 0;
@@ -34,7 +31,6 @@ internal partial class Module1
 		*(int*)flags = *(int*)flags & 7340032;
 	}
 
-	[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
 	internal static unsafe bool HasHighFlags(ᜉ.ញ* flags)
 	{
 		// 7340096 is 0x700040: the three bits kept by KeepHighFlags plus 0x40.
@@ -110,7 +106,6 @@ internal partial class Module1
 		*(int*)flags = *(int*)flags | 4;
 	}
 
-	[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
 	internal static unsafe bool HasBit4(ᜉ.ន.Flags* flags)
 	{
 		return (*(int*)flags & 4) != 0;
@@ -472,7 +467,6 @@ internal partial class Module1
 		return copy;
 	}
 
-	[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
 	internal static unsafe bool HasBit16(ᜅ.ᝁ* flags)
 	{
 		return (*(int*)flags & 16) != 0;
@@ -556,7 +550,6 @@ internal partial class Module1
 		*(int*)flags = *(int*)flags & -33;
 	}
 
-	[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
 	internal static unsafe bool HasBit32(ᜅ.WindowRef.Flags* flags)
 	{
 		return (*(int*)flags & 32) != 0;
@@ -661,7 +654,7 @@ internal partial class Module1
 		*(int*)flags = *(int*)flags & -3;
 	}
 
-	internal static unsafe void SetBit4(ᜅ.WindowRef.Flags* flags, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool enabled)
+	internal static unsafe void SetBit4(ᜅ.WindowRef.Flags* flags, bool enabled)
 	{
 		if (enabled)
 		{
@@ -688,7 +681,6 @@ internal partial class Module1
 		*(int*)flags = *(int*)flags & -9;
 	}
 
-	[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
 	internal static unsafe bool HasBit8(ᜅ.WindowRef.Flags* flags)
 	{
 		return (*(int*)flags & 8) != 0;
@@ -704,7 +696,6 @@ internal partial class Module1
 		*(int*)flags = *(int*)flags & -17;
 	}
 
-	[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
 	internal static unsafe bool HasBit16(ᜅ.WindowRef.Flags* flags)
 	{
 		return (*(int*)flags & 16) != 0;
@@ -715,13 +706,11 @@ internal partial class Module1
 		*(int*)flags = *(int*)flags | 128;
 	}
 
-	[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
 	internal static unsafe bool HasBit128(ᜅ.WindowRef.Flags* flags)
 	{
 		return (*(int*)flags & 128) != 0;
 	}
 
-	[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
 	internal static unsafe bool HasBit256(ᜅ.WindowRef.Flags* flags)
 	{
 		return (*(int*)flags & 256) != 0;
@@ -765,7 +754,6 @@ internal partial class Module1
 		return GetWindowValue(window, index);
 	}
 
-	[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
 	internal static unsafe bool TryControl(ᜅ.WindowRef* handle, uint value)
 	{
 		bool succeeded = true;
@@ -782,7 +770,6 @@ internal partial class Module1
 		return succeeded;
 	}
 
-	[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
 	internal static unsafe bool TryQuery(ᜅ.WindowRef* handle, RECT* result)
 	{
 		bool succeeded = true;
@@ -798,7 +785,6 @@ internal partial class Module1
 		return succeeded;
 	}
 
-	[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
 	internal static unsafe bool TryRequest(ᜅ.WindowRef* handle, HWND__* window, POINT* data, uint value)
 	{
 		bool succeeded = true;
@@ -866,7 +852,7 @@ internal partial class Module1
 		}
 	}
 
-	internal static unsafe HDC__* Setup(HDC__* target, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool includeFirst)
+	internal static unsafe HDC__* Setup(HDC__* target, bool includeFirst)
 	{
 		SetMapMode(target, 8);
 		SetWindowOrgEx(target, 0, 0, 0L);
@@ -879,14 +865,12 @@ internal partial class Module1
 		return target;
 	}
 
-	[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
 	internal static unsafe bool IsCurrent(HWND__* window)
 	{
 		// A null window is never current, even if GetFocus() returns null.
 		return window != null && (nint)window == (nint)GetFocus();
 	}
 
-	[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
 	internal static unsafe bool DestroyIfValid(HWND__* window)
 	{
 		bool destroyed = false;
@@ -898,7 +882,6 @@ internal partial class Module1
 		return destroyed;
 	}
 
-	[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
 	internal static unsafe bool IsCurrentAndFree(HWND__* window)
 	{
 		bool current = IsCurrent(window);

@@ -1,16 +1,11 @@
 internal partial class Module1 {
 
-    /// <summary>
-    /// The U1 return marshals the bool as a single byte, 1 for true and 0 for false.
-    /// </summary>
-    [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
     internal static unsafe bool HasFlags120(ᜈ.an* flags) {
         // 288 is 0x120, bits 0x100 and 0x20, passed on to HasAnyFlag.
         bool result = HasAnyFlag(flags, 288u);
         return result;
     }
 
-    [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
     internal static unsafe bool HasFlag40(ᜈ.ᝠ.ᜀ* flags) {
         int bit;
         if ((*(int*)flags & 64) != 0) {
@@ -22,19 +17,16 @@ internal partial class Module1 {
         return result;
     }
 
-    [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
     internal static unsafe bool HasAnyOf3(ᜈ.ᝠ.ᜁ* flags) {
         bool result = HasAnyFlag(flags, 3u);
         return result;
     }
 
-    [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
     internal static unsafe bool HasAnyOf7(ᜈ.ᝠ.ᜁ* flags) {
         bool result = HasAnyFlag(flags, 7u);
         return result;
     }
 
-    [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
     internal static unsafe bool HasAnyFlag(ᜈ.ᝠ.ᜁ* flags, uint mask) {
         int bit;
         if ((*(int*)flags & (int)mask) != 0) {
@@ -46,7 +38,6 @@ internal partial class Module1 {
         return result;
     }
 
-    [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
     internal static unsafe bool MaskEquals(ᜈ.ᝠ.ᜁ* flags, uint mask, uint expected) {
         int match;
         if ((*(int*)flags & (int)mask) == (int)expected) {
@@ -87,7 +78,6 @@ internal partial class Module1 {
         return target;
     }
 
-    [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
     internal static unsafe bool HasFlag1(ᜉ.ដ* flags) {
         int bit;
         if ((*(int*)flags & 1) != 0) {
@@ -99,7 +89,6 @@ internal partial class Module1 {
         return result;
     }
 
-    [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
     internal static unsafe bool HasFlag2(ᜉ.ដ* flags) {
         int bit;
         if ((*(int*)flags & 2) != 0) {
@@ -111,7 +100,6 @@ internal partial class Module1 {
         return result;
     }
 
-    [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
     internal static unsafe bool HasFlag4(ᜉ.ដ* flags) {
         int bit;
         if ((*(int*)flags & 4) != 0) {
@@ -123,7 +111,6 @@ internal partial class Module1 {
         return result;
     }
 
-    [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
     internal static unsafe bool HasAnyOf5(ᜉ.ដ* flags) {
         bool result = HasAnyFlag(flags, 5u);
         return result;
@@ -149,7 +136,6 @@ internal partial class Module1 {
         return result;
     }
 
-    [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
     internal static unsafe bool NotEquals(ᜉ.ដ* flags, uint* other) {
         int differs;
         if (*(int*)flags != *(int*)other) {
@@ -161,7 +147,6 @@ internal partial class Module1 {
         return result;
     }
 
-    [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
     internal static unsafe bool HasAnyFlag(ᜉ.ដ* flags, uint mask) {
         int bit;
         if ((*(int*)flags & (int)mask) != 0) {
@@ -190,7 +175,6 @@ internal partial class Module1 {
         return result;
     }
 
-    [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
     internal static unsafe bool HasFlag1(ᜉ.Analysis.Flags* flags) {
         int bit;
         if ((*(int*)flags & 1) != 0) {
@@ -223,7 +207,6 @@ internal partial class Module1 {
         return target;
     }
 
-    [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
     internal static unsafe bool IteratorNotEquals(std.RecordConstIterator* left, std.RecordConstIterator* right) {
         int differs;
         if (!IteratorEquals(left, right)) {
@@ -251,7 +234,6 @@ internal partial class Module1 {
         return result;
     }
 
-    [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
     internal static unsafe bool IsEmpty(std.RecordVector* vector) {
         int empty;
         if (*(long*)GetFirst((std.RecordVectorBase*)vector) == *(long*)GetLast((std.RecordVectorBase*)vector)) {
@@ -304,7 +286,6 @@ internal partial class Module1 {
         *(long*)last = *(long*)last + 20L;
     }
 
-    [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
     internal static unsafe bool IteratorEquals(std.RecordConstIterator* left, std.RecordConstIterator* right) {
         VerifyCompatible(left, right);
         int equal;
@@ -370,7 +351,6 @@ internal partial class Module1 {
         DestroyRangeTrivial(first, last, GetAllocator((std.RecordVectorBase*)vector), tag);
     }
 
-    [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
     internal static unsafe bool HasUnusedCapacity(std.RecordVector* vector) {
         int hasRoom;
         if (*(long*)GetEnd((std.RecordVectorBase*)vector) != *(long*)GetLast((std.RecordVectorBase*)vector)) {
@@ -604,7 +584,6 @@ internal partial class Module1 {
         CopyConstruct((ᜉ.Record*)PlacementNew(20ul, (void*)target), ForwardCopy(source));
     }
 
-    [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
     internal static unsafe bool HasFlag80(ᜉ.ញ* flags) {
         int bit;
         if ((*(int*)flags & 128) != 0) {
@@ -616,7 +595,6 @@ internal partial class Module1 {
         return result;
     }
 
-    [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
     internal static unsafe bool HasFlag1000(ᜉ.ញ* flags) {
         int bit;
         if ((*(int*)flags & 4096) != 0) {
@@ -628,14 +606,12 @@ internal partial class Module1 {
         return result;
     }
 
-    [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
     internal static unsafe bool HasEitherFlag4100(ᜉ.ញ* flags) {
         // 16640 is 0x4100, bits 0x4000 and 0x100; any one of them is enough.
         bool result = HasAnyFlag(flags, 16640u);
         return result;
     }
 
-    [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
     internal static unsafe bool HasAnyFlag4100(ᜉ.ញ* flags) {
         // Same mask as HasEitherFlag4100: 16640 = 0x4000 | 0x100.
         bool result = HasAnyFlag(flags, 16640u);
@@ -646,7 +622,6 @@ internal partial class Module1 {
     /// Needs bit 0x1000 together with at least one of 0x4000 or 0x100. The &amp;&amp; skips the
     /// second test when 0x1000 is clear.
     /// </summary>
-    [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
     internal static unsafe bool HasFlag1000AndAny4100(ᜉ.ញ* flags) {
         int both;
         if (HasFlag1000(flags) && HasAnyFlag4100(flags)) {
@@ -658,7 +633,6 @@ internal partial class Module1 {
         return result;
     }
 
-    [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
     internal static unsafe bool HasAnyFlag(ᜉ.ញ* flags, uint mask) {
         int bit;
         if ((*(int*)flags & (int)mask) != 0) {
@@ -686,7 +660,6 @@ internal partial class Module1 {
         *(int*)flags = 6;
     }
 
-    [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
     internal static unsafe bool IsValue6(ᜉ.ដ* flags) {
         bool result = EqualsValue(flags, 6u);
         return result;
@@ -700,7 +673,6 @@ internal partial class Module1 {
         return flags;
     }
 
-    [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
     internal static unsafe bool EqualsValue(ᜉ.ដ* flags, uint value) {
         int equal;
         if (*(int*)flags == (int)value) {
@@ -712,7 +684,6 @@ internal partial class Module1 {
         return result;
     }
 
-    [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
     internal static unsafe bool HasFlag1(ᜉ.ឋ.ᜁ* flags) {
         int bit;
         if ((*(int*)flags & 1) != 0) {
@@ -742,7 +713,6 @@ internal partial class Module1 {
         *(int*)flags = *(int*)flags & -5;
     }
 
-    [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
     internal static unsafe bool HasFlag4(ᜉ.ឋ.ᜁ* flags) {
         int bit;
         if ((*(int*)flags & 4) != 0) {
@@ -765,7 +735,6 @@ internal partial class Module1 {
         *(int*)flags = *(int*)flags & -9;
     }
 
-    [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
     internal static unsafe bool HasFlag8(ᜉ.ឋ.ᜁ* flags) {
         int bit;
         if ((*(int*)flags & 8) != 0) {
@@ -781,13 +750,11 @@ internal partial class Module1 {
         *(int*)flags = *(int*)flags | 6;
     }
 
-    [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
     internal static unsafe bool HasAllFlags6(ᜉ.ឋ.ᜁ* flags) {
         bool result = HasAllFlags(flags, 6u);
         return result;
     }
 
-    [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
     internal static unsafe bool HasAllFlags(ᜉ.ឋ.ᜁ* flags, uint mask) {
         int all;
         if ((*(int*)flags & (int)mask) == (int)mask) {
@@ -817,7 +784,6 @@ internal partial class Module1 {
         *(int*)flags = *(int*)flags & -3;
     }
 
-    [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
     internal static unsafe bool HasFlag2(ᜉ.ន.Flags* flags) {
         int bit;
         if ((*(int*)flags & 2) != 0) {
@@ -836,7 +802,6 @@ internal partial class Module1 {
         *(int*)flags = *(int*)flags & -17;
     }
 
-    [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
     internal static unsafe bool HasFlag10(ᜉ.ន.Flags* flags) {
         int bit;
         if ((*(int*)flags & 16) != 0) {
@@ -848,7 +813,6 @@ internal partial class Module1 {
         return result;
     }
 
-    [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
     internal static unsafe bool HasFlag20(ᜉ.ន.Flags* flags) {
         int bit;
         if ((*(int*)flags & 32) != 0) {
@@ -860,7 +824,6 @@ internal partial class Module1 {
         return result;
     }
 
-    [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
     internal static unsafe bool HasFlag800000(ᜉ.TextEngine.ᜀ* flags) {
         int bit;
         if ((*(int*)flags & 8388608) != 0) {
@@ -892,7 +855,6 @@ internal partial class Module1 {
         LPtoDP(owner, (POINT*)item, 2);
     }
 
-    [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
     internal static unsafe bool HasFlag1(ᜉ.ញ* flags) {
         int bit;
         if ((*(int*)flags & 1) != 0) {
@@ -904,7 +866,6 @@ internal partial class Module1 {
         return result;
     }
 
-    [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
     internal static unsafe bool HasFlag2(ᜉ.ញ* flags) {
         int bit;
         if ((*(int*)flags & 2) != 0) {
@@ -916,7 +877,6 @@ internal partial class Module1 {
         return result;
     }
 
-    [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
     internal static unsafe bool HasFlag4(ᜉ.ញ* flags) {
         int bit;
         if ((*(int*)flags & 4) != 0) {
@@ -928,7 +888,6 @@ internal partial class Module1 {
         return result;
     }
 
-    [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
     internal static unsafe bool HasFlag8(ᜉ.ញ* flags) {
         int bit;
         if ((*(int*)flags & 8) != 0) {
@@ -944,7 +903,6 @@ internal partial class Module1 {
         *(int*)flags = *(int*)flags | 32;
     }
 
-    [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
     internal static unsafe bool HasFlag20(ᜉ.ញ* flags) {
         int bit;
         if ((*(int*)flags & 32) != 0) {
@@ -956,7 +914,6 @@ internal partial class Module1 {
         return result;
     }
 
-    [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
     internal static unsafe bool HasFlag40(ᜉ.ញ* flags) {
         int bit;
         if ((*(int*)flags & 64) != 0) {
@@ -976,7 +933,6 @@ internal partial class Module1 {
         *(int*)flags = *(int*)flags | 256;
     }
 
-    [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
     internal static unsafe bool HasFlag100(ᜉ.ញ* flags) {
         int bit;
         if ((*(int*)flags & 256) != 0) {
@@ -992,7 +948,6 @@ internal partial class Module1 {
         *(int*)flags = *(int*)flags | 1024;
     }
 
-    [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
     internal static unsafe bool HasFlag800(ᜉ.ញ* flags) {
         int bit;
         if ((*(int*)flags & 2048) != 0) {
@@ -1004,7 +959,6 @@ internal partial class Module1 {
         return result;
     }
 
-    [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
     internal static unsafe bool HasFlag4000(ᜉ.ញ* flags) {
         int bit;
         if ((*(int*)flags & 16384) != 0) {

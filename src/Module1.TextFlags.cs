@@ -1,11 +1,5 @@
-using System.Runtime.InteropServices;
-
 internal partial class Module1
 {
-	/// <summary>
-	/// U1 marshals the result as a one-byte boolean for native callers.
-	/// </summary>
-	[return: MarshalAs(UnmanagedType.U1)]
 	internal static unsafe bool HasBit16(ᜉ.ញ* flags)
 	{
 		int num;
@@ -27,7 +21,6 @@ internal partial class Module1
 		*(int*)flags = *(int*)flags | 131072;
 	}
 
-	[return: MarshalAs(UnmanagedType.U1)]
 	internal static unsafe bool HasBit17(ᜉ.ញ* flags)
 	{
 		int num;
@@ -43,7 +36,6 @@ internal partial class Module1
 		return result;
 	}
 
-	[return: MarshalAs(UnmanagedType.U1)]
 	internal static unsafe bool HasBit18(ᜉ.ញ* flags)
 	{
 		int num;
@@ -59,7 +51,6 @@ internal partial class Module1
 		return result;
 	}
 
-	[return: MarshalAs(UnmanagedType.U1)]
 	internal static unsafe bool HasBit19(ᜉ.ញ* flags)
 	{
 		int num;
@@ -80,7 +71,6 @@ internal partial class Module1
 		*(int*)flags = *(int*)flags | 1048576;
 	}
 
-	[return: MarshalAs(UnmanagedType.U1)]
 	internal static unsafe bool HasBit20(ᜉ.ញ* flags)
 	{
 		int num;
@@ -101,7 +91,6 @@ internal partial class Module1
 		*(int*)flags = *(int*)flags | 2097152;
 	}
 
-	[return: MarshalAs(UnmanagedType.U1)]
 	internal static unsafe bool HasBit21(ᜉ.ញ* flags)
 	{
 		int num;
@@ -130,7 +119,6 @@ internal partial class Module1
 		*(int*)flags = *(int*)flags & -4194305;
 	}
 
-	[return: MarshalAs(UnmanagedType.U1)]
 	internal static unsafe bool HasBit22(ᜉ.ញ* flags)
 	{
 		int num;
@@ -154,7 +142,6 @@ internal partial class Module1
 		*(int*)flags = *(int*)flags | 14;
 	}
 
-	[return: MarshalAs(UnmanagedType.U1)]
 	internal static unsafe bool TestMask0xE(ᜉ.ញ* flags)
 	{
 		bool result = HasAnyFlag(flags, 14u);
@@ -169,7 +156,6 @@ internal partial class Module1
 		*(int*)flags = *(int*)flags & -196609;
 	}
 
-	[return: MarshalAs(UnmanagedType.U1)]
 	internal static unsafe bool TestMask0x30000(ᜉ.ញ* flags)
 	{
 		bool result = HasAnyFlag(flags, 196608u);
@@ -180,7 +166,6 @@ internal partial class Module1
 	/// True only when both bits 16 and 17 are set, a value that neither SetMask0x30000To0x10000 nor
 	/// SetMask0x30000To0x20000 produces.
 	/// </summary>
-	[return: MarshalAs(UnmanagedType.U1)]
 	internal static unsafe bool HasAllMask0x30000(ᜉ.ញ* flags)
 	{
 		bool result = HasAllBits(flags, 196608u);
@@ -195,7 +180,6 @@ internal partial class Module1
 		*(int*)flags = *(int*)flags & -1057;
 	}
 
-	[return: MarshalAs(UnmanagedType.U1)]
 	internal static unsafe bool TestMask0x420(ᜉ.ញ* flags)
 	{
 		bool result = HasAnyFlag(flags, 1056u);
@@ -210,7 +194,6 @@ internal partial class Module1
 		*(int*)flags = *(int*)flags & -16769;
 	}
 
-	[return: MarshalAs(UnmanagedType.U1)]
 	internal static unsafe bool TestMask0x4180(ᜉ.ញ* flags)
 	{
 		bool result = HasAnyFlag(flags, 16768u);
@@ -221,14 +204,12 @@ internal partial class Module1
 	/// Needs all of 0x80, 0x100 and 0x4000 at once; each SetMask0x4180To helper leaves exactly one
 	/// of them set.
 	/// </summary>
-	[return: MarshalAs(UnmanagedType.U1)]
 	internal static unsafe bool HasAllMask0x4180(ᜉ.ញ* flags)
 	{
 		bool result = HasAllBits(flags, 16768u);
 		return result;
 	}
 
-	[return: MarshalAs(UnmanagedType.U1)]
 	internal static unsafe bool TestMask0x4100(ᜉ.ញ* flags)
 	{
 		bool result = HasAnyFlag(flags, 16640u);
@@ -252,7 +233,6 @@ internal partial class Module1
 		return result;
 	}
 
-	[return: MarshalAs(UnmanagedType.U1)]
 	internal static unsafe bool TestMask0x700000(ᜉ.ញ* flags)
 	{
 		bool result = HasAnyFlag(flags, 7340032u);
@@ -267,7 +247,6 @@ internal partial class Module1
 		*(int*)flags = *(int*)flags & 8388607;
 	}
 
-	[return: MarshalAs(UnmanagedType.U1)]
 	internal static unsafe bool TestMask0x34180(ᜉ.ញ* flags)
 	{
 		// 213376 is 0x34180, the fields 0x30000 and 0x4180 together.
@@ -275,7 +254,6 @@ internal partial class Module1
 		return result;
 	}
 
-	[return: MarshalAs(UnmanagedType.U1)]
 	internal static unsafe bool TestMask0x804F(ᜉ.ញ* flags)
 	{
 		bool result = HasAnyFlag(flags, 32847u);
@@ -302,7 +280,6 @@ internal partial class Module1
 	/// <summary>
 	/// Passes the same mask, 0x4100, as TestMask0x4100.
 	/// </summary>
-	[return: MarshalAs(UnmanagedType.U1)]
 	internal static unsafe bool IsMask0x4100Present(ᜉ.ញ* flags)
 	{
 		bool result = HasAnyFlag(flags, 16640u);
@@ -357,7 +334,6 @@ internal partial class Module1
 		ReplaceBits(flags, 7340032u, source);
 	}
 
-	[return: MarshalAs(UnmanagedType.U1)]
 	internal static unsafe bool HasBothFlags(ᜉ.ញ* flags)
 	{
 		int num;
@@ -377,7 +353,6 @@ internal partial class Module1
 	/// <summary>
 	/// 66048 is 0x10200: both bit 9 and bit 16 must be set.
 	/// </summary>
-	[return: MarshalAs(UnmanagedType.U1)]
 	internal static unsafe bool HasAllMask0x10200(ᜉ.ញ* flags)
 	{
 		bool result = HasAllBits(flags, 66048u);
@@ -441,7 +416,6 @@ internal partial class Module1
 		return result;
 	}
 
-	[return: MarshalAs(UnmanagedType.U1)]
 	internal static unsafe bool AreEqual(ᜉ.ញ* flags, ᜉ.ញ* other)
 	{
 		int num;
@@ -457,7 +431,6 @@ internal partial class Module1
 		return result;
 	}
 
-	[return: MarshalAs(UnmanagedType.U1)]
 	internal static unsafe bool AreEqual(ᜉ.ញ* flags, uint* other)
 	{
 		int num;
@@ -473,7 +446,6 @@ internal partial class Module1
 		return result;
 	}
 
-	[return: MarshalAs(UnmanagedType.U1)]
 	internal static unsafe bool AreNotEqual(ᜉ.ញ* flags, uint* other)
 	{
 		int num;
@@ -499,7 +471,6 @@ internal partial class Module1
 	/// The int cast keeps the bit pattern of mask. An empty mask always yields true, since x &amp;
 	/// 0 equals 0.
 	/// </summary>
-	[return: MarshalAs(UnmanagedType.U1)]
 	internal static unsafe bool HasAllBits(ᜉ.ញ* flags, uint mask)
 	{
 		int num;
@@ -557,7 +528,6 @@ internal partial class Module1
 		*(int*)flags = *(int*)flags & -5;
 	}
 
-	[return: MarshalAs(UnmanagedType.U1)]
 	internal static unsafe bool HasBit2(ᜉ.ឌ.ᜁ* flags)
 	{
 		int num;
@@ -581,14 +551,12 @@ internal partial class Module1
 	/// <summary>
 	/// Needs both bits 1 and 2; after SetMask0x6 this is always true.
 	/// </summary>
-	[return: MarshalAs(UnmanagedType.U1)]
 	internal static unsafe bool HasAllMask0x6(ᜉ.ឌ.ᜁ* flags)
 	{
 		bool result = HasAllBits(flags, 6u);
 		return result;
 	}
 
-	[return: MarshalAs(UnmanagedType.U1)]
 	internal static unsafe bool HasAllBits(ᜉ.ឌ.ᜁ* flags, uint mask)
 	{
 		int num;
@@ -753,7 +721,6 @@ internal partial class Module1
 		*(int*)flags = *(int*)flags & -2;
 	}
 
-	[return: MarshalAs(UnmanagedType.U1)]
 	internal static unsafe bool HasBit0(ᜉ.TextEngine.ᜀ* flags)
 	{
 		int num;
@@ -792,7 +759,6 @@ internal partial class Module1
 		*(int*)flags = *(int*)flags | 8;
 	}
 
-	[return: MarshalAs(UnmanagedType.U1)]
 	internal static unsafe bool HasBit3(ᜉ.TextEngine.ᜀ* flags)
 	{
 		int num;
@@ -813,7 +779,6 @@ internal partial class Module1
 		*(int*)flags = *(int*)flags | 32;
 	}
 
-	[return: MarshalAs(UnmanagedType.U1)]
 	internal static unsafe bool HasBit5(ᜉ.TextEngine.ᜀ* flags)
 	{
 		int num;
@@ -839,7 +804,6 @@ internal partial class Module1
 		*(int*)flags = *(int*)flags & -65;
 	}
 
-	[return: MarshalAs(UnmanagedType.U1)]
 	internal static unsafe bool HasBit6(ᜉ.TextEngine.ᜀ* flags)
 	{
 		int num;
@@ -865,7 +829,6 @@ internal partial class Module1
 		*(int*)flags = *(int*)flags & -513;
 	}
 
-	[return: MarshalAs(UnmanagedType.U1)]
 	internal static unsafe bool HasBit9(ᜉ.TextEngine.ᜀ* flags)
 	{
 		int num;
@@ -886,7 +849,6 @@ internal partial class Module1
 		*(int*)flags = *(int*)flags & -1025;
 	}
 
-	[return: MarshalAs(UnmanagedType.U1)]
 	internal static unsafe bool HasBit10(ᜉ.TextEngine.ᜀ* flags)
 	{
 		int num;
@@ -915,7 +877,7 @@ internal partial class Module1
 	/// <summary>
 	/// false clears bit 14 with ~0x4000 (-16385); other bits are left as they are.
 	/// </summary>
-	internal static unsafe void SetBit14(ᜉ.TextEngine.ᜀ* flags, [MarshalAs(UnmanagedType.U1)] bool value)
+	internal static unsafe void SetBit14(ᜉ.TextEngine.ᜀ* flags, bool value)
 	{
 		if (value)
 		{
@@ -927,7 +889,6 @@ internal partial class Module1
 		}
 	}
 
-	[return: MarshalAs(UnmanagedType.U1)]
 	internal static unsafe bool HasBit14(ᜉ.TextEngine.ᜀ* flags)
 	{
 		int num;
@@ -971,7 +932,7 @@ internal partial class Module1
 	/// <summary>
 	/// false clears bit 22 with ~0x400000 (-4194305); other bits are left as they are.
 	/// </summary>
-	internal static unsafe void SetBit22(ᜉ.TextEngine.ᜀ* flags, [MarshalAs(UnmanagedType.U1)] bool value)
+	internal static unsafe void SetBit22(ᜉ.TextEngine.ᜀ* flags, bool value)
 	{
 		if (value)
 		{
@@ -988,7 +949,6 @@ internal partial class Module1
 		*(int*)flags = *(int*)flags | 4194304;
 	}
 
-	[return: MarshalAs(UnmanagedType.U1)]
 	internal static unsafe bool HasBit22(ᜉ.TextEngine.ᜀ* flags)
 	{
 		int num;
@@ -1033,7 +993,6 @@ internal partial class Module1
 	/// <summary>
 	/// 4098 is 0x1002: true if bit 1 or bit 12 is set.
 	/// </summary>
-	[return: MarshalAs(UnmanagedType.U1)]
 	internal static unsafe bool HasAnyMask0x1002(ᜉ.TextEngine.ᜀ* flags)
 	{
 		bool result = HasAnyBits(flags, 4098u);
@@ -1071,7 +1030,6 @@ internal partial class Module1
 	/// <summary>
 	/// One shared bit is enough; an empty mask always yields false.
 	/// </summary>
-	[return: MarshalAs(UnmanagedType.U1)]
 	internal static unsafe bool HasAnyBits(ᜉ.TextEngine.ᜀ* flags, uint mask)
 	{
 		int num;
@@ -1092,7 +1050,6 @@ internal partial class Module1
 		*(int*)flags = *(int*)flags | 1;
 	}
 
-	[return: MarshalAs(UnmanagedType.U1)]
 	internal static unsafe bool HasBit0(ᜉ.TextEngine.ᜁ* flags)
 	{
 		int num;
@@ -1121,7 +1078,6 @@ internal partial class Module1
 		*(int*)flags = *(int*)flags & -3;
 	}
 
-	[return: MarshalAs(UnmanagedType.U1)]
 	internal static unsafe bool HasBit1(ᜉ.TextEngine.ᜁ* flags)
 	{
 		int num;
@@ -1142,7 +1098,6 @@ internal partial class Module1
 		*(int*)flags = *(int*)flags | 4;
 	}
 
-	[return: MarshalAs(UnmanagedType.U1)]
 	internal static unsafe bool HasBit2(ᜉ.TextEngine.ᜁ* flags)
 	{
 		int num;
@@ -1163,7 +1118,6 @@ internal partial class Module1
 		*(int*)flags = *(int*)flags | 8;
 	}
 
-	[return: MarshalAs(UnmanagedType.U1)]
 	internal static unsafe bool HasBit3(ᜉ.TextEngine.ᜁ* flags)
 	{
 		int num;
@@ -1189,7 +1143,6 @@ internal partial class Module1
 		*(int*)flags = *(int*)flags & -17;
 	}
 
-	[return: MarshalAs(UnmanagedType.U1)]
 	internal static unsafe bool HasBit4(ᜉ.TextEngine.ᜁ* flags)
 	{
 		int num;
@@ -1205,7 +1158,6 @@ internal partial class Module1
 		return result;
 	}
 
-	[return: MarshalAs(UnmanagedType.U1)]
 	internal static unsafe bool HasBit5(ᜉ.TextEngine.ᜁ* flags)
 	{
 		int num;
@@ -1221,7 +1173,6 @@ internal partial class Module1
 		return result;
 	}
 
-	[return: MarshalAs(UnmanagedType.U1)]
 	internal static unsafe bool HasBit6(ᜉ.TextEngine.ᜁ* flags)
 	{
 		int num;
@@ -1247,7 +1198,6 @@ internal partial class Module1
 		*(int*)flags = *(int*)flags & -129;
 	}
 
-	[return: MarshalAs(UnmanagedType.U1)]
 	internal static unsafe bool HasBit7(ᜉ.TextEngine.ᜁ* flags)
 	{
 		int num;
@@ -1263,7 +1213,6 @@ internal partial class Module1
 		return result;
 	}
 
-	[return: MarshalAs(UnmanagedType.U1)]
 	internal static unsafe bool HasBit8(ᜉ.TextEngine.ᜁ* flags)
 	{
 		int num;
@@ -1284,7 +1233,6 @@ internal partial class Module1
 		*(int*)flags = *(int*)flags | 12;
 	}
 
-	[return: MarshalAs(UnmanagedType.U1)]
 	internal static unsafe bool TestMask0xC(ᜉ.TextEngine.ᜁ* flags)
 	{
 		bool result = HasAnyBits(flags, 12u);
@@ -1299,7 +1247,6 @@ internal partial class Module1
 		*(int*)flags = *(int*)flags | 60;
 	}
 
-	[return: MarshalAs(UnmanagedType.U1)]
 	internal static unsafe bool TestMask0x3C(ᜉ.TextEngine.ᜁ* flags)
 	{
 		bool result = HasAnyBits(flags, 60u);

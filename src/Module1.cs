@@ -1,6 +1,3 @@
-using System;
-using System.Runtime.InteropServices;
-
 internal partial class Module1
 {
 	internal static uint MakeLong(uint high, uint low)
@@ -248,7 +245,6 @@ internal static void NoOp()
 {
 }
 
-[return: MarshalAs(UnmanagedType.U1)]
 internal static unsafe bool HasFlag1(ᜃ.MovableBlock.Flags* flags)
 {
 int flag;
@@ -292,7 +288,6 @@ size = 0ul;
 ulong result = size;
 return result;
 }
-[return: MarshalAs(UnmanagedType.U1)]
 internal static unsafe bool IsEmpty(ᜃ.MovableBlock* handle)
 {
 int flag;
@@ -342,7 +337,6 @@ ThrowBadAlloc();
 void* result = memory;
 return result;
 }
-[return: MarshalAs(UnmanagedType.U1)]
 internal static unsafe bool LockMemory(void* ptr, ulong size)
 {
 bool result;
@@ -452,7 +446,6 @@ internal static unsafe void* DefaultAllocate(ulong size)
 void* result = OperatorNew(size);
 return result;
 }
-[return: MarshalAs(UnmanagedType.U1)]
 internal static bool HasHighByte(uint value)
 {
 int flag;
@@ -497,7 +490,6 @@ internal static unsafe void DeviceToLogical(HDC__* target, RECT* item)
 {
 DPtoLP(target, (POINT*)item, 2);
 }
-[return: MarshalAs(UnmanagedType.U1)]
 internal static unsafe bool HasBit2(ᜅ.WindowRef.Flags* flags)
 {
 int flag;
@@ -518,7 +510,6 @@ internal static unsafe HWND__* GetHandle(ᜅ.WindowRef* ptr)
 HWND__* result = (HWND__*)*(long*)ptr;
 return result;
 }
-[return: MarshalAs(UnmanagedType.U1)]
 internal static unsafe bool HasBit1(ᜅ.FlaggedCounter.Flags* flags)
 {
 int flag;
@@ -539,7 +530,7 @@ return result;
 /// </summary>
 internal static unsafe void Copy(ᜅ.ᝀ* target, ᜅ.ᝀ* source)
 {
-if ((IntPtr)target == (IntPtr)source)
+if (target == source)
 {
 
 }
@@ -560,7 +551,6 @@ Copy(target, source);
 ᜅ.ᝀ* result = target;
 return result;
 }
-[return: MarshalAs(UnmanagedType.U1)]
 internal static unsafe bool AreEqual(ᜅ.ᝀ* left, ᜅ.ᝀ* right)
 {
 int flag;
@@ -576,7 +566,6 @@ flag = 0;
 bool result = flag != 0;
 return result;
 }
-[return: MarshalAs(UnmanagedType.U1)]
 internal static unsafe bool AreNotEqual(ᜅ.ᝀ* left, ᜅ.ᝀ* right)
 {
 int flag;
@@ -601,7 +590,6 @@ return target;
 internal static unsafe void Destroy(ᜅ.ᝀ* target)
 {
 }
-[return: MarshalAs(UnmanagedType.U1)]
 internal static unsafe bool HasFlag1(ᜅ.ᝁ* flags)
 {
 int flag;
@@ -631,7 +619,6 @@ internal static unsafe void ClearFlag8(ᜅ.ᝁ* flags)
 {
 *(int*)flags = *(int*)flags & -9;
 }
-[return: MarshalAs(UnmanagedType.U1)]
 internal static unsafe bool HasFlag8(ᜅ.ᝁ* flags)
 {
 int flag;
@@ -673,7 +660,6 @@ internal static unsafe void ClearFlags24(ᜅ.ᝁ* flags)
 {
 *(int*)flags = *(int*)flags & -25;
 }
-[return: MarshalAs(UnmanagedType.U1)]
 internal static unsafe bool IsOnly16Of22(ᜅ.ᝁ* flags)
 {
 int flag;
@@ -738,7 +724,6 @@ item = SetupDc(owner, item);
 HDC__* result = item;
 return result;
 }
-[return: MarshalAs(UnmanagedType.U1)]
 internal static unsafe bool IteratorNotEquals(std.RectConstIterator* left, std.RectConstIterator* right)
 {
 int flag;
@@ -783,7 +768,6 @@ internal static unsafe RECT* ToPointer(std.RectIterator* iterator)
 RECT* result = ToPointer((std.RectConstIterator*)iterator);
 return result;
 }
-[return: MarshalAs(UnmanagedType.U1)]
 internal static unsafe bool IsEmpty(std.RectVector* vector)
 {
 int flag;
@@ -891,7 +875,6 @@ internal static unsafe y* NullYPointer()
 y* result = null;
 return result;
 }
-[return: MarshalAs(UnmanagedType.U1)]
 internal static unsafe bool IteratorEquals(std.RectConstIterator* left, std.RectConstIterator* right)
 {
 VerifyCompatible(left, right);
@@ -1010,7 +993,6 @@ internal static unsafe void DestroyRange(std.RectVector* vector, RECT* first, RE
 std.ᜯ tag = default(std.ᜯ);
 DestroyRange(first, last, GetAllocator((std.RectVectorBase*)vector), tag);
 }
-[return: MarshalAs(UnmanagedType.U1)]
 internal static unsafe bool HasUnusedCapacity(std.RectVector* vector)
 {
 int flag;

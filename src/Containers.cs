@@ -5,44 +5,39 @@ internal partial class Module1
 {
 	internal static unsafe RECT** GetLast(std.RectVectorBase* storage)
 	{
-		RECT** result = (RECT**)((byte*)storage + 8);
-		return result;
+		return (RECT**)((byte*)storage + 8);
 	}
 
 	internal static unsafe RECT** GetLastMutable(std.RectVectorBase* storage)
 	{
-		RECT** result = GetLast(storage);
-		return result;
+		return GetLast(storage);
 	}
 
 	internal static unsafe RECT** GetEnd(std.RectVectorBase* storage)
 	{
-		RECT** result = (RECT**)((byte*)storage + 16);
-		return result;
+		return (RECT**)((byte*)storage + 16);
 	}
 
 	internal static unsafe RECT** GetEndMutable(std.RectVectorBase* storage)
 	{
-		RECT** result = GetEnd(storage);
-		return result;
+		return GetEnd(storage);
 	}
 
 	internal static unsafe void Construct(std.RectVectorValues* storage)
 	{
-		memset((void*)storage, 0, 24ul);
+		memset(storage, 0, 24ul);
 	}
 
 	internal static unsafe ulong MaxSize(std.RectVector* vector)
 	{
 		ulong limit = MaxSize(GetAllocatorConst((std.RectVectorBase*)vector));
 		ulong distance = (ulong)MaxDistance();
-		ulong result = *Min(&limit, &distance);
-		return result;
+		return *Min(&limit, &distance);
 	}
 
 	internal static unsafe void Construct(std.RectAllocator* allocator, RECT* at, RECT* item)
 	{
-		*(RECT*)PlacementNew(16ul, (void*)at) = *item;
+		*(RECT*)PlacementNew(16ul, at) = *item;
 	}
 
 	/// <summary>
@@ -92,48 +87,41 @@ internal partial class Module1
 	internal static unsafe RECT* UninitializedMove(RECT* first, RECT* last, RECT* destination, std.RectAllocator* allocator)
 	{
 		std.ReallyTrivialTag tag;
-		RECT* result = UninitializedMove(first, last, destination, tag);
-		return result;
+		return UninitializedMove(first, last, destination, tag);
 	}
 
 	internal static unsafe RECT* CopyMemmove(RECT* first, RECT* last, RECT* destination)
 	{
 		ulong size = (ulong)((byte*)last - (byte*)first);
-		memmove((void*)destination, (void*)first, size);
-		RECT* result = destination + (last - first);
-		return result;
+		memmove(destination, first, size);
+		return destination + (last - first);
 	}
 
 	internal static unsafe RECT* CopyUnchecked(RECT* first, RECT* last, RECT* destination)
 	{
-		RECT* result = CopyMemmove(first, last, destination);
-		return result;
+		return CopyMemmove(first, last, destination);
 	}
 
 	internal static unsafe ᜉ.Record** GetLast(std.RecordVectorBase* storage)
 	{
-		ᜉ.Record** result = (ᜉ.Record**)((byte*)storage + 8);
-		return result;
+		return (ᜉ.Record**)((byte*)storage + 8);
 	}
 
 	internal static unsafe ᜉ.Record** GetLastMutable(std.RecordVectorBase* storage)
 	{
-		ᜉ.Record** result = GetLast(storage);
-		return result;
+		return GetLast(storage);
 	}
 
 	internal static unsafe ᜉ.Record** GetEnd(std.RecordVectorBase* storage)
 	{
-		ᜉ.Record** result = (ᜉ.Record**)((byte*)storage + 16);
-		return result;
+		return (ᜉ.Record**)((byte*)storage + 16);
 	}
 
 	internal static unsafe ulong MaxSize(std.RecordVector* vector)
 	{
 		ulong limit = MaxSize(GetAllocatorConst((std.RecordVectorBase*)vector));
 		ulong distance = (ulong)MaxDistance();
-		ulong result = *Min(&limit, &distance);
-		return result;
+		return *Min(&limit, &distance);
 	}
 
 	internal static unsafe ᜉ.Record* EmplaceReallocate(std.RecordVector* vector, ᜉ.Record* where, ᜉ.Record* item)
@@ -169,15 +157,13 @@ internal partial class Module1
 
 	internal static unsafe ᜉ.Record* UninitializedMove(ᜉ.Record* first, ᜉ.Record* last, ᜉ.Record* destination, std.RecordAllocator* allocator)
 	{
-		memmove((void*)destination, (void*)first, (ulong)((byte*)last - (byte*)first));
-		ᜉ.Record* result = destination + (last - first);
-		return result;
+		memmove(destination, first, (ulong)((byte*)last - (byte*)first));
+		return destination + (last - first);
 	}
 
 	internal static unsafe ᜉ.Record* UninitializedCopy(ᜉ.Record* first, ᜉ.Record* last, ᜉ.Record* destination, std.RecordAllocator* allocator)
 	{
-		ᜉ.Record* result = UninitializedMove(first, last, destination, allocator);
-		return result;
+		return UninitializedMove(first, last, destination, allocator);
 	}
 
 	internal static unsafe ᜉ.Analysis* Get(std.AnalysisPtr* owner)

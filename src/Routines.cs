@@ -192,7 +192,7 @@ internal partial class Module1
 	// ResetAndCleanup: clears the record once what it owned is dropped.
 	internal static unsafe void Clear(ᜉ.AnalysisOwner* owner)
 	{
-		memset((void*)owner, 0, (ulong)sizeof(ᜉ.AnalysisOwner));
+		memset(owner, 0, (ulong)sizeof(ᜉ.AnalysisOwner));
 	}
 
 	internal static unsafe void Clear(ᜉ.ឮ* owner)
@@ -265,7 +265,7 @@ internal partial class Module1
 	// InitWithValue and Destroy: clears the record, as ZeroInit does for ᜅ.v.
 	internal static unsafe void ZeroInit(ᜅ.w* value)
 	{
-		memset((void*)value, 0, 4ul);
+		memset(value, 0, 4ul);
 	}
 
 	// InitializeObject: the holder holds no block.

@@ -610,7 +610,7 @@ internal partial class Module1
 		}
 	}
 
-	internal static unsafe void Forward(ᜈ.ItemsWindow* item, RECT* data, uint value)
+	internal static unsafe void Redraw(ᜈ.ItemsWindow* item, RECT* data, uint value)
 	{
 		Redraw((ᜅ.WindowObject*)item, data, value);
 	}
@@ -654,7 +654,7 @@ internal partial class Module1
 		}
 	}
 
-	internal static unsafe ᜈ.ItemsWindow* GetFirstEntry(HWND__* list)
+	internal static unsafe ᜈ.ItemsWindow* GetAttached(HWND__* list)
 	{
 		return (ᜈ.ItemsWindow*)GetWindowLongPtr(list, 0);
 	}
@@ -698,7 +698,7 @@ internal partial class Module1
 		return *(int*)left != *(int*)right;
 	}
 
-	internal static unsafe bool Check(ᜈ.ItemsWindow* item, HWND__* list)
+	internal static unsafe bool IsWindowOf(ᜈ.ItemsWindow* item, HWND__* list)
 	{
 		return IsWindowOf((ᜅ.WindowObject*)item, list, false);
 	}
@@ -815,7 +815,7 @@ internal partial class Module1
 		ClearFlag4(flags);
 	}
 
-	internal static unsafe void Lookup(ᜅ.WindowObject* owner, HDC__* buffer, RECT* data, uint first, uint second, uint third)
+	internal static unsafe void Paint(ᜅ.WindowObject* owner, HDC__* buffer, RECT* data, uint first, uint second, uint third)
 	{
 		Paint(owner, buffer, data, first, second, false, third);
 	}

@@ -1,6 +1,6 @@
 internal partial class Module1
 {
-    internal static unsafe RECT* CallIgnoringOptions(RECT* first, RECT* second, RECT* third, std.RectAllocator* context, std.n option, std.ᜯ mode)
+    internal static unsafe RECT* UninitializedCopy(RECT* first, RECT* second, RECT* third, std.RectAllocator* context, std.n option, std.ᜯ mode)
     {
         RECT* result;
         result = CopyMemmove(first, second, third);
@@ -491,7 +491,7 @@ internal partial class Module1
     /// <summary>
     /// Passes zero for both 64-bit arguments and forwards options unchanged.
     /// </summary>
-    internal static unsafe void InitializeTarget(ᜈ.ItemsWindow* source, HWND__* target, uint options)
+    internal static unsafe void RedrawWindow(ᜈ.ItemsWindow* source, HWND__* target, uint options)
     {
         RedrawWindow(target, 0L, 0L, options);
     }
@@ -563,7 +563,7 @@ internal partial class Module1
         *(int*)flags &= -65;
     }
 
-    internal static unsafe void ForwardWithSettings(ᜈ.ItemsWindow* source, HDC__* target, RECT* context)
+    internal static unsafe void PaintWithColors(ᜈ.ItemsWindow* source, HDC__* target, RECT* context)
     {
         // C# evaluates arguments left to right, so GetColor is queried for 6, 7 and then 8 before Paint
         // runs.
@@ -1011,7 +1011,7 @@ internal partial class Module1
         return result;
     }
 
-    internal static unsafe void ApplyValue(ᜈ.ItemsWindow* source, uint value)
+    internal static unsafe void RedrawAll(ᜈ.ItemsWindow* source, uint value)
     {
         Redraw((ᜅ.WindowObject*)source, null, value);
     }

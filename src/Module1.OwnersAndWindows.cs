@@ -81,22 +81,22 @@ internal partial class Module1
 		return GetCount((ᜉ.TextBuffer*)item);
 	}
 
-	internal static unsafe void ForwardPrimary(ᜉ.Text* item, uint value)
+	internal static unsafe void SetPrimary(ᜉ.Text* item, uint value)
 	{
 		SetPrimary((ᜉ.TextBuffer*)item, value);
 	}
 
-	internal static unsafe void ForwardSecondary(ᜉ.Text* item, uint value)
+	internal static unsafe void SetSecondary(ᜉ.Text* item, uint value)
 	{
 		SetSecondary((ᜉ.TextBuffer*)item, value);
 	}
 
-	internal static unsafe void ForwardPrimary(ᜉ.Text* item, int value)
+	internal static unsafe void SetPrimary(ᜉ.Text* item, int value)
 	{
 		SetPrimary((ᜉ.TextBuffer*)item, value);
 	}
 
-	internal static unsafe void ForwardSecondary(ᜉ.Text* item, int value)
+	internal static unsafe void SetSecondary(ᜉ.Text* item, int value)
 	{
 		SetSecondary((ᜉ.TextBuffer*)item, value);
 	}
@@ -153,7 +153,7 @@ internal partial class Module1
 		return (uint)(*(int*)first ^ *(int*)second);
 	}
 
-	internal static unsafe uint ProcessString(ᜉ.TextEngine* context, ᜉ.Text* text, int first, int second, ᜉ.Analysis* target, ᜉ.ព* status)
+	internal static unsafe uint AnalyzeText(ᜉ.TextEngine* context, ᜉ.Text* text, int first, int second, ᜉ.Analysis* target, ᜉ.ព* status)
 	{
 		uint result = 0u;
 		// When GetLength(text) is zero, Analyze is not called, 0 is returned and status is left untouched.
@@ -555,7 +555,7 @@ internal partial class Module1
 		return (*(int*)flags & 32) != 0;
 	}
 
-	internal static unsafe void Execute(ᜅ.WindowObject* context, HDC__* target, RECT* source, uint first, uint second, uint third, uint fourth, uint fifth)
+	internal static unsafe void Paint(ᜅ.WindowObject* context, HDC__* target, RECT* source, uint first, uint second, uint third, uint fourth, uint fifth)
 	{
 		Paint(context, target, source, first, second, third, false, fourth, fifth);
 	}
@@ -754,7 +754,7 @@ internal partial class Module1
 		return GetWindowValue(window, index);
 	}
 
-	internal static unsafe bool TryControl(ᜅ.WindowRef* handle, uint value)
+	internal static unsafe bool TryRedraw(ᜅ.WindowRef* handle, uint value)
 	{
 		bool succeeded = true;
 		// A zero handle fails without any call, and ForgetWindow is not run in that case.
@@ -770,7 +770,7 @@ internal partial class Module1
 		return succeeded;
 	}
 
-	internal static unsafe bool TryQuery(ᜅ.WindowRef* handle, RECT* result)
+	internal static unsafe bool TryGetWindowRect(ᜅ.WindowRef* handle, RECT* result)
 	{
 		bool succeeded = true;
 		if (*(long*)handle == 0L)
@@ -785,7 +785,7 @@ internal partial class Module1
 		return succeeded;
 	}
 
-	internal static unsafe bool TryRequest(ᜅ.WindowRef* handle, HWND__* window, POINT* data, uint value)
+	internal static unsafe bool TryMapPoints(ᜅ.WindowRef* handle, HWND__* window, POINT* data, uint value)
 	{
 		bool succeeded = true;
 		if (*(long*)handle == 0L)
@@ -836,7 +836,7 @@ internal partial class Module1
 		return *value;
 	}
 
-	internal static unsafe void ApplyWithState(HDC__* target, RECT* source, uint state)
+	internal static unsafe void FillSolidRect(HDC__* target, RECT* source, uint state)
 	{
 		// 0x60000000 means no state is applied and FillOpaque is not called either.
 		if (state != 1610612736u)
@@ -865,7 +865,7 @@ internal partial class Module1
 		return target;
 	}
 
-	internal static unsafe bool IsCurrent(HWND__* window)
+	internal static unsafe bool HasFocus(HWND__* window)
 	{
 		// A null window is never current, even if GetFocus() returns null.
 		return window != null && (nint)window == (nint)GetFocus();
@@ -882,9 +882,9 @@ internal partial class Module1
 		return destroyed;
 	}
 
-	internal static unsafe bool IsCurrentAndFree(HWND__* window)
+	internal static unsafe bool HasFocusOutsideSend(HWND__* window)
 	{
-		bool current = IsCurrent(window);
+		bool current = HasFocus(window);
 		// True only when the window is current and InSendMessage() returns zero.
 		if (current && InSendMessage() != 0)
 		{

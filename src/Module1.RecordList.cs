@@ -851,7 +851,7 @@ internal partial class Module1 {
         ZeroInit(item);
     }
 
-    internal static unsafe void Register(HDC__* owner, RECT* item) {
+    internal static unsafe void LogicalToDevice(HDC__* owner, RECT* item) {
         LPtoDP(owner, (POINT*)item, 2);
     }
 

@@ -696,17 +696,17 @@ internal partial class Module1
 	/// Reads the first eight bytes of the record as a 64-bit value and passes that value, not the
 	/// record pointer.
 	/// </summary>
-	internal static unsafe void Dispatch(ᜉ.OwnedWindow* instance, POINT* argument, int value)
+	internal static unsafe void ClientToScreen(ᜉ.OwnedWindow* instance, POINT* argument, int value)
 	{
 		ClientToScreen(*(long*)instance, argument, value);
 	}
 
-	internal static unsafe void Dispatch(ᜉ.OwnedWindow* instance, RECT* argument)
+	internal static unsafe void GetWindowRect(ᜉ.OwnedWindow* instance, RECT* argument)
 	{
 		GetWindowRect(*(long*)instance, argument);
 	}
 
-	internal static unsafe void DispatchAlternate(ᜉ.OwnedWindow* instance, POINT* argument, int value)
+	internal static unsafe void ScreenToClient(ᜉ.OwnedWindow* instance, POINT* argument, int value)
 	{
 		ScreenToClient(*(long*)instance, argument, value);
 	}

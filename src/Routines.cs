@@ -2,7 +2,7 @@
 // GDI holders, the text records and the flag words they read.
 internal partial class Module1
 {
-	// ApplyValue, Forward and the owner's redraw calls: redraws the object's window, the rectangle or
+	// RedrawAll, Redraw and the owner's redraw calls: redraws the object's window, the rectangle or
 	// all of it.
 	internal static unsafe void Redraw(ᜅ.WindowObject* owner, RECT* item, uint flags)
 	{
@@ -27,13 +27,13 @@ internal partial class Module1
 		return Setup(target, false);
 	}
 
-	// Check: whether the object's window is the given one.
+	// IsWindowOf(ItemsWindow): whether the object's window is the given one.
 	internal static unsafe bool IsWindowOf(ᜅ.WindowObject* owner, HWND__* window, bool unused)
 	{
 		return owner->window == window;
 	}
 
-	// ForwardWithSettings: the colour by index, the system's unless the object set its own.
+	// PaintWithColors: the colour by index, the system's unless the object set its own.
 	internal static unsafe uint GetColor(ᜈ.ItemsWindow* source, uint index)
 	{
 		if ((source->colorsSet & 1u << (int)index) != 0u)
@@ -79,7 +79,7 @@ internal partial class Module1
 		ReleaseWindow(source);
 	}
 
-	// TryControl, TryQuery and TryRequest: after a failed call the holder forgets its window, so
+	// TryRedraw, TryGetWindowRect and TryMapPoints: after a failed call the holder forgets its window, so
 	// its next call fails at once.
 	internal static unsafe void ForgetWindow(ᜅ.WindowRef* handle)
 	{
@@ -124,7 +124,7 @@ internal partial class Module1
 		return text->count;
 	}
 
-	// ForwardPrimary.
+	// SetPrimary(Text).
 	internal static unsafe void SetPrimary(ᜉ.TextBuffer* text, int value)
 	{
 		text->primary = value;
@@ -135,7 +135,7 @@ internal partial class Module1
 		SetPrimary(text, (int)value);
 	}
 
-	// ForwardSecondary.
+	// SetSecondary(Text).
 	internal static unsafe void SetSecondary(ᜉ.TextBuffer* text, int value)
 	{
 		text->secondary = value;
@@ -200,13 +200,13 @@ internal partial class Module1
 		Clear((ᜉ.AnalysisOwner*)owner);
 	}
 
-	// ProcessString: the length of the text.
+	// AnalyzeText: the length of the text.
 	internal static unsafe uint GetLength(ᜉ.Text* text)
 	{
 		return GetCount((ᜉ.TextBuffer*)text);
 	}
 
-	// ProcessString: the characters of the text.
+	// AnalyzeText: the characters of the text.
 	internal static unsafe char* GetChars(ᜉ.Text* text)
 	{
 		return (char*)GetFirst((ᜉ.TextBuffer*)text);
@@ -237,13 +237,13 @@ internal partial class Module1
 	{
 	}
 
-	// Dispatch: count points from the window's coordinates to the screen's.
+	// ClientToScreen(OwnedWindow): count points from the window's coordinates to the screen's.
 	internal static unsafe int ClientToScreen(long window, POINT* points, int count)
 	{
 		return MapWindowPoints(window, null, points, (uint)count);
 	}
 
-	// DispatchAlternate: count points from the screen's coordinates to the window's.
+	// ScreenToClient(OwnedWindow): count points from the screen's coordinates to the window's.
 	internal static unsafe int ScreenToClient(long window, POINT* points, int count)
 	{
 		return MapWindowPoints(0L, (HWND__*)window, points, (uint)count);

@@ -28,13 +28,13 @@ public unsafe class HostTests
 		Module1.memset((void*)item, 0, 3408ul);
 		item->window.window = window;
 		Module1.Attach(window, item);
-		Assert.True(Module1.GetFirstEntry(window) == item);
-		Assert.True(Module1.Check(item, window));
+		Assert.True(Module1.GetAttached(window) == item);
+		Assert.True(Module1.IsWindowOf(item, window));
 
 		RECT rect = new RECT { left = 1, top = 2, right = 3, bottom = 4 };
 		int before = Module1.Redraws.Count;
-		Module1.Forward(item, &rect, 0x85u);
-		Module1.ApplyValue(item, 0x81u);
+		Module1.Redraw(item, &rect, 0x85u);
+		Module1.RedrawAll(item, 0x81u);
 		Module1.InvalidateOnFlag1((ᜅ.WindowObject*)item, 1ul);
 		Module1.InvalidateOnFlag1((ᜅ.WindowObject*)item, 3ul);
 		Assert.Equal(before + 3, Module1.Redraws.Count);
@@ -43,15 +43,15 @@ public unsafe class HostTests
 		Assert.Equal(1u, Module1.Redraws[before + 2].flags);
 
 		Module1.FocusWindow = (long)window;
-		Assert.True(Module1.IsCurrentAndFree(window));
+		Assert.True(Module1.HasFocusOutsideSend(window));
 		Module1.InsideCall = 1;
-		Assert.False(Module1.IsCurrentAndFree(window));
+		Assert.False(Module1.HasFocusOutsideSend(window));
 		Module1.InsideCall = 0;
-		Assert.False(Module1.IsCurrent(null));
+		Assert.False(Module1.HasFocus(null));
 
 		Module1.DeletingDestructor(item, 1u);
 		Assert.Equal(0, Module1.IsWindow(window));
-		Assert.False(Module1.IsCurrent(window));
+		Assert.False(Module1.HasFocus(window));
 		Assert.False(Module1.DestroyIfValid(window));
 	}
 
@@ -70,10 +70,10 @@ public unsafe class HostTests
 
 		HDC__* dc = Module1.GetDC(null);
 		RECT rect = new RECT { right = 8, bottom = 8 };
-		Module1.ForwardWithSettings(&item, dc, &rect);
+		Module1.PaintWithColors(&item, dc, &rect);
 		item.colorsSet = 1u << 6;
 		item.colors[6] = 0x123456u;
-		Module1.ForwardWithSettings(&item, dc, &rect);
+		Module1.PaintWithColors(&item, dc, &rect);
 		Assert.Equal(new[] { (rect, 0x646464u), (rect, 0x123456u) }, Module1.Dcs[(long)dc].fills);
 	}
 
@@ -85,29 +85,29 @@ public unsafe class HostTests
 		ᜅ.WindowRef holder;
 		*(HWND__**)&holder = window;
 		RECT rect;
-		Assert.True(Module1.TryQuery(&holder, &rect));
+		Assert.True(Module1.TryGetWindowRect(&holder, &rect));
 		Assert.Equal(new RECT { left = 100, top = 200, right = 300, bottom = 400 }, rect);
 
 		POINT point = new POINT { x = 1, y = 2 };
-		Assert.True(Module1.TryRequest(&holder, other, &point, 1u));
+		Assert.True(Module1.TryMapPoints(&holder, other, &point, 1u));
 		Assert.Equal(new POINT { x = 91, y = 182 }, point);
-		Assert.True(Module1.TryRequest(&holder, window, &point, 1u));
-		Assert.True(Module1.TryControl(&holder, 0x400u));
+		Assert.True(Module1.TryMapPoints(&holder, window, &point, 1u));
+		Assert.True(Module1.TryRedraw(&holder, 0x400u));
 
 		ᜉ.OwnedWindow screen;
 		*(HWND__**)&screen = other;
-		Module1.Dispatch(&screen, &point, 1);
+		Module1.ClientToScreen(&screen, &point, 1);
 		Assert.Equal(new POINT { x = 101, y = 202 }, point);
-		Module1.DispatchAlternate(&screen, &point, 1);
+		Module1.ScreenToClient(&screen, &point, 1);
 		Assert.Equal(new POINT { x = 91, y = 182 }, point);
 		Module1.Release(&screen);
 		Assert.Equal(0, Module1.IsWindow(other));
 
-		Assert.False(Module1.TryRequest(&holder, other, &point, 1u));
+		Assert.False(Module1.TryMapPoints(&holder, other, &point, 1u));
 		Assert.Equal(0L, *(long*)&holder);
-		Assert.False(Module1.TryQuery(&holder, &rect));
+		Assert.False(Module1.TryGetWindowRect(&holder, &rect));
 		*(HWND__**)&holder = other;
-		Assert.False(Module1.TryControl(&holder, 0x400u));
+		Assert.False(Module1.TryRedraw(&holder, 0x400u));
 		Assert.False(Module1.IsAssigned(&holder));
 	}
 
@@ -117,10 +117,10 @@ public unsafe class HostTests
 		HDC__* dc = Module1.GetDC(null);
 		Module1.SetBkColor(dc, 0xABCDEFu);
 		RECT rect = new RECT { left = 1, top = 2, right = 3, bottom = 4 };
-		Module1.ApplyWithState(dc, &rect, 0x0000FFu);
+		Module1.FillSolidRect(dc, &rect, 0x0000FFu);
 		Assert.Equal((rect, 0x0000FFu), Assert.Single(Module1.Dcs[(long)dc].fills));
 		Assert.Equal(0xABCDEFu, Module1.SetBkColor(dc, 0u));
-		Module1.ApplyWithState(dc, &rect, 0x60000000u);
+		Module1.FillSolidRect(dc, &rect, 0x60000000u);
 		Assert.Single(Module1.Dcs[(long)dc].fills);
 
 		HWND__* window = Module1.CreateWindow(0, 0, 10, 10);
@@ -128,7 +128,7 @@ public unsafe class HostTests
 		HDC__* ready = Module1.GetReadyDc(&owner);
 		Assert.Equal(8, Module1.SetMapMode(ready, 1));
 		Module1.Setup(dc, true);
-		Module1.Register(dc, &rect);
+		Module1.LogicalToDevice(dc, &rect);
 		Assert.Equal(new RECT { left = 0, top = 1, right = 2, bottom = 3 }, rect);
 		Module1.DeviceToLogical(dc, &rect);
 		Assert.Equal(new RECT { left = 1, top = 2, right = 3, bottom = 4 }, rect);
@@ -190,7 +190,7 @@ public unsafe class HostTests
 			Module1.InitWith(&source.text.items, (ᜉ.TextChar*)Module1.DuplicateChars(chars, 5u));
 		}
 		source.text.count = 4u;
-		Module1.ForwardPrimary(&source, 7);
+		Module1.SetPrimary(&source, 7);
 		Module1.CopyFrom(&text, &source);
 		Module1.DestroyOwner(&source.text);
 		Assert.Equal(4u, Module1.GetCount(&text));
@@ -200,15 +200,15 @@ public unsafe class HostTests
 		ᜉ.Analysis found;
 		ᜉ.ព status;
 		Module1.Construct(&status);
-		Assert.Equal(0u, Module1.ProcessString(null, &text, 1, 2, &found, &status));
+		Assert.Equal(0u, Module1.AnalyzeText(null, &text, 1, 2, &found, &status));
 		Assert.Equal(4, found.length);
 		Assert.Equal(2, found.second);
-		Assert.NotEqual(0u, Module1.ProcessString(null, &text, 1, 2, null, &status));
+		Assert.NotEqual(0u, Module1.AnalyzeText(null, &text, 1, 2, null, &status));
 		Assert.Equal(7, *(int*)&status);
 
 		Module1.ResetAndCleanup(&text.text);
 		*(int*)&status = 0;
-		Assert.Equal(0u, Module1.ProcessString(null, &text, 1, 2, null, &status));
+		Assert.Equal(0u, Module1.AnalyzeText(null, &text, 1, 2, null, &status));
 		Assert.Equal(0, *(int*)&status);
 	}
 }
